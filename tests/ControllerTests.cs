@@ -1,0 +1,165 @@
+using System;
+using System.Globalization;
+using System.Threading;
+using MineRia;
+using Xunit;
+
+namespace Tests
+{
+    public class ControllerTests
+    {
+        public ControllerTests()
+        {
+            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+        }
+
+        private static byte[] Hex(string hex)
+        {
+            byte[] bytes = new byte[hex.Length / 2];
+            for (int i = 0; i < bytes.Length; i++)
+                bytes[i] = Convert.ToByte(hex.Substring(i * 2, 2), 16);
+            return bytes;
+        }
+
+        private static BasketballController Decoded(string type, params string[] packets)
+        {
+            BasketballController ctl = new BasketballController();
+            ctl.SetController(type);
+            foreach (string packet in packets)
+                ctl.Decode(Hex(packet));
+            Assert.Equal(string.Empty, ctl.errMsg);
+            return ctl;
+        }
+
+        private static void AssertMain(BasketballController ctl, int min, int sec, int tenths, int period, int home, int visitor, string shot)
+        {
+            Assert.Equal(new[] { min, sec, tenths, period, home, visitor }, new[] { ctl.minutes, ctl.seconds, ctl.seconds10, ctl.period, ctl.hscore, ctl.vscore });
+            Assert.Equal(shot, ctl.shotclock);
+        }
+
+        private static void AssertMainDirty(BasketballController ctl)
+        {
+            Assert.True(ctl.clockDirty && ctl.periodDirty && ctl.hscoreDirty && ctl.vscoreDirty && ctl.shotclockDirty);
+        }
+
+        [Fact]
+        public void Daktronics()
+        {
+            BasketballController ctl = Decoded("Daktronics", "0130383A33342E3020202031343034353033383034303332313333313432202004");
+            AssertMain(ctl, 8, 34, 0, 2, 45, 38, "14");
+            Assert.Equal(new[] { 4, 3, 3, 2, 1, 4, 3, 1 }, new[] { ctl.hteamfouls, ctl.vteamfouls, ctl.htimeouts, ctl.htimeoutsfull, ctl.htimeoutsshort, ctl.vtimeouts, ctl.vtimeoutsfull, ctl.vtimeoutsshort });
+            AssertMainDirty(ctl);
+        }
+
+        [Fact]
+        public void DaktronicsShortPacket()
+        {
+            BasketballController ctl = Decoded("Daktronics", "0130303A30372E342031393130313039393035303631303230313134202004");
+            AssertMain(ctl, 0, 7, 4, 4, 101, 99, "19");
+        }
+
+        [Fact]
+        public void DaktronicsNba()
+        {
+            BasketballController ctl = Decoded("Daktronics_NBA", "0130303A34322E372020352E333131323130393035303431303130313134202004");
+            AssertMain(ctl, 0, 42, 7, 4, 112, 109, "5.3");
+            AssertMainDirty(ctl);
+        }
+
+        [Fact]
+        public void Oes()
+        {
+            BasketballController ctl = Decoded("OES", "022030B8B334323435333833B23433202034313420200D");
+            AssertMain(ctl, 8, 34, 0, 2, 45, 38, "14");
+            Assert.Equal(3, ctl.htimeouts);
+            Assert.Equal(3, ctl.vtimeouts);
+            AssertMainDirty(ctl);
+        }
+
+        [Fact]
+        public void OesNba()
+        {
+            BasketballController ctl = Decoded("OES_NBA", "02203432B73A34B1B2393831323536202020B5B320200D");
+            AssertMain(ctl, 0, 42, 7, 4, 112, 98, "5.3");
+            Assert.Equal(new[] { 5, 6, 1, 2 }, new[] { ctl.hteamfouls, ctl.vteamfouls, ctl.htimeouts, ctl.vtimeouts });
+            AssertMainDirty(ctl);
+        }
+
+        [Fact]
+        public void Whiteway()
+        {
+            BasketballController ctl = Decoded("Whiteway", "0230452020323038333430333834353134302020202003");
+            AssertMain(ctl, 8, 34, 0, 2, 45, 38, "14.0");
+            AssertMainDirty(ctl);
+        }
+
+        [Fact]
+        public void WhitewayNba()
+        {
+            BasketballController ctl = Decoded("Whiteway_NBA", "0230452020343030343237393842323035332020202003");
+            AssertMain(ctl, 0, 42, 7, 4, 112, 98, "5.3");
+            AssertMainDirty(ctl);
+        }
+
+        [Fact]
+        public void FairPlayClockAndTeams()
+        {
+            BasketballController ctl = Decoded("FairPlay", "0243303833342032313403");
+            AssertMain(ctl, 8, 34, 0, 2, 0, 0, "14");
+            Assert.True(ctl.clockDirty && ctl.periodDirty && ctl.shotclockDirty);
+
+            ctl.Decode(Hex("024248484F4D452020202020202034352034333131302003"));
+            ctl.Decode(Hex("024256475545535420202020202033382033343030312003"));
+            Assert.Equal(new[] { 45, 38, 4, 3, 3, 4 }, new[] { ctl.hscore, ctl.vscore, ctl.hteamfouls, ctl.vteamfouls, ctl.htimeouts, ctl.vtimeouts });
+            Assert.True(ctl.hpossession && ctl.hbonus && !ctl.vpossession && ctl.vbonusplus);
+            Assert.True(ctl.vscoreDirty);
+        }
+
+        [Fact]
+        public void FairPlayOnePacketPerDecode()
+        {
+            BasketballController ctl = Decoded("FairPlay", "0243303833342032313403" + "024248484F4D452020202020202034352034333131302003");
+            Assert.Equal(0, ctl.hscore);
+            ctl.Decode(new byte[0]);
+            Assert.Equal(45, ctl.hscore);
+        }
+
+        [Fact]
+        public void PacketSplitAcrossTwoReads()
+        {
+            string packet = "0130383A33342E3020202031343034353033383034303332313333313432202004";
+            BasketballController ctl = Decoded("Daktronics", packet.Substring(0, 40));
+            Assert.Equal(0, ctl.hscore);
+            ctl.Decode(Hex(packet.Substring(40)));
+            AssertMain(ctl, 8, 34, 0, 2, 45, 38, "14");
+        }
+
+        [Fact]
+        public void UnchangedValuesAreNotDirty()
+        {
+            string packet = "0130383A33342E3020202031343034353033383034303332313333313432202004";
+            BasketballController ctl = Decoded("Daktronics", packet, packet);
+            Assert.False(ctl.clockDirty || ctl.periodDirty || ctl.hscoreDirty || ctl.vscoreDirty || ctl.shotclockDirty);
+        }
+
+        [Fact]
+        public void UnknownControllerNameKeepsTheType()
+        {
+            BasketballController ctl = new BasketballController();
+            ctl.SetController("OES");
+            ctl.SetController("Nobody");
+            Assert.Equal(BasketballController.ControllerType.OES, ctl.controllerType);
+        }
+
+        [Fact]
+        public void GetMessagesClears()
+        {
+            BasketballController ctl = new BasketballController();
+            ctl.VerboseLog = true;
+            ctl.SetController("FairPlay");
+            ctl.Decode(Hex("0243303833342032313403"));
+            Assert.NotEmpty(ctl.GetMessages(true));
+            Assert.Empty(ctl.GetMessages(true));
+        }
+    }
+}
