@@ -1,0 +1,108 @@
+// Stand-in for the SciCom.PortController serial port library and the scoreboard controller device, neither
+// of which can be had here. It opens the named port as a byte stream (a FileStream on the port's path, so a
+// pseudo-terminal works where Mono's SerialPort can't open one), reads it on a background thread and raises
+// OnDataReceived for each arrival. The line settings (baud rate, data bits, parity, stop bits) are kept,
+// not applied.
+using System;
+using System.IO;
+using System.Text;
+using System.Threading;
+
+namespace SciCom.PortController
+{
+    public enum StopBitsValue { One, OnePointFive, Two }
+
+    public enum ParityValue { None, Odd, Even, Mark, Space }
+
+    public class PortController
+    {
+        private readonly object m_lock = new object();
+        private readonly StringBuilder m_received = new StringBuilder();
+        private FileStream m_stream;
+        private Thread m_thread;
+
+        public event EventHandler OnDataReceived;
+        public event EventHandler OnError;
+
+        public string PortName { get; private set; }
+        public int BaudRate { get; private set; }
+        public short DataBits { get; private set; }
+        public ParityValue Parity { get; private set; }
+        public StopBitsValue StopBits { get; private set; }
+
+        public bool IsOpen { get { return m_stream != null; } }
+
+        /// <summary>Opens the port; throws when it can't be opened.</summary>
+        public void Open(string portName, int baudRate, short dataBits, ParityValue parity, StopBitsValue stopBits)
+        {
+            Close();
+            PortName = portName;
+            BaudRate = baudRate;
+            DataBits = dataBits;
+            Parity = parity;
+            StopBits = stopBits;
+            FileStream stream = new FileStream(portName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite, 1);
+            m_stream = stream;
+            m_thread = new Thread(() => ReadLoop(stream));
+            m_thread.IsBackground = true;
+            m_thread.Name = "PortController " + portName;
+            m_thread.Start();
+        }
+
+        /// <summary>Closes the port; harmless when it is closed.</summary>
+        public void Close()
+        {
+            FileStream stream = m_stream;
+            m_stream = null;
+            if (stream != null)
+            {
+                try { stream.Dispose(); }
+                catch (IOException) { }
+            }
+            lock (m_lock)
+                m_received.Length = 0;
+        }
+
+        /// <summary>What has arrived since the last Read, one char per byte.</summary>
+        public string Read()
+        {
+            lock (m_lock)
+            {
+                string strData = m_received.ToString();
+                m_received.Length = 0;
+                return strData;
+            }
+        }
+
+        private void ReadLoop(FileStream stream)
+        {
+            byte[] buffer = new byte[256];
+            while (m_stream == stream)
+            {
+                int nRead;
+                try
+                {
+                    nRead = stream.Read(buffer, 0, buffer.Length);
+                }
+                catch (Exception)
+                {
+                    if (m_stream == stream && OnError != null)
+                        OnError(this, EventArgs.Empty);
+                    return;
+                }
+                if (nRead <= 0)
+                {
+                    Thread.Sleep(20);
+                    continue;
+                }
+                lock (m_lock)
+                {
+                    for (int i = 0; i < nRead; i++)
+                        m_received.Append((char)buffer[i]);
+                }
+                if (m_stream == stream && OnDataReceived != null)
+                    OnDataReceived(this, EventArgs.Empty);
+            }
+        }
+    }
+}
