@@ -11,54 +11,6 @@ namespace BasketballClient
 {
     public partial class FormMain : Form
     {
-        private NumericUpDown upDownPeriod;
-
-        private GridControl GrdPlayerInfoGroup;
-        private TextBox TbxPInfoInfo5;
-        private TextBox TbxPInfoInfo4;
-        private TextBox TbxPInfoInfo3;
-        private TextBox TbxPInfoInfo2;
-        private ComboBox CboPInfoPos;
-        private ComboBox CboPInfoPlayer;
-        private ComboBox CboPInfoHeadshot;
-        private TextBox TbxPInfoInfo1;
-        private ComboBox CboPInfoTeam;
-        private TabControl TabsPlayerSlab;
-        private ComboBox CboPInfoStatSponsor;
-        private TextBox TbxPInfoStatTitle;
-        private TextBox TbxPInfoStatL3Footnote;
-        private ComboBox CboPInfoBioSponsor;
-        private TextBox TbxPInfoBioTitle;
-        private TextBox TbxPInfoBioHometown;
-        private TextBox TbxPInfoBioHeight;
-        private TextBox TbxPInfoBioAge;
-        private TextBox TbxPInfoBioWeight;
-        private TextBox TbxPInfoBioExperience;
-        private ComboBox CboPInfoInfoSponsor;
-        private TextBox TbxPInfoInfoTitle;
-        private TextBox TbxPInfoBioInfo1;
-        private TextBox TbxPInfoBioInfo3;
-        private TextBox TbxPInfoBioInfo5;
-        private TextBox TbxPInfoBioInfo2;
-        private TextBox TbxPInfoBioInfo4;
-        private ComboBox CboPInfoStatSlabTitle2;
-        private ComboBox CboPInfoStatSlabTitle1;
-        private ComboBox CboPInfoNum;
-        private TextBox TbxPInfoStatFSSubtitle;
-        private TextBox TbxPInfoStatFSTitle;
-        private RadioButton RdoPInfoBioMen;
-        private TextBox TbxPInfoQuickNote;
-
-        private bool m_bIniting = true;
-        private bool m_bFillData = false;
-        private bool m_bPlayerInfoNumSelfChange = false;
-        private bool m_bPlayerInfoPosSelfChange = false;
-        private bool m_bPlayerInfoDirty = false;
-        private Player m_oPlayerInfoPlayer = null;
-        private List<PlayerInfo> m_lstPlayerInfo = null;
-        private ComboBox[] m_cboPInfoStatsFields;
-        private TextBox[,] m_tbxPInfoStatsValues;
-        private CheckBox[,] m_chkPInfoStatsAutos;
 
         private void TbxPlayerInfo_Leave( object sender, EventArgs e )
         {

@@ -6,12 +6,8 @@ using System.ComponentModel;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using Xceed.Grid;
-using Xceed.Grid.Collections; // for ReadOnlyDataRowList class
-using Xceed.Utils.Collections; // for ListBase class
-using BasketballController;
 using BasketballRemote;
 using MineRia;
-using Utils = BasketballController.Utils;
 
 namespace BasketballClient
 {

@@ -8,7 +8,6 @@ using System.Drawing;
 
 using Xceed.Grid;
 using Xceed.Grid.Editors;
-using Xceed.Utils.Collections;
 using MineRia;
 
 namespace BasketballClient

@@ -7,12 +7,9 @@ using System.Runtime.Remoting;
 using System.Runtime.Remoting.Channels;
 using MineRia;
 using BasketballRemote;
-using BasketballController;
-using IPAddressControlLib;
 using Telerik.WinControls.UI;
 using Xceed.Grid;
 using Xceed.Grid.Editors;
-using Xceed.Grid.Collections;
 
 namespace BasketballClient
 {

@@ -6,19 +6,13 @@ using System.Windows.Forms;
 using System.Net.Sockets;
 using System.Xml.Linq;
 using System.IO;
-using PortController.NET;
-using BasketballController;
 using BasketballRemote;
-using BasketballClient.Properties;
-using BasketballClient.Client;
 using Telerik.WinControls.UI;
 using Telerik.WinControls;
 using MineRia;
-using IPAddressControlLib;
 using System.Drawing.Printing;
 using System.Drawing.Imaging;
 using Xceed.Grid;
-using Telerik.WinControls.Data;
 
 
 namespace BasketballClient
@@ -63,7 +57,7 @@ namespace BasketballClient
                 lstPos.Sort();
                 // Numbers are sorted with CompareNumStrings rather than the default string order,
                 // which would place "10" before "2".
-                lstNums.Sort(new CompareNumStrings());
+                lstNums.Sort(new FormStatFS.CompareNumStrings());
             }
             for (int nNumNdx = 0; nNumNdx < lstPos.Count; nNumNdx++)
             {

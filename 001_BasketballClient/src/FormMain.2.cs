@@ -12,11 +12,9 @@ using ST = System.Threading.Thread;
 using Xceed.SmartUI;
 using Xceed.SmartUI.Controls.MenuBar;
 using Xceed.Grid.Editors;
-using BasketballController;
 using BasketballRemote;
 using MineRia;
 
-using IPController = IPAddressControlLib.IPAddressControl;
 
 namespace BasketballClient
 {

@@ -10,10 +10,7 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Xml.Linq;
 
-using PortController;
-using Basketball;
 
-using BasketballController;
 
 using BasketballRemote;
 

@@ -7,16 +7,11 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using MineRia;
-using BasketballController;
 using BasketballRemote;
-using Telerik.WinControls.UI.TaskBoard;
 using Telerik.WinControls.UI;
 using System.Net.Sockets;
-using MineRia.ChromaKey;
 using System.Security.Permissions;
 using System.Security.Principal;
-using IPAddressControlLib;
-using PortController.NET;
 
 namespace BasketballClient
 {
@@ -185,18 +180,6 @@ namespace BasketballClient
             if (procCmdBugTeamKeys(keyData))
                 return true;
             if (procCmdTalentKeys(keyData))
-                return true;
-            if (procCmdTeamKeys(keyData))
-                return true;
-            if (procCmdPlayerKeys(keyData))
-                return true;
-            if (procCmdLineUpsKeys(keyData))
-                return true;
-            if (procCmdTeamCompsKeys(keyData))
-                return true;
-            if (procCmdPlayerCompsKeys(keyData))
-                return true;
-            if (procCmdGameSummaryKeys(keyData))
                 return true;
             if (procCmdOtherGamesKeys(keyData))
                 return true;

@@ -5,18 +5,10 @@ using System.Media;
 using System.Net.NetworkInformation;
 using Telerik.WinControls.UI;
 using MineRia;
-using Telerik.WinControls.UI.Export;
-using Telerik.WinControls.Elements;
 using BasketballRemote;
-using BasketballController;
 using Xceed.SmartUI;
-using Telerik.WinControls.Data;
-using Telerik.WinControls.UI.TableEditors;
-using Telerik.WinControls.Primitives;
-using IPAddressControlLib;
 using Telerik.WinControls;
 using System.Diagnostics;
-using PortController;
 
 namespace BasketballClient
 {

@@ -5,23 +5,13 @@ using System.Windows.Forms;
 
 
 using Telerik.WinControls;
-using Telerik.WinControls.Keyboard;
-using Telerik.WinControls.Themes;
 using Telerik.WinControls.UI;
-using Telerik.WinControls.Grid;
-using Telerik.WinControls.Data;
 
-using IPAddressControlLib;
 
-using BasketballController;
 using BasketballRemote;
 
-using PortController.NET;
 
 using MineRia;
-using BasketballClientUI.Utils;
-using BasketballClientUI.Xml;
-using CmdMessengerTest;
 
 namespace BasketballClient
 {

@@ -10,7 +10,6 @@ using System.Drawing;
 using Xceed.Grid;
 
 using MineRia;
-using BasketballController;
 using BasketballRemote;
 
 using Telerik.WinControls.UI;

@@ -8,7 +8,6 @@ using Xceed.Grid.Editors;
 using System.Xml.Serialization;
 using System.Collections;
 using MineRia;
-using BasketballController;
 using System.Media;
 using System.Linq;
 using Telerik.WinControls;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Telerik.WinControls.UI;
 
 using Xceed.Grid;
-using Xceed.Utils.Forms;
 
 using MineRia;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using BasketballController;
 using MineRia;
 using Xceed.Grid;
 
@@ -116,8 +115,6 @@ namespace BasketballClient
         // Select the row we are looking for.  We had to wait and do it this
         // way to allow the grid control enough time to update and allow the
         // program to select the requested row behind the InsertonRow.
-        private bool m_bRenamePInfoGroup = false;
-        private Cell m_cellCurPInfoGroup = null;
         /// <summary>
         /// One-shot: the timer disables itself first, so each arm selects a row only once.
         /// </summary>

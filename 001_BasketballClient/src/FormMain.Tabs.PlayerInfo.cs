@@ -4,7 +4,6 @@ using System.IO;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using Xceed.Grid;
-using BasketballController;
 using MineRia;
 
 namespace BasketballClient

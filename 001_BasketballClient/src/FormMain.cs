@@ -136,7 +136,7 @@ namespace BasketballClient
 		private Xceed.SmartUI.Controls.MenuBar.SeparatorMenuItem separatorMenuItem4;
 		private Xceed.SmartUI.Controls.MenuBar.MenuItem menuItemAutoPilotShowPkts;
 		private Xceed.SmartUI.Controls.MenuBar.MenuItem menuItemAutoPilotConfig;
-		private SciCom.PortController portController;
+		private SciCom.PortController.PortController portController;
 		private Xceed.SmartUI.Controls.MenuBar.SeparatorMenuItem separatorMenuItem5;
 		private Xceed.SmartUI.Controls.MenuBar.CheckMenuItem checkMenuItemManualQuarters;
 		private System.Windows.Forms.GroupBox GrpName2;

@@ -4,9 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
-using BasketballClient.Properties;
 using BasketballRemote;
-using BridaVan.Library;
 using Xceed.Grid;
 
 namespace BasketballClient

@@ -6,7 +6,6 @@ using System.Threading;
 using System.Windows.Forms;
 
 using MineRia;
-using PortController;
 
 
 namespace BasketballClient
@@ -279,7 +278,7 @@ namespace BasketballClient
           }
           lstPositions.Sort();
           // Numbers are sorted with a numeric-aware comparer so that, e.g., "9" comes before "10".
-          lstNumbers.Sort(new CompareNumStrings());
+          lstNumbers.Sort(new FormStatFS.CompareNumStrings());
           for (int i = 0; i < lstPositions.Count; i++)
           {
             CboPInfoPos.Items.Add(lstPositions[i]);

@@ -8,7 +8,6 @@ using System.IO;
 using Xceed.Grid;
 using Xceed.Grid.Editors;
 
-using BasketballController;
 using MineRia;
 
 namespace BasketballClient

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using BasketballController;
 
 namespace BasketballClient
 {
@@ -396,7 +395,7 @@ namespace BasketballClient
         /// Orders by length, then by value. For example, "12","5","01","00" sorts to
         /// "5","00","01","12", and "1" comes before "01". Text that does not parse counts as 0.
         /// </summary>
-        private class CompareNumStrings : IComparer<String>
+        internal class CompareNumStrings : IComparer<String>
         {
             public int Compare(String strA, String strB)
             {

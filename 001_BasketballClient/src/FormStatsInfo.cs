@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
 using Telerik.WinControls.UI;
-using BasketballController;
 
 namespace BasketballClient
 {

@@ -15,7 +15,7 @@ namespace BasketballClient
         public string Headshot;
         public string TeamCode;
         public string Info;
-        public List<StatsValue> StatsList;
+        public List<PlayerInfoStats> StatsList;
 
         public HeroInfo()
         {
@@ -25,7 +25,7 @@ namespace BasketballClient
             Headshot = string.Empty;
             TeamCode = string.Empty;
             Info = string.Empty;
-            StatsList = new List<StatsValue>();
+            StatsList = new List<PlayerInfoStats>();
 
         }
         public XElement ToXElement()
@@ -91,10 +91,10 @@ namespace BasketballClient
             XElement xelSL = xelHero.Element("StatsList");
             if (xelSL != null)
             {
-                StatsValue aValue;
+                PlayerInfoStats aValue;
                 foreach (XElement xelV in xelSL.Elements())
                 {
-                    aValue = new StatsValue();
+                    aValue = new PlayerInfoStats();
                     aValue.FromXElement(xelV);
                     StatsList.Add(aValue);
                 }

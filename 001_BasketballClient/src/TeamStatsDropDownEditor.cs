@@ -1,9 +1,6 @@
 using System.Windows.Forms;
 
 using Telerik.WinControls;
-using Telerik.WinControls.Data;
-using Telerik.WinControls.Layouts;
-using Telerik.WinControls.Primitives;
 using Telerik.WinControls.UI;
 
 

@@ -1154,7 +1154,7 @@ namespace MineRia
 						gameStatus.period	 = Utils.GetIntValueFromXAttribute("period", status);
 						// Period 0 is treated as post-game, so a feed that reports no period at
 						// all also marks the game over, not as not yet started.
-						gameStatus.state 	 = (gameStatus.period > 0) ? GameState.Active : GameState.PostGame;
+						gameStatus.state 	 = (gameStatus.period > 0) ? GameState.InProgress : GameState.Final;
 						gameStatus.clock 	 = Utils.GetStringFromXAttribute("clock", status);
 
 						gameStatus.hscore 	 = hteamStats.score;

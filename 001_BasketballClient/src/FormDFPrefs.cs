@@ -1,0 +1,50 @@
+using System;
+using System.Windows.Forms;
+
+namespace BasketballClient
+{
+    /// <summary>
+    /// The datafeed preferences: local game and season files, or the game file over FTP, and the update intervals.
+    /// </summary>
+    public partial class FormDFPrefs : Form
+    {
+        public FormDFPrefs()
+        {
+            InitializeComponent();
+        }
+
+        private void FormDFPrefs_Load(object sender, EventArgs e)
+        {
+            TbxDatafeedGameFile.Text = Globals.DatafeedGameFile;
+            TbxDatafeedVSeasonFile.Text = Globals.DatafeedVSeasonFile;
+            TbxDatafeedHSeasonFile.Text = Globals.DatafeedHSeasonFile;
+            UpdDatafeedUpdateInterval.Value = Math.Max(UpdDatafeedUpdateInterval.Minimum, Math.Min(UpdDatafeedUpdateInterval.Maximum, (decimal)Globals.DatafeedUpdateInterval));
+            ChkDatafeedUseFtp.Checked = Globals.DatafeedUseFtp;
+            TbxDatafeedFtpUrl.Text = Globals.DatafeedFtpUrl;
+            TbxDatafeedFtpUserid.Text = Globals.DatafeedFtpUserid;
+            TbxDatafeedFtpPassword.Text = Globals.DatafeedFtpPassword;
+            TbxDatafeedFtpGameFile.Text = Globals.DatafeedFtpGameFile;
+            TbxDatafeedFtpSeasonFile.Text = Globals.DatafeedFtpSeasonFile;
+            UpdDatafeedFtpUpdateInterval.Value = Math.Max(UpdDatafeedFtpUpdateInterval.Minimum, Math.Min(UpdDatafeedFtpUpdateInterval.Maximum, (decimal)Globals.DatafeedFtpUpdateInterval));
+            UpdDatafeedWorkTimeout.Value = Math.Max(UpdDatafeedWorkTimeout.Minimum, Math.Min(UpdDatafeedWorkTimeout.Maximum, Globals.DatafeedWorkTimeout));
+        }
+
+        private void buttonOK_Click(object sender, EventArgs e)
+        {
+            Globals.DatafeedGameFile = TbxDatafeedGameFile.Text;
+            Globals.DatafeedVSeasonFile = TbxDatafeedVSeasonFile.Text;
+            Globals.DatafeedHSeasonFile = TbxDatafeedHSeasonFile.Text;
+            Globals.DatafeedUpdateInterval = (double)UpdDatafeedUpdateInterval.Value;
+            Globals.DatafeedUseFtp = ChkDatafeedUseFtp.Checked;
+            Globals.DatafeedFtpUrl = TbxDatafeedFtpUrl.Text;
+            Globals.DatafeedFtpUserid = TbxDatafeedFtpUserid.Text;
+            Globals.DatafeedFtpPassword = TbxDatafeedFtpPassword.Text;
+            Globals.DatafeedFtpGameFile = TbxDatafeedFtpGameFile.Text;
+            Globals.DatafeedFtpSeasonFile = TbxDatafeedFtpSeasonFile.Text;
+            Globals.DatafeedFtpUpdateInterval = (double)UpdDatafeedFtpUpdateInterval.Value;
+            Globals.DatafeedWorkTimeout = (int)UpdDatafeedWorkTimeout.Value;
+            DialogResult = DialogResult.OK;
+            Close();
+        }
+    }
+}

@@ -1,0 +1,60 @@
+using System;
+using System.Windows.Forms;
+
+namespace BasketballClient
+{
+    /// <summary>
+    /// The league preferences: clock and shot clock lengths and behaviour, timeouts and the leagues folder. The caller saves them.
+    /// </summary>
+    public partial class FormPrefs : Form
+    {
+        public FormPrefs()
+        {
+            InitializeComponent();
+        }
+
+        private void FormPrefs_Load(object sender, EventArgs e)
+        {
+            UpdPeriodDuration.Value = Math.Max(UpdPeriodDuration.Minimum, Math.Min(UpdPeriodDuration.Maximum, Globals.PeriodDuration));
+            UpdOvertimePeriodDuration.Value = Math.Max(UpdOvertimePeriodDuration.Minimum, Math.Min(UpdOvertimePeriodDuration.Maximum, Globals.OvertimePeriodDuration));
+            UpdRegulationPeriods.Value = Math.Max(UpdRegulationPeriods.Minimum, Math.Min(UpdRegulationPeriods.Maximum, Globals.RegulationPeriods));
+            UpdMaxTimeouts.Value = Math.Max(UpdMaxTimeouts.Minimum, Math.Min(UpdMaxTimeouts.Maximum, Globals.MaxTimeouts));
+            ChkClockShow10ths.Checked = Globals.ClockShow10ths;
+            ChkClockShowMins2Digits.Checked = Globals.ClockShowMins2Digits;
+            UpdShotClockDuration.Value = Math.Max(UpdShotClockDuration.Minimum, Math.Min(UpdShotClockDuration.Maximum, Globals.ShotClockDuration));
+            UpdShotClockReset1.Value = Math.Max(UpdShotClockReset1.Minimum, Math.Min(UpdShotClockReset1.Maximum, Globals.ShotClockReset1));
+            UpdShotClockReset2.Value = Math.Max(UpdShotClockReset2.Minimum, Math.Min(UpdShotClockReset2.Maximum, Globals.ShotClockReset2));
+            ChkShotClockUsePrefix.Checked = Globals.ShotClockUsePrefix;
+            TbxShotClockPrefix.Text = Globals.ShotClockPrefix;
+            UpdShotClockShow10sOn.Value = Math.Max(UpdShotClockShow10sOn.Minimum, Math.Min(UpdShotClockShow10sOn.Maximum, (decimal)Globals.ShotClockShow10sOn));
+            ChkStopClockOnTimeout.Checked = Globals.StopClockOnTimeout;
+            ChkStopShotClockOnTimeout.Checked = Globals.StopShotClockOnTimeout;
+            ChkHideShotClockOnTimeout.Checked = Globals.HideShotClockOnTimeout;
+            ChkToggleScorebarOnOthersOn.Checked = Globals.ToggleScorebarOnOthersOn;
+            TbxLeaguesFolder.Text = Globals.LeaguesFolder;
+        }
+
+        private void buttonOK_Click(object sender, EventArgs e)
+        {
+            Globals.PeriodDuration = (int)UpdPeriodDuration.Value;
+            Globals.OvertimePeriodDuration = (int)UpdOvertimePeriodDuration.Value;
+            Globals.RegulationPeriods = (int)UpdRegulationPeriods.Value;
+            Globals.MaxTimeouts = (int)UpdMaxTimeouts.Value;
+            Globals.ClockShow10ths = ChkClockShow10ths.Checked;
+            Globals.ClockShowMins2Digits = ChkClockShowMins2Digits.Checked;
+            Globals.ShotClockDuration = (int)UpdShotClockDuration.Value;
+            Globals.ShotClockReset1 = (int)UpdShotClockReset1.Value;
+            Globals.ShotClockReset2 = (int)UpdShotClockReset2.Value;
+            Globals.ShotClockUsePrefix = ChkShotClockUsePrefix.Checked;
+            Globals.ShotClockPrefix = TbxShotClockPrefix.Text;
+            Globals.ShotClockShow10sOn = (double)UpdShotClockShow10sOn.Value;
+            Globals.StopClockOnTimeout = ChkStopClockOnTimeout.Checked;
+            Globals.StopShotClockOnTimeout = ChkStopShotClockOnTimeout.Checked;
+            Globals.HideShotClockOnTimeout = ChkHideShotClockOnTimeout.Checked;
+            Globals.ToggleScorebarOnOthersOn = ChkToggleScorebarOnOthersOn.Checked;
+            Globals.LeaguesFolder = TbxLeaguesFolder.Text;
+            DialogResult = DialogResult.OK;
+            Close();
+        }
+    }
+}
