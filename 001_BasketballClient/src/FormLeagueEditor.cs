@@ -77,12 +77,8 @@ namespace BasketballClient
 
         private static void refreshMainForm()
         {
-            foreach (Form form in Application.OpenForms)
-            {
-                FormMain formMain = form as FormMain;
-                if (formMain != null)
-                    formMain.RefreshTeams(Globals.League);
-            }
+            if (Globals.formMain != null)
+                Globals.formMain.RefreshTeams(Globals.League);
         }
     }
 }

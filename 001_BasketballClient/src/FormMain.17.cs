@@ -452,7 +452,7 @@ namespace BasketballClient
             }
             // The path is built by plain string concatenation, so RosterPath must already end with
             // a separator. The team short name becomes the folder name.
-            string strFolder = Globals.RosterPath + Globals.VTeamShort + "\\";
+            string strFolder = Globals.RosterPath + Globals.VTeamShort + "/";
             saveLineUpsToFile(strFolder + Globals.VLineUpsFile, m_lstVLineUps);
         }
 
@@ -472,7 +472,7 @@ namespace BasketballClient
                     m_lstFSVLineUps.Add(new PlayerLineUpInfo((string)objVal, "Visitor"));
                 }
             }
-            string strFolder = Globals.RosterPath + Globals.VTeamShort + "\\";
+            string strFolder = Globals.RosterPath + Globals.VTeamShort + "/";
             saveLineUpsToFile(strFolder + Globals.FSVLineUpsFile, m_lstFSVLineUps);
         }
 
@@ -508,7 +508,7 @@ namespace BasketballClient
                     m_lstHLineUps.Add(new PlayerLineUpInfo((string)objVal, "Specials"));
                 }
             }
-            string strFolder = Globals.RosterPath + Globals.HTeamShort + "\\";
+            string strFolder = Globals.RosterPath + Globals.HTeamShort + "/";
             saveLineUpsToFile(strFolder + Globals.HLineUpsFile, m_lstHLineUps);
         }
 
@@ -526,13 +526,13 @@ namespace BasketballClient
                     m_lstFSHLineUps.Add(new PlayerLineUpInfo((string)objVal, "Home"));
                 }
             }
-            string strFolder = Globals.RosterPath + Globals.HTeamShort + "\\";
+            string strFolder = Globals.RosterPath + Globals.HTeamShort + "/";
             saveLineUpsToFile(strFolder + Globals.FSHLineUpsFile, m_lstFSHLineUps);
         }
 
         private void loadAllVLineUps()
         {
-            string strFolder = Globals.RosterPath + Globals.VTeamShort + "\\";
+            string strFolder = Globals.RosterPath + Globals.VTeamShort + "/";
             // The team folder is created when it is missing so that later saves into it can
             // succeed. If it cannot be created, the load stops here and the grids keep whatever
             // rows they had before.
@@ -645,7 +645,7 @@ namespace BasketballClient
 
         private void loadAllHLineUps()
         {
-            string strFolder = Globals.RosterPath + Globals.HTeamShort + "\\";
+            string strFolder = Globals.RosterPath + Globals.HTeamShort + "/";
             if (!Directory.Exists(strFolder))
             {
                 try

@@ -28,7 +28,7 @@ namespace BasketballClient
 			{
 				// One log file per day under the common app path; the writer opens in append mode
 				// so restarts on the same day add to the same file.
-				string strLogFolderPath = Utilities.BaseCommonAppPath() + "\\logs\\";
+				string strLogFolderPath = Utilities.BaseCommonAppPath() + "/logs/";
 				if (!Directory.Exists(strLogFolderPath))
 				{
 					System.IO.Directory.CreateDirectory(strLogFolderPath);

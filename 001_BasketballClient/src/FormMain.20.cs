@@ -792,6 +792,7 @@ namespace BasketballClient {
 
             FormDFPrefs formPrefs = new FormDFPrefs();
             formPrefs.ShowDialog();
+            Globals.Datafeed = new MineRia.DataFeed();
 
             if(bWait)
                 checkMenuItemDFStart.DoClick();

@@ -97,6 +97,7 @@ namespace BasketballClient
       if (s_bStartupOK)
       { // Some initialization that we don't want to happen when the editor is called from Form_Load
         preinitNameKeys();
+        preinitPlayerKeys();
         preinitTeamInfo();
         preinitPlayerInfo();
         preinitPlayerComp();
@@ -313,6 +314,7 @@ namespace BasketballClient
       Globals.InitLeaguePaths();  // Make sure all the dependant paths get set correctly
 
       Globals.ReadPreferences();
+      Globals.Datafeed = new MineRia.DataFeed();
       Globals.formMain = this;
 
       // Make unneccesary stuff invisible
@@ -461,6 +463,8 @@ namespace BasketballClient
 
       // Stop efficiently
       termTitles();
+      termNameKeys(); termPlayerKeys(); termLineUps(); termTeamStats(); termGameSummary(); termOtherGameScores();
+      termTeamInfo(); termPlayerInfo(); termPlayerComp(); termStatsFS(); termGenBoard(); termSponsors();
 
       // These are copied into Globals here because FormClosed runs afterwards and saves them with
       // WritePreferences. Moving the save ahead of this would lose the operator's last clock

@@ -682,7 +682,7 @@ namespace BasketballClient
 
                 if (string.Compare(sLeaguesFolder, Globals.LeaguesFolder, true) != 0)
                 {
-                    Globals.LeaguePath = Globals.LeaguesFolder + Globals.League + "\\";
+                    Globals.LeaguePath = Globals.LeaguesFolder + Globals.League + "/";
                     Globals.InitLeaguePaths();
                     Globals.WriteInitPreferences();
                     readTeams();

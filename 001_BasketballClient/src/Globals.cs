@@ -35,7 +35,7 @@ namespace BasketballClient
         public static bool LogVerbose = true;
 
         public static string League = "VALDATRO";
-        public static string LeaguesFolder = "Leagues\\";
+        public static string LeaguesFolder = "Leagues/";
         public static string LeaguePath = string.Empty;
 
         public static int DefStatsDescVersion = 2;
@@ -48,8 +48,8 @@ namespace BasketballClient
         /// These two names start with a backslash because they are appended directly to a folder
         /// path that has no trailing separator.
         /// </summary>
-        public static string TeamsFile = "\\teams.txt";
-        public static string TeamcodeTransFile = "\\TeamcodeTranslations.txt";
+        public static string TeamsFile = "/teams.txt";
+        public static string TeamcodeTransFile = "TeamcodeTranslations.txt";
         public static string CreditsFile = "Credits.txt";
         public static string NameKeysFile = "NameKeys.txt";
         public static string GuestKeysFile = "GuestKeys.txt";
@@ -88,10 +88,10 @@ namespace BasketballClient
         /// These hold placeholders until InitLeaguePaths replaces them with full per-league folders
         /// that end in a backslash.
         /// </summary>
-        public static string SponsorsPath = "\\Sponsors";
-        public static string LogosPath = "\\Logos";
-        public static string HeadshotsPath = "\\Headshots";
-        public static string RosterPath = "\\Roster";
+        public static string SponsorsPath = "/Sponsors";
+        public static string LogosPath = "/Logos";
+        public static string HeadshotsPath = "/Headshots";
+        public static string RosterPath = "/Roster";
 
         public static string ClientID = string.Empty;
 
@@ -237,8 +237,8 @@ namespace BasketballClient
         /// </summary>
         public static void InitLeaguePaths()
         {
-            // With the defaults League "VALDATRO" and LeaguesFolder "Leagues\\", this gives
-            // "Leagues\\VALDATRO\\Headshots\\". The path is relative, so it resolves against the
+            // With the defaults League "VALDATRO" and LeaguesFolder "Leagues/", this gives
+            // "Leagues/VALDATRO/Headshots/". The path is relative, so it resolves against the
             // process's current directory.
             HeadshotsPath = GetHeadshotsPath(League);
             RosterPath = GetRosterPath(League);
@@ -280,19 +280,19 @@ namespace BasketballClient
         /// </summary>
         public static string GetHeadshotsPath(string strLeague)
         {
-            return LeaguesFolder + strLeague + "\\Headshots\\";
+            return LeaguesFolder + strLeague + "/Headshots/";
         }
         public static string GetRosterPath(string strLeague)
         {
-            return LeaguesFolder + strLeague + "\\Roster\\";
+            return LeaguesFolder + strLeague + "/Roster/";
         }
         public static string GetLeagueLogosPath(string strLeague)
         {
-            return LeaguesFolder + strLeague + "\\Logos\\";
+            return LeaguesFolder + strLeague + "/Logos/";
         }
         public static string GetSponsorsPath(string strLeague)
         {
-            return LeaguesFolder + strLeague + "\\Sponsors\\";
+            return LeaguesFolder + strLeague + "/Sponsors/";
         }
         /// <summary>
         /// Makes sure the four per-league folders exist. Each folder has its own try block, so if

@@ -15,7 +15,7 @@ namespace BasketballClient
     {
         public static string SystemDataFolder()
         {
-            return MineRia.Utilities.BaseCommonAppPath() + "\\";
+            return MineRia.Utilities.BaseCommonAppPath() + "/";
         }
 
         /// <summary>
@@ -175,7 +175,7 @@ namespace BasketballClient
         {
             // Lookup order is the league folder, then the shared leagues root, then the built-in
             // list below.
-            string strPosDescFile = Globals.LeaguesFolder + strLeague + "\\" + Globals.PosDescFile;
+            string strPosDescFile = Globals.LeaguesFolder + strLeague + "/" + Globals.PosDescFile;
             if (File.Exists(strPosDescFile) == false)
             {
                 strPosDescFile = Globals.LeaguesFolder + Globals.PosDescFile;
@@ -251,7 +251,7 @@ namespace BasketballClient
             // The file name is picked by type: 0 is general, 1 is team and anything else is
             // player. A file in the league's own folder takes priority over the shared one in the
             // leagues root.
-            string strStatsDescFile = Globals.LeaguesFolder + strLeague + "\\";
+            string strStatsDescFile = Globals.LeaguesFolder + strLeague + "/";
             if ( nTeamOrPlayerType == 0 )
             {
                 strStatsDescFile += Globals.StatsDescFile;
@@ -382,7 +382,7 @@ namespace BasketballClient
 
         public static void SaveStatsDesc(string strLeague, List<StatsInfo> lstStats, int nTeamOrPlayerType = 0)
         {
-            string strStatsDescFile = Globals.LeaguesFolder + strLeague + "\\";
+            string strStatsDescFile = Globals.LeaguesFolder + strLeague + "/";
             if (nTeamOrPlayerType == 0)
             {
                 strStatsDescFile += Globals.StatsDescFile;
@@ -519,7 +519,7 @@ namespace BasketballClient
 
         public static void LoadStatsDesc(string strLeague, Dictionary<string, StatsInfo> dctStats, int nTeamOrPlayerType = 0)
         {
-            string strStatsDescFile = Globals.LeaguesFolder + strLeague + "\\";
+            string strStatsDescFile = Globals.LeaguesFolder + strLeague + "/";
             if (nTeamOrPlayerType == 0)
             {
                 strStatsDescFile += Globals.StatsDescFile;
@@ -640,7 +640,7 @@ namespace BasketballClient
 
         public static void SaveStatsDesc(string strLeague, Dictionary<string, StatsInfo> dctStats, int nTeamOrPlayerType = 0)
         {
-            string strStatsDescFile = Globals.LeaguesFolder + strLeague + "\\";
+            string strStatsDescFile = Globals.LeaguesFolder + strLeague + "/";
             if (nTeamOrPlayerType == 0)
             {
                 strStatsDescFile += Globals.StatsDescFile;
@@ -676,7 +676,7 @@ namespace BasketballClient
         public static void LoadStandingsDesc(string strLeague, List<StandingsInfo> lstStandings)
         {
             // Lookup order is the league folder, then the shared root, then the built-in defaults.
-            string strStandingsDescFile = Globals.LeaguesFolder + strLeague + "\\" + Globals.StandingsDescFile;
+            string strStandingsDescFile = Globals.LeaguesFolder + strLeague + "/" + Globals.StandingsDescFile;
             if (File.Exists(strStandingsDescFile) == false)
             {
                 strStandingsDescFile = Globals.LeaguesFolder + Globals.StandingsDescFile;
@@ -1004,7 +1004,7 @@ namespace BasketballClient
                 lstCoaches.Clear();
             }
 
-            string strRosterFile = Globals.LeaguesFolder + strLeague + "\\Roster\\" + strTeamCode + ".xml";
+            string strRosterFile = Globals.LeaguesFolder + strLeague + "/Roster/" + strTeamCode + ".xml";
 
             if (!File.Exists(strRosterFile))
             {
@@ -1058,7 +1058,7 @@ namespace BasketballClient
         /// </summary>
         public static void SaveRoster(string strLeague, string strTeamCode, List<Player> lstRoster)
         {
-            string strRosterFile = Globals.LeaguesFolder + strLeague + "\\Roster\\" + strTeamCode + ".xml";
+            string strRosterFile = Globals.LeaguesFolder + strLeague + "/Roster/" + strTeamCode + ".xml";
 
             using (StreamWriter file = new StreamWriter(strRosterFile, false))
             {

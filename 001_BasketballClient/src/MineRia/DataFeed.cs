@@ -23,7 +23,7 @@ namespace MineRia
         /// above the version-specific path. The trailing separator is needed because file names are
         /// appended by concatenation.
         /// </summary>
-        string m_downloadDir = Directory.CreateDirectory(Application.CommonAppDataPath).Parent.FullName + "\\ftp\\";
+        string m_downloadDir = Directory.CreateDirectory(Application.CommonAppDataPath).Parent.FullName + "/ftp/";
 		public static bool LogStatsXML = true;
         public DataFeed()
         {
