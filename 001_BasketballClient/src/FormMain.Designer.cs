@@ -1872,6 +1872,13 @@ namespace BasketballClient
             this.CboBigScorePeriod.Name = "CboBigScorePeriod";
             this.CboBigScorePeriod.Size = new System.Drawing.Size(150, 21);
             this.CboBigScorePeriod.TabIndex = 6;
+            this.CboBigScorePeriod.Items.AddRange(new object[] {
+            "1st",
+            "2nd",
+            "3rd",
+            "4th",
+            "Final",
+            "OT"});
             // 
             // label2
             // 
@@ -13021,6 +13028,14 @@ namespace BasketballClient
             this.CboGameSummaryDFPeriod.Name = "CboGameSummaryDFPeriod";
             this.CboGameSummaryDFPeriod.Size = new System.Drawing.Size(150, 21);
             this.CboGameSummaryDFPeriod.TabIndex = 720;
+            this.CboGameSummaryDFPeriod.Items.AddRange(new object[] {
+            "None",
+            "Any",
+            "1st",
+            "2nd",
+            "3rd",
+            "4th",
+            "OT"});
             this.CboGameSummaryDFPeriod.SelectedValueChanged += new System.EventHandler(this.CboGameSummaryDFPeriod_SelectedValueChanged);
             // 
             // CboGameSummaryMaxRows
@@ -13029,6 +13044,20 @@ namespace BasketballClient
             this.CboGameSummaryMaxRows.Name = "CboGameSummaryMaxRows";
             this.CboGameSummaryMaxRows.Size = new System.Drawing.Size(150, 21);
             this.CboGameSummaryMaxRows.TabIndex = 721;
+            this.CboGameSummaryMaxRows.Items.AddRange(new object[] {
+            "Auto",
+            "1",
+            "2",
+            "3",
+            "4",
+            "5",
+            "6",
+            "7",
+            "8",
+            "9",
+            "10",
+            "11",
+            "12"});
             // 
             // BtnGameSummaryStatsOff
             // 

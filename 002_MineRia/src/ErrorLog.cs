@@ -58,7 +58,7 @@ namespace MineRia
 
         public static void Log(ErrorLogType type, string msg)
         {
-            string strLine = DateTime.Now.ToString("HH:mm:ss.fff") + "\t" + type + "\t" + msg + Environment.NewLine;
+            string strLine = DateTime.Now.ToString("HH:mm:ss.fff") + "\t" + TypeName(type) + "\t" + msg + Environment.NewLine;
             lock (s_lock)
             {
                 try
@@ -71,6 +71,18 @@ namespace MineRia
                 {
                     // The log must never stop the program.
                 }
+            }
+        }
+
+        /// <summary>The first name of a kind that is spelled more than one way.</summary>
+        private static string TypeName(ErrorLogType type)
+        {
+            switch (type)
+            {
+                case ErrorLogType.Warning: return "Warning";
+                case ErrorLogType.Error: return "Error";
+                case ErrorLogType.Fatal: return "Fatal";
+                default: return type.ToString();
             }
         }
 

@@ -1,0 +1,197 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using BasketballClient;
+using BasketballRemote;
+using MineRia;
+using Moq;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Tests
+{
+    /// <summary>
+    /// Starts the program's main window as the operator does (offline, on a league of the test's
+    /// own), answers its start-up dialogs, and drives its controls by name. After the start, a
+    /// Moq mock of IBasketballRemote stands in Globals.xpr so a test can see what was sent.
+    /// </summary>
+    public sealed class ClientSession : IDisposable
+    {
+        public const string TeamsTxt = "Rivertown|River City|RIV|Rivers|Daktronics\nLakeside|Lake City|LAK|Lakers|\n";
+
+        public FormMain Form { get; private set; }
+        public Mock<IBasketballRemote> Xpr { get; private set; }
+        public string League { get; private set; }
+
+        public static string DataFolder { get { return Utils.SystemDataFolder(); } }
+        public static string LeaguesFolder { get { return DataFolder + "Leagues/"; } }
+
+        public string LeagueFolder { get { return LeaguesFolder + League + "/"; } }
+
+        /// <summary>A league folder of the test's own, holding teams.txt.</summary>
+        public static string NewLeague(string name)
+        {
+            string league = name + Guid.NewGuid().ToString("N").Substring(0, 6);
+            Directory.CreateDirectory(LeaguesFolder + league);
+            File.WriteAllText(LeaguesFolder + league + "/teams.txt", TeamsTxt);
+            return league;
+        }
+
+        /// <summary>The start-up settings a previous run left, pointing at the league.</summary>
+        public static void WriteInitSettings(string league)
+        {
+            IniFile ini = new IniFile(DataFolder + "settings.ini");
+            ini.WriteValue("Network", "IP Address", "127.0.0.1");
+            ini.WriteValue("Basketball", "League", league);
+            ini.WriteValue("Basketball", "LeaguesFolder", LeaguesFolder);
+        }
+
+        /// <summary>
+        /// Starts the program as a new process would: the statics a start reads are set back to
+        /// their defaults, then FormMain runs its constructor and Load.
+        /// </summary>
+        public static ClientSession Start(string league, Func<Form, bool> answer = null, bool mock = true)
+        {
+            Globals.LeaguesFolder = "Leagues/";
+            Globals.League = league;
+            Globals.OfflineMode = false;
+            Globals.VTeam = Globals.HTeam = string.Empty;
+            Globals.xpr = null;
+            Globals.Datafeed = null;
+
+            ClientSession session = new ClientSession();
+            session.League = league;
+            using (DialogAnswerer answerer = new DialogAnswerer(answer ?? (f => StartOffline(f))))
+            {
+                session.Form = new FormMain();
+                session.Form.Show();
+                Pump(() => session.Form.Controls.Find("TabsMain", true).OfType<TabControl>().First().TabCount > 1, 20000);
+            }
+            if (mock)
+            {
+                session.Xpr = new Mock<IBasketballRemote>();
+                Globals.xpr = session.Xpr.Object;
+            }
+            return session;
+        }
+
+        /// <summary>Answers FormStartUp with the offline box checked, as the operator would.</summary>
+        public static bool StartOffline(Form form)
+        {
+            if (form.GetType().Name != "FormStartUp")
+                return false;
+            ((CheckBox)form.Controls.Find("ChkOfflineMode", true)[0]).Checked = true;
+            ((Button)form.Controls.Find("buttonOK", true)[0]).PerformClick();
+            return true;
+        }
+
+        public T Get<T>(string name) where T : Control
+        {
+            Control[] found = Form.Controls.Find(name, true);
+            Assert.True(found.Length == 1, "no control " + name);
+            return (T)found[0];
+        }
+
+        /// <summary>Brings the control's tab pages to the front, as the operator would.</summary>
+        public T Show<T>(string name) where T : Control
+        {
+            T control = Get<T>(name);
+            for (Control c = control.Parent; c != null; c = c.Parent)
+            {
+                TabPage page = c as TabPage;
+                if (page != null)
+                    ((TabControl)page.Parent).SelectedTab = page;
+            }
+            Pump(() => true, 50);
+            return control;
+        }
+
+        public void Type(string name, string text)
+        {
+            Show<Control>(name).Text = text;
+            Pump(() => true, 50);
+        }
+
+        public void Click(string name)
+        {
+            Button button = Show<Button>(name);
+            Assert.True(button.Enabled, name + " is disabled");
+            button.PerformClick();
+            Pump(() => true, 50);
+        }
+
+        public void Pick(string comboName, string item)
+        {
+            ComboBox combo = Show<ComboBox>(comboName);
+            int index = combo.Items.IndexOf(item);
+            Assert.True(index >= 0, item + " is not in " + comboName);
+            combo.SelectedIndex = index;
+            Pump(() => true, 50);
+        }
+
+        /// <summary>Waits, pumping the UI, until the mock has seen the call.</summary>
+        public void Sent(System.Linq.Expressions.Expression<Action<IBasketballRemote>> call)
+        {
+            Pump(() => { try { Xpr.Verify(call); return true; } catch (MockException) { return false; } }, 5000);
+            Xpr.Verify(call);
+        }
+
+        public void SentSet(Action<IBasketballRemote> set)
+        {
+            Pump(() => { try { Xpr.VerifySet(set); return true; } catch (MockException) { return false; } }, 5000);
+            Xpr.VerifySet(set);
+        }
+
+        public static void Pump(Func<bool> until, int timeoutMs)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(timeoutMs);
+            do
+            {
+                Application.DoEvents();
+                if (until())
+                    return;
+                Thread.Sleep(10);
+            } while (DateTime.Now < end);
+        }
+
+        public void Dispose()
+        {
+            if (!Form.IsDisposed)
+            {
+                Form.Close();
+                Pump(() => Form.IsDisposed, 15000);
+            }
+            Globals.xpr = null;
+        }
+
+        /// <summary>Answers the modal dialogs a job opens, from a timer, as a user would.</summary>
+        public sealed class DialogAnswerer : IDisposable
+        {
+            private readonly System.Windows.Forms.Timer m_timer = new System.Windows.Forms.Timer();
+            private readonly HashSet<Form> m_answered = new HashSet<Form>();
+
+            public DialogAnswerer(Func<Form, bool> answer)
+            {
+                m_timer.Interval = 50;
+                m_timer.Tick += (s, e) =>
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (form.Visible && !m_answered.Contains(form) && answer(form))
+                            m_answered.Add(form);
+                    }
+                };
+                m_timer.Start();
+            }
+
+            public void Dispose()
+            {
+                m_timer.Dispose();
+            }
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using Xunit;
+
+namespace Tests
+{
+    public class ScoreBugTests
+    {
+        [Fact]
+        public void HomeScoreAndBugOnReachTheServer()
+        {
+            string league = ClientSession.NewLeague("Bug");
+            ClientSession.WriteInitSettings(league);
+            using (ClientSession app = ClientSession.Start(league))
+            {
+                app.Pick("comboBoxVTeam", "Lake City Lakeside");
+                app.Pick("comboBoxHTeam", "River City Rivertown");
+                app.Click("buttonHScore3");
+                app.Click("buttonBugOn");
+
+                app.SentSet(x => x.hscore = 3);
+                app.Sent(x => x.BugOn());
+            }
+        }
+    }
+}
