@@ -160,6 +160,8 @@ namespace Xceed.SmartUI.Controls.StatusBar
 
         public SmartStatusBar()
         {
+            AutoSize = false;
+            Height = 24;
             m_items = new PanelList(base.Items);
         }
 
