@@ -42,10 +42,11 @@ namespace Tests
         }
 
         /// <summary>The start-up settings a previous run left, pointing at the league.</summary>
-        public static void WriteInitSettings(string league)
+        public static void WriteInitSettings(string league, int port = 65100)
         {
             IniFile ini = new IniFile(DataFolder + "settings.ini");
             ini.WriteValue("Network", "IP Address", "127.0.0.1");
+            ini.WriteValue("Network", "Port", port);
             ini.WriteValue("Basketball", "League", league);
             ini.WriteValue("Basketball", "LeaguesFolder", LeaguesFolder);
         }
@@ -85,6 +86,11 @@ namespace Tests
             if (form.GetType().Name != "FormStartUp")
                 return false;
             ((CheckBox)form.Controls.Find("ChkOfflineMode", true)[0]).Checked = true;
+            return ClickOK(form);
+        }
+
+        public static bool ClickOK(Form form)
+        {
             ((Button)form.Controls.Find("buttonOK", true)[0]).PerformClick();
             return true;
         }

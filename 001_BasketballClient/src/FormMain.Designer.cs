@@ -15550,7 +15550,7 @@ namespace BasketballClient
             this.LeaguePanel.Name = "LeaguePanel";
             this.LeaguePanel.Width = 150;
             this.StatusPanel.Name = "StatusPanel";
-            this.StatusPanel.Width = 200;
+            this.StatusPanel.Width = 320;
             this.DFPanel.Name = "DFPanel";
             this.DFPanel.Width = 120;
             this.AutoPilotPanel.Name = "AutoPilotPanel";

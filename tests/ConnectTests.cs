@@ -1,0 +1,35 @@
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using BasketballClient;
+using Xunit;
+
+namespace Tests
+{
+    public class ConnectTests
+    {
+        [Fact]
+        public void StartConnectsToTheServerAndSendsTheScore()
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            StringWriter calls = new StringWriter();
+            XPr served = BasketballServer.Program.Serve(port, calls);
+
+            string league = ClientSession.NewLeague("Connect");
+            ClientSession.WriteInitSettings(league, port);
+            using (ClientSession app = ClientSession.Start(league, f => f.GetType().Name == "FormStartUp" && ClientSession.ClickOK(f), false))
+            {
+                Assert.True(served.IsOpened(Globals.ClientID));
+                Assert.StartsWith("Open(208, " + Globals.ClientID, calls.ToString());
+                Assert.StartsWith("Connected", app.Get<System.Windows.Forms.ToolStrip>("smartStatusBar1").Items["StatusPanel"].Text);
+
+                app.Click("buttonVScore2");
+                ClientSession.Pump(() => served.vscore == 2, 5000);
+                Assert.Equal(2, served.vscore);
+            }
+        }
+    }
+}
