@@ -130,6 +130,27 @@ namespace Tests
             Pump(() => true, 50);
         }
 
+        /// <summary>Clicks a menu bar item as the operator would.</summary>
+        public void Menu(string name)
+        {
+            ToolStripItem item = FindItem(Get<MenuStrip>("smartMenuBar1").Items, name);
+            Assert.True(item != null, "no menu item " + name);
+            item.PerformClick();
+            Pump(() => true, 50);
+        }
+
+        private static ToolStripItem FindItem(ToolStripItemCollection items, string name)
+        {
+            foreach (ToolStripItem item in items)
+            {
+                ToolStripMenuItem menu = item as ToolStripMenuItem;
+                ToolStripItem found = item.Name == name ? item : menu != null ? FindItem(menu.DropDownItems, name) : null;
+                if (found != null)
+                    return found;
+            }
+            return null;
+        }
+
         public void Pick(string comboName, string item)
         {
             ComboBox combo = Show<ComboBox>(comboName);

@@ -13,7 +13,7 @@ namespace Tests
             Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
         }
 
-        private static byte[] Hex(string hex)
+        internal static byte[] Hex(string hex)
         {
             byte[] bytes = new byte[hex.Length / 2];
             for (int i = 0; i < bytes.Length; i++)

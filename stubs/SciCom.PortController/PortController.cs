@@ -1,7 +1,8 @@
 // Stand-in for the SciCom.PortController serial port library and the scoreboard controller device, neither
 // of which can be had here. It opens the named port as a byte stream (a FileStream on the port's path, so a
 // pseudo-terminal works where Mono's SerialPort can't open one), reads it on a background thread and raises
-// OnDataReceived for each arrival. The line settings (baud rate, data bits, parity, stop bits) are kept,
+// OnDataReceived for each arrival, through the synchronization context of the thread that opened the port
+// (the UI thread of a Windows Forms program) where there is one. The line settings (baud rate, data bits, parity, stop bits) are kept,
 // not applied.
 using System;
 using System.IO;
@@ -20,6 +21,7 @@ namespace SciCom.PortController
         private readonly StringBuilder m_received = new StringBuilder();
         private FileStream m_stream;
         private Thread m_thread;
+        private SynchronizationContext m_context;
 
         public event EventHandler OnDataReceived;
         public event EventHandler OnError;
@@ -43,6 +45,7 @@ namespace SciCom.PortController
             StopBits = stopBits;
             FileStream stream = new FileStream(portName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite, 1);
             m_stream = stream;
+            m_context = SynchronizationContext.Current;
             m_thread = new Thread(() => ReadLoop(stream));
             m_thread.IsBackground = true;
             m_thread.Name = "PortController " + portName;
@@ -86,8 +89,8 @@ namespace SciCom.PortController
                 }
                 catch (Exception)
                 {
-                    if (m_stream == stream && OnError != null)
-                        OnError(this, EventArgs.Empty);
+                    if (m_stream == stream)
+                        raise(OnError);
                     return;
                 }
                 if (nRead <= 0)
@@ -100,9 +103,19 @@ namespace SciCom.PortController
                     for (int i = 0; i < nRead; i++)
                         m_received.Append((char)buffer[i]);
                 }
-                if (m_stream == stream && OnDataReceived != null)
-                    OnDataReceived(this, EventArgs.Empty);
+                if (m_stream == stream)
+                    raise(OnDataReceived);
             }
+        }
+
+        private void raise(EventHandler handler)
+        {
+            if (handler == null)
+                return;
+            if (m_context != null)
+                m_context.Post(state => handler(this, EventArgs.Empty), null);
+            else
+                handler(this, EventArgs.Empty);
         }
     }
 }
