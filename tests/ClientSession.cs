@@ -130,6 +130,20 @@ namespace Tests
             Pump(() => true, 50);
         }
 
+        /// <summary>
+        /// Adds a group as the operator does: types its name into the grid's insertion row and
+        /// presses Enter.
+        /// </summary>
+        public void AddGroup(string gridName, string name)
+        {
+            Xceed.Grid.GridControl grid = Show<Xceed.Grid.GridControl>(gridName);
+            Xceed.Grid.InsertionRow insertion = (Xceed.Grid.InsertionRow)grid.HeaderRows[0];
+            insertion.Cells["Name"].EnterEdit();
+            grid.Controls.OfType<TextBox>().Single(t => t.Visible).Text = name;
+            insertion.EndEdit();
+            Pump(() => true, 300);
+        }
+
         /// <summary>Clicks a menu bar item as the operator would.</summary>
         public void Menu(string name)
         {

@@ -1,0 +1,39 @@
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using BasketballClient;
+using Xunit;
+
+namespace Tests
+{
+    public class PlayerDialogTests
+    {
+        [Fact]
+        public void NewPlayerIsSavedInTheTeamsRoster()
+        {
+            string league = ClientSession.NewLeague("Player");
+            ClientSession.WriteInitSettings(league);
+            using (ClientSession app = ClientSession.Start(league))
+            {
+                app.AddGroup("GrdPlayerInfoGroup", "Starters");
+                app.Pick("CboPInfoTeam", "River City Rivertown");
+                using (new ClientSession.DialogAnswerer(form =>
+                {
+                    if (form.GetType().Name != "FormPlayer")
+                        return false;
+                    form.Controls.Find("TbxFirstname", true)[0].Text = "Ann";
+                    form.Controls.Find("TbxLastname", true)[0].Text = "Stone";
+                    form.Controls.Find("TbxNum", true)[0].Text = "7";
+                    return ClientSession.ClickOK(form);
+                }))
+                {
+                    app.Click("BtnPInfoNew");
+                }
+
+                string roster = File.ReadAllText(app.LeagueFolder + "Roster/RIV.xml");
+                Assert.Contains("Stone", roster);
+                Assert.Contains("Ann Stone", app.Get<ComboBox>("CboPInfoPlayer").Items.Cast<string>());
+            }
+        }
+    }
+}
