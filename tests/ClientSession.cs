@@ -89,6 +89,26 @@ namespace Tests
             return ClickOK(form);
         }
 
+        /// <summary>Answers a message box with the button of the given text.</summary>
+        public static bool Answer(Form form, string button)
+        {
+            Button found = AllControls(form).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == button);
+            if (found == null)
+                return false;
+            found.PerformClick();
+            return true;
+        }
+
+        private static IEnumerable<Control> AllControls(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control child in AllControls(c))
+                    yield return child;
+            }
+        }
+
         public static bool ClickOK(Form form)
         {
             ((Button)form.Controls.Find("buttonOK", true)[0]).PerformClick();
