@@ -41,6 +41,22 @@ namespace Tests
             return league;
         }
 
+        /// <summary>A team roster of the given players ("First Last"), numbered 1, 2, 3 …</summary>
+        public static void WriteRoster(string league, string code, params string[] players)
+        {
+            Globals.LeaguesFolder = LeaguesFolder;
+            Directory.CreateDirectory(LeaguesFolder + league + "/Roster");
+            List<Player> roster = new List<Player>();
+            for (int i = 0; i < players.Length; i++)
+            {
+                string[] names = players[i].Split(' ');
+                Player player = new Player(names[1], names[0], code, (i + 1).ToString(), "G");
+                player.AddStat(new Stats("PTS", "0"));
+                roster.Add(player);
+            }
+            Utils.SaveRoster(league, code, roster);
+        }
+
         /// <summary>The start-up settings a previous run left, pointing at the league.</summary>
         public static void WriteInitSettings(string league, int port = 65100)
         {
@@ -164,6 +180,21 @@ namespace Tests
             Pump(() => true, 300);
         }
 
+        /// <summary>
+        /// Types into a grid cell as the operator does: clicks it, types in its editor and presses
+        /// Enter.
+        /// </summary>
+        public void EditCell(string gridName, int row, string field, string text)
+        {
+            Xceed.Grid.GridControl grid = Show<Xceed.Grid.GridControl>(gridName);
+            Xceed.Grid.Cell cell = grid.DataRows[row].Cells[field];
+            grid.CurrentCell = cell;
+            cell.EnterEdit();
+            grid.Controls.Cast<Control>().Single(c => c.Visible && (c is TextBox || c is ComboBox)).Text = text;
+            grid.DataRows[row].EndEdit();
+            Pump(() => true, 50);
+        }
+
         /// <summary>Clicks a menu bar item as the operator would.</summary>
         public void Menu(string name)
         {
@@ -192,6 +223,18 @@ namespace Tests
             Assert.True(index >= 0, item + " is not in " + comboName);
             combo.SelectedIndex = index;
             Pump(() => true, 50);
+        }
+
+        /// <summary>The name=value pairs of an ArrayList of [name, value] lists, as the server gets them.</summary>
+        public static string Pairs(System.Collections.ArrayList list)
+        {
+            return string.Join(";", list.Cast<object>().Select(o =>
+            {
+                System.Collections.ArrayList inner = o as System.Collections.ArrayList;
+                if (inner == null)
+                    return o.ToString();
+                return inner.Count == 2 && !(inner[0] is System.Collections.ArrayList) ? inner[0] + "=" + inner[1] : "[" + Pairs(inner) + "]";
+            }));
         }
 
         /// <summary>Waits, pumping the UI, until the mock has seen the call.</summary>

@@ -1,0 +1,110 @@
+using System.Collections;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Moq;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The Locators, Name Keys, L3 Player Keys and Lineups tabs.</summary>
+    public class KeysTabsTests
+    {
+        private static ClientSession Start(string name)
+        {
+            string league = ClientSession.NewLeague(name);
+            ClientSession.WriteInitSettings(league);
+            ClientSession.WriteRoster(league, "LAK", "Ben Moss", "Carl Reed", "Dan Ray", "Eli Fox", "Finn Cole");
+            ClientSession.WriteRoster(league, "RIV", "Ann Stone", "Dee Vale", "Gia Lin", "Hal Ott", "Ivy Page");
+            ClientSession app = ClientSession.Start(league);
+            app.Pick("comboBoxVTeam", "Lake City Lakeside");
+            app.Pick("comboBoxHTeam", "River City Rivertown");
+            return app;
+        }
+
+        [Fact]
+        public void AddedNameIsSavedAndOfferedAfterARestart()
+        {
+            string league;
+            using (ClientSession app = Start("Names"))
+            {
+                league = app.League;
+                app.Type("CboName1", "Pat Lane");
+                app.Click("BtnNameAdd");
+            }
+            Assert.Contains("Pat Lane", File.ReadAllText(ClientSession.LeaguesFolder + league + "/NameKeys.txt"));
+
+            using (ClientSession again = ClientSession.Start(league))
+            {
+                Assert.Contains("Pat Lane", again.Get<ComboBox>("CboName1").Items.Cast<string>());
+                Assert.Contains("Pat Lane", again.Get<ComboBox>("CboName2_2").Items.Cast<string>());
+            }
+        }
+
+        [Fact]
+        public void TitleGoesOnAirWithTitleAndLocation()
+        {
+            using (ClientSession app = Start("Title"))
+            {
+                app.Type("TbxLocTitle", "CONFERENCE FINAL");
+                app.Type("TbxLocLocation", "RIVER ARENA");
+                app.Click("BtnTitleOn");
+
+                app.Sent(x => x.TitleOn("CONFERENCE FINAL", "", "RIVER ARENA", "", "", "", "", "", ""));
+                Assert.Equal("Title Off", app.Get<Button>("BtnTitleOn").Text);
+            }
+        }
+
+        [Fact]
+        public void TwoNamesGoOnAir()
+        {
+            using (ClientSession app = Start("TwoNames"))
+            {
+                app.Type("Tbx2NamesTitle", "ON THE CALL");
+                app.Type("CboName2_1", "Pat Lane");
+                app.Type("CboName2_2", "Sam Hill");
+                app.Click("Btn2NamesOn");
+
+                app.Sent(x => x.NamesOn("ON THE CALL", "Pat Lane", "Sam Hill", ""));
+            }
+        }
+
+        [Fact]
+        public void VisitorPlayerStatsLowerThirdGoesOnAir()
+        {
+            using (ClientSession app = Start("PlayerKeys"))
+            {
+                ComboBox player = app.Show<ComboBox>("CboVPlayer");
+                player.SelectedItem = player.Items.Cast<string>().Single(p => p.EndsWith("Ben Moss"));
+                app.Type("CboVStats1", "PTS");
+                app.Type("TbxVValue1", "12");
+                app.Type("TbxVPlayerStatsTitle", "TONIGHT");
+                app.Click("BtnVPlayerStatsOn");
+
+                app.Sent(x => x.PlayerStatsOn("TONIGHT", It.IsAny<string>(),
+                    It.Is<ArrayList>(p => ClientSession.Pairs(p).Contains("Name=Ben Moss") && ClientSession.Pairs(p).Contains("PTS=12")),
+                    It.Is<ArrayList>(s => ClientSession.Pairs(s).StartsWith("Stats1=PTS")), It.IsAny<string>()));
+            }
+        }
+
+        [Fact]
+        public void BothTeamsLineupGoesOnAirWithFivePlayersEach()
+        {
+            using (ClientSession app = Start("Lineups"))
+            {
+                string[] visitors = { "Ben Moss", "Carl Reed", "Dan Ray", "Eli Fox", "Finn Cole" };
+                string[] home = { "Ann Stone", "Dee Vale", "Gia Lin", "Hal Ott", "Ivy Page" };
+                for (int i = 0; i < 5; i++)
+                {
+                    app.EditCell("GrdLineupsVTeam", i, "Player", BasketballClient.Utils.MakePlayerCombinedInfo(visitors[i], (i + 1).ToString(), "G"));
+                    app.EditCell("GrdLineupsHTeam", i, "Player", BasketballClient.Utils.MakePlayerCombinedInfo(home[i], (i + 1).ToString(), "G"));
+                }
+                app.Click("BtnLineupsOn");
+
+                app.Sent(x => x.LineUpsFSOn(It.IsAny<string>(), It.IsAny<string>(), It.Is<string>(v => v.Contains("LAK")), It.Is<string>(h => h.Contains("RIV")),
+                    It.Is<ArrayList>(v => v.Count == 5 && ClientSession.Pairs(v).Contains("Name=Finn Cole")),
+                    It.Is<ArrayList>(h => h.Count == 5 && ClientSession.Pairs(h).Contains("Name=Ann Stone")), It.IsAny<string>()));
+            }
+        }
+    }
+}
