@@ -154,7 +154,9 @@ namespace Tests
 
         public void Type(string name, string text)
         {
-            Show<Control>(name).Text = text;
+            Control control = Show<Control>(name);
+            control.Focus();
+            control.Text = text;
             Pump(() => true, 50);
         }
 
@@ -162,6 +164,7 @@ namespace Tests
         {
             Button button = Show<Button>(name);
             Assert.True(button.Enabled, name + " is disabled");
+            button.Focus();
             button.PerformClick();
             Pump(() => true, 50);
         }
@@ -214,6 +217,16 @@ namespace Tests
                     return found;
             }
             return null;
+        }
+
+        /// <summary>Picks the combo's item at the index and returns its text.</summary>
+        public string PickAt(string comboName, int index)
+        {
+            ComboBox combo = Show<ComboBox>(comboName);
+            Assert.True(combo.Items.Count > index, comboName + " has too few items");
+            combo.SelectedIndex = index;
+            Pump(() => true, 50);
+            return combo.Text;
         }
 
         public void Pick(string comboName, string item)

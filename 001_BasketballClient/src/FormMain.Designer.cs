@@ -5091,6 +5091,7 @@ namespace BasketballClient
             this.CboTInfoInfoSponsor.Name = "CboTInfoInfoSponsor";
             this.CboTInfoInfoSponsor.Size = new System.Drawing.Size(150, 21);
             this.CboTInfoInfoSponsor.TabIndex = 202;
+            this.CboTInfoInfoSponsor.TextChanged += new System.EventHandler(this.TbxTeamInfo_TextChanged);
             this.CboTInfoInfoSponsor.Leave += new System.EventHandler(this.TbxTeamInfo_Leave);
             // 
             // label143
@@ -5106,6 +5107,7 @@ namespace BasketballClient
             this.TbxTInfoInfo1.Name = "TbxTInfoInfo1";
             this.TbxTInfoInfo1.Size = new System.Drawing.Size(150, 20);
             this.TbxTInfoInfo1.TabIndex = 203;
+            this.TbxTInfoInfo1.TextChanged += new System.EventHandler(this.TbxTeamInfo_TextChanged);
             this.TbxTInfoInfo1.Leave += new System.EventHandler(this.TbxTeamInfo_Leave);
             // 
             // label141
@@ -5121,6 +5123,7 @@ namespace BasketballClient
             this.TbxTInfoInfo2.Name = "TbxTInfoInfo2";
             this.TbxTInfoInfo2.Size = new System.Drawing.Size(150, 20);
             this.TbxTInfoInfo2.TabIndex = 204;
+            this.TbxTInfoInfo2.TextChanged += new System.EventHandler(this.TbxTeamInfo_TextChanged);
             this.TbxTInfoInfo2.Leave += new System.EventHandler(this.TbxTeamInfo_Leave);
             // 
             // label146
@@ -5136,6 +5139,7 @@ namespace BasketballClient
             this.TbxTInfoInfo3.Name = "TbxTInfoInfo3";
             this.TbxTInfoInfo3.Size = new System.Drawing.Size(150, 20);
             this.TbxTInfoInfo3.TabIndex = 205;
+            this.TbxTInfoInfo3.TextChanged += new System.EventHandler(this.TbxTeamInfo_TextChanged);
             this.TbxTInfoInfo3.Leave += new System.EventHandler(this.TbxTeamInfo_Leave);
             // 
             // label150
@@ -5151,6 +5155,7 @@ namespace BasketballClient
             this.TbxTInfoInfo4.Name = "TbxTInfoInfo4";
             this.TbxTInfoInfo4.Size = new System.Drawing.Size(150, 20);
             this.TbxTInfoInfo4.TabIndex = 206;
+            this.TbxTInfoInfo4.TextChanged += new System.EventHandler(this.TbxTeamInfo_TextChanged);
             this.TbxTInfoInfo4.Leave += new System.EventHandler(this.TbxTeamInfo_Leave);
             // 
             // label151
@@ -5166,6 +5171,7 @@ namespace BasketballClient
             this.TbxTInfoInfo5.Name = "TbxTInfoInfo5";
             this.TbxTInfoInfo5.Size = new System.Drawing.Size(150, 20);
             this.TbxTInfoInfo5.TabIndex = 207;
+            this.TbxTInfoInfo5.TextChanged += new System.EventHandler(this.TbxTeamInfo_TextChanged);
             this.TbxTInfoInfo5.Leave += new System.EventHandler(this.TbxTeamInfo_Leave);
             // 
             // label152
@@ -5181,6 +5187,7 @@ namespace BasketballClient
             this.TbxTInfoInfoSubtitle.Name = "TbxTInfoInfoSubtitle";
             this.TbxTInfoInfoSubtitle.Size = new System.Drawing.Size(150, 20);
             this.TbxTInfoInfoSubtitle.TabIndex = 208;
+            this.TbxTInfoInfoSubtitle.TextChanged += new System.EventHandler(this.TbxTeamInfo_TextChanged);
             this.TbxTInfoInfoSubtitle.Leave += new System.EventHandler(this.TbxTeamInfo_Leave);
             // 
             // label153
@@ -5196,6 +5203,7 @@ namespace BasketballClient
             this.TbxTInfoInfoTitle.Name = "TbxTInfoInfoTitle";
             this.TbxTInfoInfoTitle.Size = new System.Drawing.Size(150, 20);
             this.TbxTInfoInfoTitle.TabIndex = 209;
+            this.TbxTInfoInfoTitle.TextChanged += new System.EventHandler(this.TbxTeamInfo_TextChanged);
             this.TbxTInfoInfoTitle.Leave += new System.EventHandler(this.TbxTeamInfo_Leave);
             // 
             // label154
@@ -5211,6 +5219,7 @@ namespace BasketballClient
             this.TbxTInfoQuickNote.Name = "TbxTInfoQuickNote";
             this.TbxTInfoQuickNote.Size = new System.Drawing.Size(150, 20);
             this.TbxTInfoQuickNote.TabIndex = 210;
+            this.TbxTInfoQuickNote.TextChanged += new System.EventHandler(this.TbxTeamInfo_TextChanged);
             this.TbxTInfoQuickNote.Leave += new System.EventHandler(this.TbxTeamInfo_Leave);
             // 
             // BtnTInfoInfo3LinesOn
@@ -5328,6 +5337,7 @@ namespace BasketballClient
             this.CboTInfoStatSlabTitle1.Name = "CboTInfoStatSlabTitle1";
             this.CboTInfoStatSlabTitle1.Size = new System.Drawing.Size(150, 21);
             this.CboTInfoStatSlabTitle1.TabIndex = 218;
+            this.CboTInfoStatSlabTitle1.TextChanged += new System.EventHandler(this.TbxTeamInfo_TextChanged);
             this.CboTInfoStatSlabTitle1.SelectedIndexChanged += new System.EventHandler(this.CboTInfoStatSlabTitle_SelectedIndexChanged);
             // 
             // label156
@@ -5343,6 +5353,7 @@ namespace BasketballClient
             this.CboTInfoStatSlabTitle2.Name = "CboTInfoStatSlabTitle2";
             this.CboTInfoStatSlabTitle2.Size = new System.Drawing.Size(150, 21);
             this.CboTInfoStatSlabTitle2.TabIndex = 219;
+            this.CboTInfoStatSlabTitle2.TextChanged += new System.EventHandler(this.TbxTeamInfo_TextChanged);
             this.CboTInfoStatSlabTitle2.SelectedIndexChanged += new System.EventHandler(this.CboTInfoStatSlabTitle_SelectedIndexChanged);
             // 
             // label157
@@ -5358,6 +5369,7 @@ namespace BasketballClient
             this.TbxTInfoStatFSSubtitle.Name = "TbxTInfoStatFSSubtitle";
             this.TbxTInfoStatFSSubtitle.Size = new System.Drawing.Size(150, 20);
             this.TbxTInfoStatFSSubtitle.TabIndex = 220;
+            this.TbxTInfoStatFSSubtitle.TextChanged += new System.EventHandler(this.TbxTeamInfo_TextChanged);
             this.TbxTInfoStatFSSubtitle.Leave += new System.EventHandler(this.TbxTeamInfo_Leave);
             // 
             // label158
@@ -5373,6 +5385,7 @@ namespace BasketballClient
             this.TbxTInfoStatFSTitle.Name = "TbxTInfoStatFSTitle";
             this.TbxTInfoStatFSTitle.Size = new System.Drawing.Size(150, 20);
             this.TbxTInfoStatFSTitle.TabIndex = 221;
+            this.TbxTInfoStatFSTitle.TextChanged += new System.EventHandler(this.TbxTeamInfo_TextChanged);
             this.TbxTInfoStatFSTitle.Leave += new System.EventHandler(this.TbxTeamInfo_Leave);
             // 
             // BtnTInfoStatsFS3x1On
@@ -5454,6 +5467,7 @@ namespace BasketballClient
             this.CboTInfoStat1.Name = "CboTInfoStat1";
             this.CboTInfoStat1.Size = new System.Drawing.Size(150, 21);
             this.CboTInfoStat1.TabIndex = 227;
+            this.CboTInfoStat1.TextChanged += new System.EventHandler(this.TbxTeamInfo_TextChanged);
             this.CboTInfoStat1.Leave += new System.EventHandler(this.TbxTeamInfo_Leave);
             this.CboTInfoStat1.SelectedIndexChanged += new System.EventHandler(this.CboTInfoStats_SelectedIndexChanged);
             // 
@@ -5470,6 +5484,7 @@ namespace BasketballClient
             this.CboTInfoStat2.Name = "CboTInfoStat2";
             this.CboTInfoStat2.Size = new System.Drawing.Size(150, 21);
             this.CboTInfoStat2.TabIndex = 228;
+            this.CboTInfoStat2.TextChanged += new System.EventHandler(this.TbxTeamInfo_TextChanged);
             this.CboTInfoStat2.Leave += new System.EventHandler(this.TbxTeamInfo_Leave);
             this.CboTInfoStat2.SelectedIndexChanged += new System.EventHandler(this.CboTInfoStats_SelectedIndexChanged);
             // 
@@ -5486,6 +5501,7 @@ namespace BasketballClient
             this.CboTInfoStat3.Name = "CboTInfoStat3";
             this.CboTInfoStat3.Size = new System.Drawing.Size(150, 21);
             this.CboTInfoStat3.TabIndex = 229;
+            this.CboTInfoStat3.TextChanged += new System.EventHandler(this.TbxTeamInfo_TextChanged);
             this.CboTInfoStat3.Leave += new System.EventHandler(this.TbxTeamInfo_Leave);
             this.CboTInfoStat3.SelectedIndexChanged += new System.EventHandler(this.CboTInfoStats_SelectedIndexChanged);
             // 
@@ -5502,6 +5518,7 @@ namespace BasketballClient
             this.CboTInfoStat4.Name = "CboTInfoStat4";
             this.CboTInfoStat4.Size = new System.Drawing.Size(150, 21);
             this.CboTInfoStat4.TabIndex = 230;
+            this.CboTInfoStat4.TextChanged += new System.EventHandler(this.TbxTeamInfo_TextChanged);
             this.CboTInfoStat4.Leave += new System.EventHandler(this.TbxTeamInfo_Leave);
             this.CboTInfoStat4.SelectedIndexChanged += new System.EventHandler(this.CboTInfoStats_SelectedIndexChanged);
             // 
@@ -5518,6 +5535,7 @@ namespace BasketballClient
             this.CboTInfoStat5.Name = "CboTInfoStat5";
             this.CboTInfoStat5.Size = new System.Drawing.Size(150, 21);
             this.CboTInfoStat5.TabIndex = 231;
+            this.CboTInfoStat5.TextChanged += new System.EventHandler(this.TbxTeamInfo_TextChanged);
             this.CboTInfoStat5.Leave += new System.EventHandler(this.TbxTeamInfo_Leave);
             this.CboTInfoStat5.SelectedIndexChanged += new System.EventHandler(this.CboTInfoStats_SelectedIndexChanged);
             // 
@@ -5534,6 +5552,7 @@ namespace BasketballClient
             this.CboTInfoStatSponsor.Name = "CboTInfoStatSponsor";
             this.CboTInfoStatSponsor.Size = new System.Drawing.Size(150, 21);
             this.CboTInfoStatSponsor.TabIndex = 232;
+            this.CboTInfoStatSponsor.TextChanged += new System.EventHandler(this.TbxTeamInfo_TextChanged);
             this.CboTInfoStatSponsor.Leave += new System.EventHandler(this.TbxTeamInfo_Leave);
             // 
             // label165
@@ -5549,6 +5568,7 @@ namespace BasketballClient
             this.TbxTInfoStatSubtitle.Name = "TbxTInfoStatSubtitle";
             this.TbxTInfoStatSubtitle.Size = new System.Drawing.Size(150, 20);
             this.TbxTInfoStatSubtitle.TabIndex = 233;
+            this.TbxTInfoStatSubtitle.TextChanged += new System.EventHandler(this.TbxTeamInfo_TextChanged);
             this.TbxTInfoStatSubtitle.Leave += new System.EventHandler(this.TbxTeamInfo_Leave);
             // 
             // label166
@@ -5564,6 +5584,7 @@ namespace BasketballClient
             this.TbxTInfoStatTitle.Name = "TbxTInfoStatTitle";
             this.TbxTInfoStatTitle.Size = new System.Drawing.Size(150, 20);
             this.TbxTInfoStatTitle.TabIndex = 234;
+            this.TbxTInfoStatTitle.TextChanged += new System.EventHandler(this.TbxTeamInfo_TextChanged);
             this.TbxTInfoStatTitle.Leave += new System.EventHandler(this.TbxTeamInfo_Leave);
             // 
             // label167
@@ -5579,6 +5600,7 @@ namespace BasketballClient
             this.TbxTInfoStatValue1_1.Name = "TbxTInfoStatValue1_1";
             this.TbxTInfoStatValue1_1.Size = new System.Drawing.Size(150, 20);
             this.TbxTInfoStatValue1_1.TabIndex = 235;
+            this.TbxTInfoStatValue1_1.TextChanged += new System.EventHandler(this.TbxTeamInfo_TextChanged);
             this.TbxTInfoStatValue1_1.Leave += new System.EventHandler(this.TbxTeamInfo_Leave);
             // 
             // label183
@@ -5594,6 +5616,7 @@ namespace BasketballClient
             this.TbxTInfoStatValue1_2.Name = "TbxTInfoStatValue1_2";
             this.TbxTInfoStatValue1_2.Size = new System.Drawing.Size(150, 20);
             this.TbxTInfoStatValue1_2.TabIndex = 236;
+            this.TbxTInfoStatValue1_2.TextChanged += new System.EventHandler(this.TbxTeamInfo_TextChanged);
             this.TbxTInfoStatValue1_2.Leave += new System.EventHandler(this.TbxTeamInfo_Leave);
             // 
             // label224
@@ -5609,6 +5632,7 @@ namespace BasketballClient
             this.TbxTInfoStatValue2_1.Name = "TbxTInfoStatValue2_1";
             this.TbxTInfoStatValue2_1.Size = new System.Drawing.Size(150, 20);
             this.TbxTInfoStatValue2_1.TabIndex = 237;
+            this.TbxTInfoStatValue2_1.TextChanged += new System.EventHandler(this.TbxTeamInfo_TextChanged);
             this.TbxTInfoStatValue2_1.Leave += new System.EventHandler(this.TbxTeamInfo_Leave);
             // 
             // label225
@@ -5624,6 +5648,7 @@ namespace BasketballClient
             this.TbxTInfoStatValue2_2.Name = "TbxTInfoStatValue2_2";
             this.TbxTInfoStatValue2_2.Size = new System.Drawing.Size(150, 20);
             this.TbxTInfoStatValue2_2.TabIndex = 238;
+            this.TbxTInfoStatValue2_2.TextChanged += new System.EventHandler(this.TbxTeamInfo_TextChanged);
             this.TbxTInfoStatValue2_2.Leave += new System.EventHandler(this.TbxTeamInfo_Leave);
             // 
             // label226
@@ -5639,6 +5664,7 @@ namespace BasketballClient
             this.TbxTInfoStatValue3_1.Name = "TbxTInfoStatValue3_1";
             this.TbxTInfoStatValue3_1.Size = new System.Drawing.Size(150, 20);
             this.TbxTInfoStatValue3_1.TabIndex = 239;
+            this.TbxTInfoStatValue3_1.TextChanged += new System.EventHandler(this.TbxTeamInfo_TextChanged);
             this.TbxTInfoStatValue3_1.Leave += new System.EventHandler(this.TbxTeamInfo_Leave);
             // 
             // label227
@@ -5654,6 +5680,7 @@ namespace BasketballClient
             this.TbxTInfoStatValue3_2.Name = "TbxTInfoStatValue3_2";
             this.TbxTInfoStatValue3_2.Size = new System.Drawing.Size(150, 20);
             this.TbxTInfoStatValue3_2.TabIndex = 240;
+            this.TbxTInfoStatValue3_2.TextChanged += new System.EventHandler(this.TbxTeamInfo_TextChanged);
             this.TbxTInfoStatValue3_2.Leave += new System.EventHandler(this.TbxTeamInfo_Leave);
             // 
             // label228
@@ -5669,6 +5696,7 @@ namespace BasketballClient
             this.TbxTInfoStatValue4_1.Name = "TbxTInfoStatValue4_1";
             this.TbxTInfoStatValue4_1.Size = new System.Drawing.Size(150, 20);
             this.TbxTInfoStatValue4_1.TabIndex = 241;
+            this.TbxTInfoStatValue4_1.TextChanged += new System.EventHandler(this.TbxTeamInfo_TextChanged);
             this.TbxTInfoStatValue4_1.Leave += new System.EventHandler(this.TbxTeamInfo_Leave);
             // 
             // label194
@@ -5684,6 +5712,7 @@ namespace BasketballClient
             this.TbxTInfoStatValue4_2.Name = "TbxTInfoStatValue4_2";
             this.TbxTInfoStatValue4_2.Size = new System.Drawing.Size(150, 20);
             this.TbxTInfoStatValue4_2.TabIndex = 242;
+            this.TbxTInfoStatValue4_2.TextChanged += new System.EventHandler(this.TbxTeamInfo_TextChanged);
             this.TbxTInfoStatValue4_2.Leave += new System.EventHandler(this.TbxTeamInfo_Leave);
             // 
             // label195
@@ -5699,6 +5728,7 @@ namespace BasketballClient
             this.TbxTInfoStatValue5_1.Name = "TbxTInfoStatValue5_1";
             this.TbxTInfoStatValue5_1.Size = new System.Drawing.Size(150, 20);
             this.TbxTInfoStatValue5_1.TabIndex = 243;
+            this.TbxTInfoStatValue5_1.TextChanged += new System.EventHandler(this.TbxTeamInfo_TextChanged);
             this.TbxTInfoStatValue5_1.Leave += new System.EventHandler(this.TbxTeamInfo_Leave);
             // 
             // label196
@@ -5714,6 +5744,7 @@ namespace BasketballClient
             this.TbxTInfoStatValue5_2.Name = "TbxTInfoStatValue5_2";
             this.TbxTInfoStatValue5_2.Size = new System.Drawing.Size(150, 20);
             this.TbxTInfoStatValue5_2.TabIndex = 244;
+            this.TbxTInfoStatValue5_2.TextChanged += new System.EventHandler(this.TbxTeamInfo_TextChanged);
             this.TbxTInfoStatValue5_2.Leave += new System.EventHandler(this.TbxTeamInfo_Leave);
             // 
             // ChkTInfoStatsAuto1_1
@@ -5724,6 +5755,7 @@ namespace BasketballClient
             this.ChkTInfoStatsAuto1_1.TabIndex = 245;
             this.ChkTInfoStatsAuto1_1.Text = "T Info Stats Auto 1 1";
             this.ChkTInfoStatsAuto1_1.UseVisualStyleBackColor = true;
+            this.ChkTInfoStatsAuto1_1.CheckedChanged += new System.EventHandler(this.TbxTeamInfo_TextChanged);
             this.ChkTInfoStatsAuto1_1.Leave += new System.EventHandler(this.TbxTeamInfo_Leave);
             // 
             // ChkTInfoStatsAuto1_2
@@ -5734,6 +5766,7 @@ namespace BasketballClient
             this.ChkTInfoStatsAuto1_2.TabIndex = 246;
             this.ChkTInfoStatsAuto1_2.Text = "T Info Stats Auto 1 2";
             this.ChkTInfoStatsAuto1_2.UseVisualStyleBackColor = true;
+            this.ChkTInfoStatsAuto1_2.CheckedChanged += new System.EventHandler(this.TbxTeamInfo_TextChanged);
             this.ChkTInfoStatsAuto1_2.Leave += new System.EventHandler(this.TbxTeamInfo_Leave);
             // 
             // ChkTInfoStatsAuto2_1
@@ -5744,6 +5777,7 @@ namespace BasketballClient
             this.ChkTInfoStatsAuto2_1.TabIndex = 247;
             this.ChkTInfoStatsAuto2_1.Text = "T Info Stats Auto 2 1";
             this.ChkTInfoStatsAuto2_1.UseVisualStyleBackColor = true;
+            this.ChkTInfoStatsAuto2_1.CheckedChanged += new System.EventHandler(this.TbxTeamInfo_TextChanged);
             this.ChkTInfoStatsAuto2_1.Leave += new System.EventHandler(this.TbxTeamInfo_Leave);
             // 
             // ChkTInfoStatsAuto2_2
@@ -5754,6 +5788,7 @@ namespace BasketballClient
             this.ChkTInfoStatsAuto2_2.TabIndex = 248;
             this.ChkTInfoStatsAuto2_2.Text = "T Info Stats Auto 2 2";
             this.ChkTInfoStatsAuto2_2.UseVisualStyleBackColor = true;
+            this.ChkTInfoStatsAuto2_2.CheckedChanged += new System.EventHandler(this.TbxTeamInfo_TextChanged);
             this.ChkTInfoStatsAuto2_2.Leave += new System.EventHandler(this.TbxTeamInfo_Leave);
             // 
             // ChkTInfoStatsAuto3_1
@@ -5764,6 +5799,7 @@ namespace BasketballClient
             this.ChkTInfoStatsAuto3_1.TabIndex = 249;
             this.ChkTInfoStatsAuto3_1.Text = "T Info Stats Auto 3 1";
             this.ChkTInfoStatsAuto3_1.UseVisualStyleBackColor = true;
+            this.ChkTInfoStatsAuto3_1.CheckedChanged += new System.EventHandler(this.TbxTeamInfo_TextChanged);
             this.ChkTInfoStatsAuto3_1.Leave += new System.EventHandler(this.TbxTeamInfo_Leave);
             // 
             // ChkTInfoStatsAuto3_2
@@ -5774,6 +5810,7 @@ namespace BasketballClient
             this.ChkTInfoStatsAuto3_2.TabIndex = 250;
             this.ChkTInfoStatsAuto3_2.Text = "T Info Stats Auto 3 2";
             this.ChkTInfoStatsAuto3_2.UseVisualStyleBackColor = true;
+            this.ChkTInfoStatsAuto3_2.CheckedChanged += new System.EventHandler(this.TbxTeamInfo_TextChanged);
             this.ChkTInfoStatsAuto3_2.Leave += new System.EventHandler(this.TbxTeamInfo_Leave);
             // 
             // ChkTInfoStatsAuto4_1
@@ -5784,6 +5821,7 @@ namespace BasketballClient
             this.ChkTInfoStatsAuto4_1.TabIndex = 251;
             this.ChkTInfoStatsAuto4_1.Text = "T Info Stats Auto 4 1";
             this.ChkTInfoStatsAuto4_1.UseVisualStyleBackColor = true;
+            this.ChkTInfoStatsAuto4_1.CheckedChanged += new System.EventHandler(this.TbxTeamInfo_TextChanged);
             this.ChkTInfoStatsAuto4_1.Leave += new System.EventHandler(this.TbxTeamInfo_Leave);
             // 
             // ChkTInfoStatsAuto4_2
@@ -5794,6 +5832,7 @@ namespace BasketballClient
             this.ChkTInfoStatsAuto4_2.TabIndex = 252;
             this.ChkTInfoStatsAuto4_2.Text = "T Info Stats Auto 4 2";
             this.ChkTInfoStatsAuto4_2.UseVisualStyleBackColor = true;
+            this.ChkTInfoStatsAuto4_2.CheckedChanged += new System.EventHandler(this.TbxTeamInfo_TextChanged);
             this.ChkTInfoStatsAuto4_2.Leave += new System.EventHandler(this.TbxTeamInfo_Leave);
             // 
             // ChkTInfoStatsAuto5_1
@@ -5804,6 +5843,7 @@ namespace BasketballClient
             this.ChkTInfoStatsAuto5_1.TabIndex = 253;
             this.ChkTInfoStatsAuto5_1.Text = "T Info Stats Auto 5 1";
             this.ChkTInfoStatsAuto5_1.UseVisualStyleBackColor = true;
+            this.ChkTInfoStatsAuto5_1.CheckedChanged += new System.EventHandler(this.TbxTeamInfo_TextChanged);
             this.ChkTInfoStatsAuto5_1.Leave += new System.EventHandler(this.TbxTeamInfo_Leave);
             // 
             // ChkTInfoStatsAuto5_2
@@ -5814,6 +5854,7 @@ namespace BasketballClient
             this.ChkTInfoStatsAuto5_2.TabIndex = 254;
             this.ChkTInfoStatsAuto5_2.Text = "T Info Stats Auto 5 2";
             this.ChkTInfoStatsAuto5_2.UseVisualStyleBackColor = true;
+            this.ChkTInfoStatsAuto5_2.CheckedChanged += new System.EventHandler(this.TbxTeamInfo_TextChanged);
             this.ChkTInfoStatsAuto5_2.Leave += new System.EventHandler(this.TbxTeamInfo_Leave);
             // 
             // BtnTInfoStats3x1On
@@ -6067,6 +6108,7 @@ namespace BasketballClient
             this.CboPInfoHeadshot.Size = new System.Drawing.Size(150, 21);
             this.CboPInfoHeadshot.TabIndex = 267;
             this.CboPInfoHeadshot.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.CboPInfoHeadshot.TextChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // label198
             // 
@@ -6083,6 +6125,7 @@ namespace BasketballClient
             this.CboPInfoNum.TabIndex = 268;
             this.CboPInfoNum.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
             this.CboPInfoNum.DropDownClosed += new System.EventHandler(this.CboPInfoNum_DropDownClosed);
+            this.CboPInfoNum.TextChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // label199
             // 
@@ -6114,6 +6157,7 @@ namespace BasketballClient
             this.CboPInfoPos.TabIndex = 270;
             this.CboPInfoPos.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
             this.CboPInfoPos.SelectedIndexChanged += new System.EventHandler(this.CboPInfoPos_SelectedIndexChanged);
+            this.CboPInfoPos.TextChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // label201
             // 
@@ -6164,6 +6208,7 @@ namespace BasketballClient
             this.CboPInfoBioSponsor.Size = new System.Drawing.Size(150, 21);
             this.CboPInfoBioSponsor.TabIndex = 274;
             this.CboPInfoBioSponsor.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.CboPInfoBioSponsor.TextChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // label203
             // 
@@ -6179,6 +6224,7 @@ namespace BasketballClient
             this.TbxPInfoBioAge.Size = new System.Drawing.Size(150, 20);
             this.TbxPInfoBioAge.TabIndex = 275;
             this.TbxPInfoBioAge.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.TbxPInfoBioAge.TextChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // label229
             // 
@@ -6194,6 +6240,7 @@ namespace BasketballClient
             this.TbxPInfoBioExperience.Size = new System.Drawing.Size(150, 20);
             this.TbxPInfoBioExperience.TabIndex = 276;
             this.TbxPInfoBioExperience.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.TbxPInfoBioExperience.TextChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // label204
             // 
@@ -6209,6 +6256,7 @@ namespace BasketballClient
             this.TbxPInfoBioHeight.Size = new System.Drawing.Size(150, 20);
             this.TbxPInfoBioHeight.TabIndex = 277;
             this.TbxPInfoBioHeight.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.TbxPInfoBioHeight.TextChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // label205
             // 
@@ -6224,6 +6272,7 @@ namespace BasketballClient
             this.TbxPInfoBioHometown.Size = new System.Drawing.Size(150, 20);
             this.TbxPInfoBioHometown.TabIndex = 278;
             this.TbxPInfoBioHometown.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.TbxPInfoBioHometown.TextChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // label206
             // 
@@ -6239,6 +6288,7 @@ namespace BasketballClient
             this.TbxPInfoBioInfo1.Size = new System.Drawing.Size(150, 20);
             this.TbxPInfoBioInfo1.TabIndex = 279;
             this.TbxPInfoBioInfo1.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.TbxPInfoBioInfo1.TextChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // label207
             // 
@@ -6254,6 +6304,7 @@ namespace BasketballClient
             this.TbxPInfoBioInfo2.Size = new System.Drawing.Size(150, 20);
             this.TbxPInfoBioInfo2.TabIndex = 280;
             this.TbxPInfoBioInfo2.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.TbxPInfoBioInfo2.TextChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // label208
             // 
@@ -6269,6 +6320,7 @@ namespace BasketballClient
             this.TbxPInfoBioInfo3.Size = new System.Drawing.Size(150, 20);
             this.TbxPInfoBioInfo3.TabIndex = 281;
             this.TbxPInfoBioInfo3.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.TbxPInfoBioInfo3.TextChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // label209
             // 
@@ -6284,6 +6336,7 @@ namespace BasketballClient
             this.TbxPInfoBioInfo4.Size = new System.Drawing.Size(150, 20);
             this.TbxPInfoBioInfo4.TabIndex = 282;
             this.TbxPInfoBioInfo4.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.TbxPInfoBioInfo4.TextChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // label210
             // 
@@ -6299,6 +6352,7 @@ namespace BasketballClient
             this.TbxPInfoBioInfo5.Size = new System.Drawing.Size(150, 20);
             this.TbxPInfoBioInfo5.TabIndex = 283;
             this.TbxPInfoBioInfo5.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.TbxPInfoBioInfo5.TextChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // label211
             // 
@@ -6314,6 +6368,7 @@ namespace BasketballClient
             this.TbxPInfoBioTitle.Size = new System.Drawing.Size(150, 20);
             this.TbxPInfoBioTitle.TabIndex = 284;
             this.TbxPInfoBioTitle.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.TbxPInfoBioTitle.TextChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // label212
             // 
@@ -6329,6 +6384,7 @@ namespace BasketballClient
             this.TbxPInfoBioWeight.Size = new System.Drawing.Size(150, 20);
             this.TbxPInfoBioWeight.TabIndex = 285;
             this.TbxPInfoBioWeight.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.TbxPInfoBioWeight.TextChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // RdoPInfoBioMen
             // 
@@ -6339,6 +6395,7 @@ namespace BasketballClient
             this.RdoPInfoBioMen.Text = "P Info Bio Men";
             this.RdoPInfoBioMen.UseVisualStyleBackColor = true;
             this.RdoPInfoBioMen.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.RdoPInfoBioMen.CheckedChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // RdoPInfoBioWomen
             // 
@@ -6349,6 +6406,7 @@ namespace BasketballClient
             this.RdoPInfoBioWomen.Text = "P Info Bio Women";
             this.RdoPInfoBioWomen.UseVisualStyleBackColor = true;
             this.RdoPInfoBioWomen.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.RdoPInfoBioWomen.CheckedChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // BtnPInfoBio4LinesOn
             // 
@@ -6485,6 +6543,7 @@ namespace BasketballClient
             this.CboPInfoInfoSponsor.Size = new System.Drawing.Size(150, 21);
             this.CboPInfoInfoSponsor.TabIndex = 296;
             this.CboPInfoInfoSponsor.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.CboPInfoInfoSponsor.TextChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // label214
             // 
@@ -6500,6 +6559,7 @@ namespace BasketballClient
             this.TbxPInfoInfo1.Size = new System.Drawing.Size(150, 20);
             this.TbxPInfoInfo1.TabIndex = 297;
             this.TbxPInfoInfo1.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.TbxPInfoInfo1.TextChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // label215
             // 
@@ -6515,6 +6575,7 @@ namespace BasketballClient
             this.TbxPInfoInfo2.Size = new System.Drawing.Size(150, 20);
             this.TbxPInfoInfo2.TabIndex = 298;
             this.TbxPInfoInfo2.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.TbxPInfoInfo2.TextChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // label216
             // 
@@ -6530,6 +6591,7 @@ namespace BasketballClient
             this.TbxPInfoInfo3.Size = new System.Drawing.Size(150, 20);
             this.TbxPInfoInfo3.TabIndex = 299;
             this.TbxPInfoInfo3.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.TbxPInfoInfo3.TextChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // label217
             // 
@@ -6545,6 +6607,7 @@ namespace BasketballClient
             this.TbxPInfoInfo4.Size = new System.Drawing.Size(150, 20);
             this.TbxPInfoInfo4.TabIndex = 300;
             this.TbxPInfoInfo4.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.TbxPInfoInfo4.TextChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // label218
             // 
@@ -6560,6 +6623,7 @@ namespace BasketballClient
             this.TbxPInfoInfo5.Size = new System.Drawing.Size(150, 20);
             this.TbxPInfoInfo5.TabIndex = 301;
             this.TbxPInfoInfo5.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.TbxPInfoInfo5.TextChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // label219
             // 
@@ -6575,6 +6639,7 @@ namespace BasketballClient
             this.TbxPInfoInfoTitle.Size = new System.Drawing.Size(150, 20);
             this.TbxPInfoInfoTitle.TabIndex = 302;
             this.TbxPInfoInfoTitle.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.TbxPInfoInfoTitle.TextChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // label220
             // 
@@ -6590,6 +6655,7 @@ namespace BasketballClient
             this.TbxPInfoQuickNote.Size = new System.Drawing.Size(150, 20);
             this.TbxPInfoQuickNote.TabIndex = 303;
             this.TbxPInfoQuickNote.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.TbxPInfoQuickNote.TextChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // BtnPInfoInfo3LinesOn
             // 
@@ -6705,6 +6771,7 @@ namespace BasketballClient
             this.CboPInfoStatSlabTitle1.Size = new System.Drawing.Size(150, 21);
             this.CboPInfoStatSlabTitle1.TabIndex = 311;
             this.CboPInfoStatSlabTitle1.SelectedIndexChanged += new System.EventHandler(this.CboPInfoStatSlabTitle_SelectedIndexChanged);
+            this.CboPInfoStatSlabTitle1.TextChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // label222
             // 
@@ -6720,6 +6787,7 @@ namespace BasketballClient
             this.CboPInfoStatSlabTitle2.Size = new System.Drawing.Size(150, 21);
             this.CboPInfoStatSlabTitle2.TabIndex = 312;
             this.CboPInfoStatSlabTitle2.SelectedIndexChanged += new System.EventHandler(this.CboPInfoStatSlabTitle_SelectedIndexChanged);
+            this.CboPInfoStatSlabTitle2.TextChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // label223
             // 
@@ -6735,6 +6803,7 @@ namespace BasketballClient
             this.TbxPInfoStatFSSubtitle.Size = new System.Drawing.Size(150, 20);
             this.TbxPInfoStatFSSubtitle.TabIndex = 313;
             this.TbxPInfoStatFSSubtitle.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.TbxPInfoStatFSSubtitle.TextChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // label230
             // 
@@ -6750,6 +6819,7 @@ namespace BasketballClient
             this.TbxPInfoStatFSTitle.Size = new System.Drawing.Size(150, 20);
             this.TbxPInfoStatFSTitle.TabIndex = 314;
             this.TbxPInfoStatFSTitle.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.TbxPInfoStatFSTitle.TextChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // BtnPInfoStatsFS3x1On
             // 
@@ -6831,6 +6901,7 @@ namespace BasketballClient
             this.CboPInfoStat1.Size = new System.Drawing.Size(150, 21);
             this.CboPInfoStat1.TabIndex = 320;
             this.CboPInfoStat1.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.CboPInfoStat1.TextChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             this.CboPInfoStat1.SelectedIndexChanged += new System.EventHandler(this.CboPInfoStats_SelectedIndexChanged);
             // 
             // label232
@@ -6847,6 +6918,7 @@ namespace BasketballClient
             this.CboPInfoStat2.Size = new System.Drawing.Size(150, 21);
             this.CboPInfoStat2.TabIndex = 321;
             this.CboPInfoStat2.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.CboPInfoStat2.TextChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             this.CboPInfoStat2.SelectedIndexChanged += new System.EventHandler(this.CboPInfoStats_SelectedIndexChanged);
             // 
             // label233
@@ -6863,6 +6935,7 @@ namespace BasketballClient
             this.CboPInfoStat3.Size = new System.Drawing.Size(150, 21);
             this.CboPInfoStat3.TabIndex = 322;
             this.CboPInfoStat3.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.CboPInfoStat3.TextChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             this.CboPInfoStat3.SelectedIndexChanged += new System.EventHandler(this.CboPInfoStats_SelectedIndexChanged);
             // 
             // label234
@@ -6879,6 +6952,7 @@ namespace BasketballClient
             this.CboPInfoStat4.Size = new System.Drawing.Size(150, 21);
             this.CboPInfoStat4.TabIndex = 323;
             this.CboPInfoStat4.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.CboPInfoStat4.TextChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             this.CboPInfoStat4.SelectedIndexChanged += new System.EventHandler(this.CboPInfoStats_SelectedIndexChanged);
             // 
             // label235
@@ -6895,6 +6969,7 @@ namespace BasketballClient
             this.CboPInfoStat5.Size = new System.Drawing.Size(150, 21);
             this.CboPInfoStat5.TabIndex = 324;
             this.CboPInfoStat5.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.CboPInfoStat5.TextChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             this.CboPInfoStat5.SelectedIndexChanged += new System.EventHandler(this.CboPInfoStats_SelectedIndexChanged);
             // 
             // label236
@@ -6911,6 +6986,7 @@ namespace BasketballClient
             this.CboPInfoStatSponsor.Size = new System.Drawing.Size(150, 21);
             this.CboPInfoStatSponsor.TabIndex = 325;
             this.CboPInfoStatSponsor.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.CboPInfoStatSponsor.TextChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // label237
             // 
@@ -6926,6 +7002,7 @@ namespace BasketballClient
             this.TbxPInfoStatL3Footnote.Size = new System.Drawing.Size(150, 20);
             this.TbxPInfoStatL3Footnote.TabIndex = 326;
             this.TbxPInfoStatL3Footnote.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.TbxPInfoStatL3Footnote.TextChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // label238
             // 
@@ -6941,6 +7018,7 @@ namespace BasketballClient
             this.TbxPInfoStatTitle.Size = new System.Drawing.Size(150, 20);
             this.TbxPInfoStatTitle.TabIndex = 327;
             this.TbxPInfoStatTitle.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.TbxPInfoStatTitle.TextChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // label239
             // 
@@ -6956,6 +7034,7 @@ namespace BasketballClient
             this.TbxPInfoStatValue1_1.Size = new System.Drawing.Size(150, 20);
             this.TbxPInfoStatValue1_1.TabIndex = 328;
             this.TbxPInfoStatValue1_1.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.TbxPInfoStatValue1_1.TextChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // label240
             // 
@@ -6971,6 +7050,7 @@ namespace BasketballClient
             this.TbxPInfoStatValue1_2.Size = new System.Drawing.Size(150, 20);
             this.TbxPInfoStatValue1_2.TabIndex = 329;
             this.TbxPInfoStatValue1_2.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.TbxPInfoStatValue1_2.TextChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // label241
             // 
@@ -6986,6 +7066,7 @@ namespace BasketballClient
             this.TbxPInfoStatValue2_1.Size = new System.Drawing.Size(150, 20);
             this.TbxPInfoStatValue2_1.TabIndex = 330;
             this.TbxPInfoStatValue2_1.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.TbxPInfoStatValue2_1.TextChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // label242
             // 
@@ -7001,6 +7082,7 @@ namespace BasketballClient
             this.TbxPInfoStatValue2_2.Size = new System.Drawing.Size(150, 20);
             this.TbxPInfoStatValue2_2.TabIndex = 331;
             this.TbxPInfoStatValue2_2.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.TbxPInfoStatValue2_2.TextChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // label243
             // 
@@ -7016,6 +7098,7 @@ namespace BasketballClient
             this.TbxPInfoStatValue3_1.Size = new System.Drawing.Size(150, 20);
             this.TbxPInfoStatValue3_1.TabIndex = 332;
             this.TbxPInfoStatValue3_1.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.TbxPInfoStatValue3_1.TextChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // label244
             // 
@@ -7031,6 +7114,7 @@ namespace BasketballClient
             this.TbxPInfoStatValue3_2.Size = new System.Drawing.Size(150, 20);
             this.TbxPInfoStatValue3_2.TabIndex = 333;
             this.TbxPInfoStatValue3_2.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.TbxPInfoStatValue3_2.TextChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // label245
             // 
@@ -7046,6 +7130,7 @@ namespace BasketballClient
             this.TbxPInfoStatValue4_1.Size = new System.Drawing.Size(150, 20);
             this.TbxPInfoStatValue4_1.TabIndex = 334;
             this.TbxPInfoStatValue4_1.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.TbxPInfoStatValue4_1.TextChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // label246
             // 
@@ -7061,6 +7146,7 @@ namespace BasketballClient
             this.TbxPInfoStatValue4_2.Size = new System.Drawing.Size(150, 20);
             this.TbxPInfoStatValue4_2.TabIndex = 335;
             this.TbxPInfoStatValue4_2.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.TbxPInfoStatValue4_2.TextChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // label247
             // 
@@ -7076,6 +7162,7 @@ namespace BasketballClient
             this.TbxPInfoStatValue5_1.Size = new System.Drawing.Size(150, 20);
             this.TbxPInfoStatValue5_1.TabIndex = 336;
             this.TbxPInfoStatValue5_1.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.TbxPInfoStatValue5_1.TextChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // label248
             // 
@@ -7091,6 +7178,7 @@ namespace BasketballClient
             this.TbxPInfoStatValue5_2.Size = new System.Drawing.Size(150, 20);
             this.TbxPInfoStatValue5_2.TabIndex = 337;
             this.TbxPInfoStatValue5_2.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.TbxPInfoStatValue5_2.TextChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // ChkPInfoStatsAuto1_1
             // 
@@ -7101,6 +7189,7 @@ namespace BasketballClient
             this.ChkPInfoStatsAuto1_1.Text = "P Info Stats Auto 1 1";
             this.ChkPInfoStatsAuto1_1.UseVisualStyleBackColor = true;
             this.ChkPInfoStatsAuto1_1.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.ChkPInfoStatsAuto1_1.CheckedChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // ChkPInfoStatsAuto1_2
             // 
@@ -7111,6 +7200,7 @@ namespace BasketballClient
             this.ChkPInfoStatsAuto1_2.Text = "P Info Stats Auto 1 2";
             this.ChkPInfoStatsAuto1_2.UseVisualStyleBackColor = true;
             this.ChkPInfoStatsAuto1_2.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.ChkPInfoStatsAuto1_2.CheckedChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // ChkPInfoStatsAuto2_1
             // 
@@ -7121,6 +7211,7 @@ namespace BasketballClient
             this.ChkPInfoStatsAuto2_1.Text = "P Info Stats Auto 2 1";
             this.ChkPInfoStatsAuto2_1.UseVisualStyleBackColor = true;
             this.ChkPInfoStatsAuto2_1.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.ChkPInfoStatsAuto2_1.CheckedChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // ChkPInfoStatsAuto2_2
             // 
@@ -7131,6 +7222,7 @@ namespace BasketballClient
             this.ChkPInfoStatsAuto2_2.Text = "P Info Stats Auto 2 2";
             this.ChkPInfoStatsAuto2_2.UseVisualStyleBackColor = true;
             this.ChkPInfoStatsAuto2_2.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.ChkPInfoStatsAuto2_2.CheckedChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // ChkPInfoStatsAuto3_1
             // 
@@ -7141,6 +7233,7 @@ namespace BasketballClient
             this.ChkPInfoStatsAuto3_1.Text = "P Info Stats Auto 3 1";
             this.ChkPInfoStatsAuto3_1.UseVisualStyleBackColor = true;
             this.ChkPInfoStatsAuto3_1.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.ChkPInfoStatsAuto3_1.CheckedChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // ChkPInfoStatsAuto3_2
             // 
@@ -7151,6 +7244,7 @@ namespace BasketballClient
             this.ChkPInfoStatsAuto3_2.Text = "P Info Stats Auto 3 2";
             this.ChkPInfoStatsAuto3_2.UseVisualStyleBackColor = true;
             this.ChkPInfoStatsAuto3_2.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.ChkPInfoStatsAuto3_2.CheckedChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // ChkPInfoStatsAuto4_1
             // 
@@ -7161,6 +7255,7 @@ namespace BasketballClient
             this.ChkPInfoStatsAuto4_1.Text = "P Info Stats Auto 4 1";
             this.ChkPInfoStatsAuto4_1.UseVisualStyleBackColor = true;
             this.ChkPInfoStatsAuto4_1.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.ChkPInfoStatsAuto4_1.CheckedChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // ChkPInfoStatsAuto4_2
             // 
@@ -7171,6 +7266,7 @@ namespace BasketballClient
             this.ChkPInfoStatsAuto4_2.Text = "P Info Stats Auto 4 2";
             this.ChkPInfoStatsAuto4_2.UseVisualStyleBackColor = true;
             this.ChkPInfoStatsAuto4_2.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.ChkPInfoStatsAuto4_2.CheckedChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // ChkPInfoStatsAuto5_1
             // 
@@ -7181,6 +7277,7 @@ namespace BasketballClient
             this.ChkPInfoStatsAuto5_1.Text = "P Info Stats Auto 5 1";
             this.ChkPInfoStatsAuto5_1.UseVisualStyleBackColor = true;
             this.ChkPInfoStatsAuto5_1.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.ChkPInfoStatsAuto5_1.CheckedChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // ChkPInfoStatsAuto5_2
             // 
@@ -7191,6 +7288,7 @@ namespace BasketballClient
             this.ChkPInfoStatsAuto5_2.Text = "P Info Stats Auto 5 2";
             this.ChkPInfoStatsAuto5_2.UseVisualStyleBackColor = true;
             this.ChkPInfoStatsAuto5_2.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
+            this.ChkPInfoStatsAuto5_2.CheckedChanged += new System.EventHandler(this.TbxPlayerInfo_TextChanged);
             // 
             // BtnPInfoStats3x1On
             // 
@@ -8133,6 +8231,7 @@ namespace BasketballClient
             this.CboPlyrComp2Img1.Name = "CboPlyrComp2Img1";
             this.CboPlyrComp2Img1.Size = new System.Drawing.Size(150, 21);
             this.CboPlyrComp2Img1.TabIndex = 403;
+            this.CboPlyrComp2Img1.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.CboPlyrComp2Img1.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label263
@@ -8227,6 +8326,7 @@ namespace BasketballClient
             this.CboPlyrComp2Img2.Name = "CboPlyrComp2Img2";
             this.CboPlyrComp2Img2.Size = new System.Drawing.Size(150, 21);
             this.CboPlyrComp2Img2.TabIndex = 408;
+            this.CboPlyrComp2Img2.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.CboPlyrComp2Img2.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label268
@@ -8321,6 +8421,7 @@ namespace BasketballClient
             this.CboPlyrComp2InfoSponsor.Name = "CboPlyrComp2InfoSponsor";
             this.CboPlyrComp2InfoSponsor.Size = new System.Drawing.Size(150, 21);
             this.CboPlyrComp2InfoSponsor.TabIndex = 413;
+            this.CboPlyrComp2InfoSponsor.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.CboPlyrComp2InfoSponsor.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             this.CboPlyrComp2InfoSponsor.SelectedIndexChanged += new System.EventHandler(this.CboPlyrCompSponsor_SelectedIndexChanged);
             // 
@@ -8337,6 +8438,7 @@ namespace BasketballClient
             this.TbxPlyrComp2Info1.Name = "TbxPlyrComp2Info1";
             this.TbxPlyrComp2Info1.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp2Info1.TabIndex = 414;
+            this.TbxPlyrComp2Info1.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp2Info1.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label191
@@ -8352,6 +8454,7 @@ namespace BasketballClient
             this.TbxPlyrComp2Info2.Name = "TbxPlyrComp2Info2";
             this.TbxPlyrComp2Info2.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp2Info2.TabIndex = 415;
+            this.TbxPlyrComp2Info2.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp2Info2.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label192
@@ -8367,6 +8470,7 @@ namespace BasketballClient
             this.TbxPlyrComp2Info3.Name = "TbxPlyrComp2Info3";
             this.TbxPlyrComp2Info3.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp2Info3.TabIndex = 416;
+            this.TbxPlyrComp2Info3.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp2Info3.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label193
@@ -8382,6 +8486,7 @@ namespace BasketballClient
             this.TbxPlyrComp2Info4.Name = "TbxPlyrComp2Info4";
             this.TbxPlyrComp2Info4.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp2Info4.TabIndex = 417;
+            this.TbxPlyrComp2Info4.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp2Info4.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label168
@@ -8397,6 +8502,7 @@ namespace BasketballClient
             this.TbxPlyrComp2InfoSubtitle.Name = "TbxPlyrComp2InfoSubtitle";
             this.TbxPlyrComp2InfoSubtitle.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp2InfoSubtitle.TabIndex = 418;
+            this.TbxPlyrComp2InfoSubtitle.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp2InfoSubtitle.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label169
@@ -8412,6 +8518,7 @@ namespace BasketballClient
             this.TbxPlyrComp2InfoTitle.Name = "TbxPlyrComp2InfoTitle";
             this.TbxPlyrComp2InfoTitle.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp2InfoTitle.TabIndex = 419;
+            this.TbxPlyrComp2InfoTitle.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp2InfoTitle.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // BtnPlyrComp2Info3On
@@ -8545,6 +8652,7 @@ namespace BasketballClient
             this.CboPlyrComp2StatsSponsor.Name = "CboPlyrComp2StatsSponsor";
             this.CboPlyrComp2StatsSponsor.Size = new System.Drawing.Size(150, 21);
             this.CboPlyrComp2StatsSponsor.TabIndex = 427;
+            this.CboPlyrComp2StatsSponsor.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.CboPlyrComp2StatsSponsor.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             this.CboPlyrComp2StatsSponsor.SelectedIndexChanged += new System.EventHandler(this.CboPlyrCompSponsor_SelectedIndexChanged);
             // 
@@ -8561,6 +8669,7 @@ namespace BasketballClient
             this.TbxPlyrComp2Stat1P1.Name = "TbxPlyrComp2Stat1P1";
             this.TbxPlyrComp2Stat1P1.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp2Stat1P1.TabIndex = 428;
+            this.TbxPlyrComp2Stat1P1.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp2Stat1P1.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label184
@@ -8576,6 +8685,7 @@ namespace BasketballClient
             this.TbxPlyrComp2Stat1P2.Name = "TbxPlyrComp2Stat1P2";
             this.TbxPlyrComp2Stat1P2.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp2Stat1P2.TabIndex = 429;
+            this.TbxPlyrComp2Stat1P2.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp2Stat1P2.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label186
@@ -8591,6 +8701,7 @@ namespace BasketballClient
             this.TbxPlyrComp2Stat2P1.Name = "TbxPlyrComp2Stat2P1";
             this.TbxPlyrComp2Stat2P1.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp2Stat2P1.TabIndex = 430;
+            this.TbxPlyrComp2Stat2P1.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp2Stat2P1.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label272
@@ -8606,6 +8717,7 @@ namespace BasketballClient
             this.TbxPlyrComp2Stat2P2.Name = "TbxPlyrComp2Stat2P2";
             this.TbxPlyrComp2Stat2P2.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp2Stat2P2.TabIndex = 431;
+            this.TbxPlyrComp2Stat2P2.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp2Stat2P2.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label273
@@ -8621,6 +8733,7 @@ namespace BasketballClient
             this.TbxPlyrComp2Stat3P1.Name = "TbxPlyrComp2Stat3P1";
             this.TbxPlyrComp2Stat3P1.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp2Stat3P1.TabIndex = 432;
+            this.TbxPlyrComp2Stat3P1.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp2Stat3P1.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label274
@@ -8636,6 +8749,7 @@ namespace BasketballClient
             this.TbxPlyrComp2Stat3P2.Name = "TbxPlyrComp2Stat3P2";
             this.TbxPlyrComp2Stat3P2.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp2Stat3P2.TabIndex = 433;
+            this.TbxPlyrComp2Stat3P2.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp2Stat3P2.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label275
@@ -8651,6 +8765,7 @@ namespace BasketballClient
             this.TbxPlyrComp2Stat4P1.Name = "TbxPlyrComp2Stat4P1";
             this.TbxPlyrComp2Stat4P1.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp2Stat4P1.TabIndex = 434;
+            this.TbxPlyrComp2Stat4P1.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp2Stat4P1.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label276
@@ -8666,6 +8781,7 @@ namespace BasketballClient
             this.TbxPlyrComp2Stat4P2.Name = "TbxPlyrComp2Stat4P2";
             this.TbxPlyrComp2Stat4P2.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp2Stat4P2.TabIndex = 435;
+            this.TbxPlyrComp2Stat4P2.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp2Stat4P2.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label277
@@ -8681,6 +8797,7 @@ namespace BasketballClient
             this.TbxPlyrComp2StatsSubtitle.Name = "TbxPlyrComp2StatsSubtitle";
             this.TbxPlyrComp2StatsSubtitle.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp2StatsSubtitle.TabIndex = 436;
+            this.TbxPlyrComp2StatsSubtitle.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp2StatsSubtitle.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label278
@@ -8696,6 +8813,7 @@ namespace BasketballClient
             this.TbxPlyrComp2StatsTitle.Name = "TbxPlyrComp2StatsTitle";
             this.TbxPlyrComp2StatsTitle.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp2StatsTitle.TabIndex = 437;
+            this.TbxPlyrComp2StatsTitle.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp2StatsTitle.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp2StatAuto1P1
@@ -8706,6 +8824,7 @@ namespace BasketballClient
             this.ChkPlyrComp2StatAuto1P1.TabIndex = 438;
             this.ChkPlyrComp2StatAuto1P1.Text = "Plyr Comp 2 Stat Auto 1 P1";
             this.ChkPlyrComp2StatAuto1P1.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp2StatAuto1P1.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp2StatAuto1P1.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp2StatAuto1P2
@@ -8716,6 +8835,7 @@ namespace BasketballClient
             this.ChkPlyrComp2StatAuto1P2.TabIndex = 439;
             this.ChkPlyrComp2StatAuto1P2.Text = "Plyr Comp 2 Stat Auto 1 P2";
             this.ChkPlyrComp2StatAuto1P2.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp2StatAuto1P2.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp2StatAuto1P2.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp2StatAuto2P1
@@ -8726,6 +8846,7 @@ namespace BasketballClient
             this.ChkPlyrComp2StatAuto2P1.TabIndex = 440;
             this.ChkPlyrComp2StatAuto2P1.Text = "Plyr Comp 2 Stat Auto 2 P1";
             this.ChkPlyrComp2StatAuto2P1.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp2StatAuto2P1.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp2StatAuto2P1.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp2StatAuto2P2
@@ -8736,6 +8857,7 @@ namespace BasketballClient
             this.ChkPlyrComp2StatAuto2P2.TabIndex = 441;
             this.ChkPlyrComp2StatAuto2P2.Text = "Plyr Comp 2 Stat Auto 2 P2";
             this.ChkPlyrComp2StatAuto2P2.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp2StatAuto2P2.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp2StatAuto2P2.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp2StatAuto3P1
@@ -8746,6 +8868,7 @@ namespace BasketballClient
             this.ChkPlyrComp2StatAuto3P1.TabIndex = 442;
             this.ChkPlyrComp2StatAuto3P1.Text = "Plyr Comp 2 Stat Auto 3 P1";
             this.ChkPlyrComp2StatAuto3P1.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp2StatAuto3P1.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp2StatAuto3P1.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp2StatAuto3P2
@@ -8756,6 +8879,7 @@ namespace BasketballClient
             this.ChkPlyrComp2StatAuto3P2.TabIndex = 443;
             this.ChkPlyrComp2StatAuto3P2.Text = "Plyr Comp 2 Stat Auto 3 P2";
             this.ChkPlyrComp2StatAuto3P2.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp2StatAuto3P2.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp2StatAuto3P2.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp2StatAuto4P1
@@ -8766,6 +8890,7 @@ namespace BasketballClient
             this.ChkPlyrComp2StatAuto4P1.TabIndex = 444;
             this.ChkPlyrComp2StatAuto4P1.Text = "Plyr Comp 2 Stat Auto 4 P1";
             this.ChkPlyrComp2StatAuto4P1.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp2StatAuto4P1.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp2StatAuto4P1.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp2StatAuto4P2
@@ -8776,6 +8901,7 @@ namespace BasketballClient
             this.ChkPlyrComp2StatAuto4P2.TabIndex = 445;
             this.ChkPlyrComp2StatAuto4P2.Text = "Plyr Comp 2 Stat Auto 4 P2";
             this.ChkPlyrComp2StatAuto4P2.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp2StatAuto4P2.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp2StatAuto4P2.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // BtnPlyrComp2Stats3On
@@ -8941,6 +9067,7 @@ namespace BasketballClient
             this.CboPlyrComp3Img1.Name = "CboPlyrComp3Img1";
             this.CboPlyrComp3Img1.Size = new System.Drawing.Size(150, 21);
             this.CboPlyrComp3Img1.TabIndex = 452;
+            this.CboPlyrComp3Img1.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.CboPlyrComp3Img1.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label280
@@ -9035,6 +9162,7 @@ namespace BasketballClient
             this.CboPlyrComp3Img2.Name = "CboPlyrComp3Img2";
             this.CboPlyrComp3Img2.Size = new System.Drawing.Size(150, 21);
             this.CboPlyrComp3Img2.TabIndex = 457;
+            this.CboPlyrComp3Img2.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.CboPlyrComp3Img2.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label47
@@ -9129,6 +9257,7 @@ namespace BasketballClient
             this.CboPlyrComp3Img3.Name = "CboPlyrComp3Img3";
             this.CboPlyrComp3Img3.Size = new System.Drawing.Size(150, 21);
             this.CboPlyrComp3Img3.TabIndex = 462;
+            this.CboPlyrComp3Img3.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.CboPlyrComp3Img3.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label41
@@ -9223,6 +9352,7 @@ namespace BasketballClient
             this.CboPlyrComp3InfoSponsor.Name = "CboPlyrComp3InfoSponsor";
             this.CboPlyrComp3InfoSponsor.Size = new System.Drawing.Size(150, 21);
             this.CboPlyrComp3InfoSponsor.TabIndex = 467;
+            this.CboPlyrComp3InfoSponsor.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.CboPlyrComp3InfoSponsor.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             this.CboPlyrComp3InfoSponsor.SelectedIndexChanged += new System.EventHandler(this.CboPlyrCompSponsor_SelectedIndexChanged);
             // 
@@ -9239,6 +9369,7 @@ namespace BasketballClient
             this.TbxPlyrComp3Info1.Name = "TbxPlyrComp3Info1";
             this.TbxPlyrComp3Info1.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp3Info1.TabIndex = 468;
+            this.TbxPlyrComp3Info1.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp3Info1.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label49
@@ -9254,6 +9385,7 @@ namespace BasketballClient
             this.TbxPlyrComp3Info2.Name = "TbxPlyrComp3Info2";
             this.TbxPlyrComp3Info2.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp3Info2.TabIndex = 469;
+            this.TbxPlyrComp3Info2.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp3Info2.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label50
@@ -9269,6 +9401,7 @@ namespace BasketballClient
             this.TbxPlyrComp3Info3.Name = "TbxPlyrComp3Info3";
             this.TbxPlyrComp3Info3.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp3Info3.TabIndex = 470;
+            this.TbxPlyrComp3Info3.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp3Info3.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label48
@@ -9284,6 +9417,7 @@ namespace BasketballClient
             this.TbxPlyrComp3Info4.Name = "TbxPlyrComp3Info4";
             this.TbxPlyrComp3Info4.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp3Info4.TabIndex = 471;
+            this.TbxPlyrComp3Info4.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp3Info4.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label283
@@ -9299,6 +9433,7 @@ namespace BasketballClient
             this.TbxPlyrComp3InfoSubtitle.Name = "TbxPlyrComp3InfoSubtitle";
             this.TbxPlyrComp3InfoSubtitle.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp3InfoSubtitle.TabIndex = 472;
+            this.TbxPlyrComp3InfoSubtitle.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp3InfoSubtitle.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label59
@@ -9314,6 +9449,7 @@ namespace BasketballClient
             this.TbxPlyrComp3InfoTitle.Name = "TbxPlyrComp3InfoTitle";
             this.TbxPlyrComp3InfoTitle.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp3InfoTitle.TabIndex = 473;
+            this.TbxPlyrComp3InfoTitle.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp3InfoTitle.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // BtnPlyrComp3Info3On
@@ -9447,6 +9583,7 @@ namespace BasketballClient
             this.CboPlyrComp3StatsSponsor.Name = "CboPlyrComp3StatsSponsor";
             this.CboPlyrComp3StatsSponsor.Size = new System.Drawing.Size(150, 21);
             this.CboPlyrComp3StatsSponsor.TabIndex = 481;
+            this.CboPlyrComp3StatsSponsor.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.CboPlyrComp3StatsSponsor.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             this.CboPlyrComp3StatsSponsor.SelectedIndexChanged += new System.EventHandler(this.CboPlyrCompSponsor_SelectedIndexChanged);
             // 
@@ -9463,6 +9600,7 @@ namespace BasketballClient
             this.TbxPlyrComp3Stat1P1.Name = "TbxPlyrComp3Stat1P1";
             this.TbxPlyrComp3Stat1P1.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp3Stat1P1.TabIndex = 482;
+            this.TbxPlyrComp3Stat1P1.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp3Stat1P1.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label288
@@ -9478,6 +9616,7 @@ namespace BasketballClient
             this.TbxPlyrComp3Stat1P2.Name = "TbxPlyrComp3Stat1P2";
             this.TbxPlyrComp3Stat1P2.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp3Stat1P2.TabIndex = 483;
+            this.TbxPlyrComp3Stat1P2.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp3Stat1P2.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label289
@@ -9493,6 +9632,7 @@ namespace BasketballClient
             this.TbxPlyrComp3Stat1P3.Name = "TbxPlyrComp3Stat1P3";
             this.TbxPlyrComp3Stat1P3.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp3Stat1P3.TabIndex = 484;
+            this.TbxPlyrComp3Stat1P3.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp3Stat1P3.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label290
@@ -9508,6 +9648,7 @@ namespace BasketballClient
             this.TbxPlyrComp3Stat2P1.Name = "TbxPlyrComp3Stat2P1";
             this.TbxPlyrComp3Stat2P1.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp3Stat2P1.TabIndex = 485;
+            this.TbxPlyrComp3Stat2P1.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp3Stat2P1.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label292
@@ -9523,6 +9664,7 @@ namespace BasketballClient
             this.TbxPlyrComp3Stat2P2.Name = "TbxPlyrComp3Stat2P2";
             this.TbxPlyrComp3Stat2P2.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp3Stat2P2.TabIndex = 486;
+            this.TbxPlyrComp3Stat2P2.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp3Stat2P2.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label291
@@ -9538,6 +9680,7 @@ namespace BasketballClient
             this.TbxPlyrComp3Stat2P3.Name = "TbxPlyrComp3Stat2P3";
             this.TbxPlyrComp3Stat2P3.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp3Stat2P3.TabIndex = 487;
+            this.TbxPlyrComp3Stat2P3.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp3Stat2P3.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label293
@@ -9553,6 +9696,7 @@ namespace BasketballClient
             this.TbxPlyrComp3Stat3P1.Name = "TbxPlyrComp3Stat3P1";
             this.TbxPlyrComp3Stat3P1.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp3Stat3P1.TabIndex = 488;
+            this.TbxPlyrComp3Stat3P1.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp3Stat3P1.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label300
@@ -9568,6 +9712,7 @@ namespace BasketballClient
             this.TbxPlyrComp3Stat3P2.Name = "TbxPlyrComp3Stat3P2";
             this.TbxPlyrComp3Stat3P2.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp3Stat3P2.TabIndex = 489;
+            this.TbxPlyrComp3Stat3P2.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp3Stat3P2.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label294
@@ -9583,6 +9728,7 @@ namespace BasketballClient
             this.TbxPlyrComp3Stat3P3.Name = "TbxPlyrComp3Stat3P3";
             this.TbxPlyrComp3Stat3P3.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp3Stat3P3.TabIndex = 490;
+            this.TbxPlyrComp3Stat3P3.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp3Stat3P3.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label295
@@ -9598,6 +9744,7 @@ namespace BasketballClient
             this.TbxPlyrComp3Stat4P1.Name = "TbxPlyrComp3Stat4P1";
             this.TbxPlyrComp3Stat4P1.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp3Stat4P1.TabIndex = 491;
+            this.TbxPlyrComp3Stat4P1.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp3Stat4P1.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label296
@@ -9613,6 +9760,7 @@ namespace BasketballClient
             this.TbxPlyrComp3Stat4P2.Name = "TbxPlyrComp3Stat4P2";
             this.TbxPlyrComp3Stat4P2.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp3Stat4P2.TabIndex = 492;
+            this.TbxPlyrComp3Stat4P2.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp3Stat4P2.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label297
@@ -9628,6 +9776,7 @@ namespace BasketballClient
             this.TbxPlyrComp3Stat4P3.Name = "TbxPlyrComp3Stat4P3";
             this.TbxPlyrComp3Stat4P3.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp3Stat4P3.TabIndex = 493;
+            this.TbxPlyrComp3Stat4P3.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp3Stat4P3.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label298
@@ -9643,6 +9792,7 @@ namespace BasketballClient
             this.TbxPlyrComp3StatsSubtitle.Name = "TbxPlyrComp3StatsSubtitle";
             this.TbxPlyrComp3StatsSubtitle.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp3StatsSubtitle.TabIndex = 494;
+            this.TbxPlyrComp3StatsSubtitle.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp3StatsSubtitle.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label299
@@ -9658,6 +9808,7 @@ namespace BasketballClient
             this.TbxPlyrComp3StatsTitle.Name = "TbxPlyrComp3StatsTitle";
             this.TbxPlyrComp3StatsTitle.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp3StatsTitle.TabIndex = 495;
+            this.TbxPlyrComp3StatsTitle.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp3StatsTitle.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp3StatAuto1P1
@@ -9668,6 +9819,7 @@ namespace BasketballClient
             this.ChkPlyrComp3StatAuto1P1.TabIndex = 496;
             this.ChkPlyrComp3StatAuto1P1.Text = "Plyr Comp 3 Stat Auto 1 P1";
             this.ChkPlyrComp3StatAuto1P1.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp3StatAuto1P1.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp3StatAuto1P1.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp3StatAuto1P2
@@ -9678,6 +9830,7 @@ namespace BasketballClient
             this.ChkPlyrComp3StatAuto1P2.TabIndex = 497;
             this.ChkPlyrComp3StatAuto1P2.Text = "Plyr Comp 3 Stat Auto 1 P2";
             this.ChkPlyrComp3StatAuto1P2.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp3StatAuto1P2.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp3StatAuto1P2.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp3StatAuto1P3
@@ -9688,6 +9841,7 @@ namespace BasketballClient
             this.ChkPlyrComp3StatAuto1P3.TabIndex = 498;
             this.ChkPlyrComp3StatAuto1P3.Text = "Plyr Comp 3 Stat Auto 1 P3";
             this.ChkPlyrComp3StatAuto1P3.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp3StatAuto1P3.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp3StatAuto1P3.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp3StatAuto2P1
@@ -9698,6 +9852,7 @@ namespace BasketballClient
             this.ChkPlyrComp3StatAuto2P1.TabIndex = 499;
             this.ChkPlyrComp3StatAuto2P1.Text = "Plyr Comp 3 Stat Auto 2 P1";
             this.ChkPlyrComp3StatAuto2P1.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp3StatAuto2P1.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp3StatAuto2P1.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp3StatAuto2P2
@@ -9708,6 +9863,7 @@ namespace BasketballClient
             this.ChkPlyrComp3StatAuto2P2.TabIndex = 500;
             this.ChkPlyrComp3StatAuto2P2.Text = "Plyr Comp 3 Stat Auto 2 P2";
             this.ChkPlyrComp3StatAuto2P2.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp3StatAuto2P2.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp3StatAuto2P2.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp3StatAuto2P3
@@ -9718,6 +9874,7 @@ namespace BasketballClient
             this.ChkPlyrComp3StatAuto2P3.TabIndex = 501;
             this.ChkPlyrComp3StatAuto2P3.Text = "Plyr Comp 3 Stat Auto 2 P3";
             this.ChkPlyrComp3StatAuto2P3.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp3StatAuto2P3.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp3StatAuto2P3.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp3StatAuto3P1
@@ -9728,6 +9885,7 @@ namespace BasketballClient
             this.ChkPlyrComp3StatAuto3P1.TabIndex = 502;
             this.ChkPlyrComp3StatAuto3P1.Text = "Plyr Comp 3 Stat Auto 3 P1";
             this.ChkPlyrComp3StatAuto3P1.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp3StatAuto3P1.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp3StatAuto3P1.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp3StatAuto3P2
@@ -9738,6 +9896,7 @@ namespace BasketballClient
             this.ChkPlyrComp3StatAuto3P2.TabIndex = 503;
             this.ChkPlyrComp3StatAuto3P2.Text = "Plyr Comp 3 Stat Auto 3 P2";
             this.ChkPlyrComp3StatAuto3P2.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp3StatAuto3P2.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp3StatAuto3P2.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp3StatAuto3P3
@@ -9748,6 +9907,7 @@ namespace BasketballClient
             this.ChkPlyrComp3StatAuto3P3.TabIndex = 504;
             this.ChkPlyrComp3StatAuto3P3.Text = "Plyr Comp 3 Stat Auto 3 P3";
             this.ChkPlyrComp3StatAuto3P3.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp3StatAuto3P3.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp3StatAuto3P3.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp3StatAuto4P1
@@ -9758,6 +9918,7 @@ namespace BasketballClient
             this.ChkPlyrComp3StatAuto4P1.TabIndex = 505;
             this.ChkPlyrComp3StatAuto4P1.Text = "Plyr Comp 3 Stat Auto 4 P1";
             this.ChkPlyrComp3StatAuto4P1.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp3StatAuto4P1.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp3StatAuto4P1.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp3StatAuto4P2
@@ -9768,6 +9929,7 @@ namespace BasketballClient
             this.ChkPlyrComp3StatAuto4P2.TabIndex = 506;
             this.ChkPlyrComp3StatAuto4P2.Text = "Plyr Comp 3 Stat Auto 4 P2";
             this.ChkPlyrComp3StatAuto4P2.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp3StatAuto4P2.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp3StatAuto4P2.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp3StatAuto4P3
@@ -9778,6 +9940,7 @@ namespace BasketballClient
             this.ChkPlyrComp3StatAuto4P3.TabIndex = 507;
             this.ChkPlyrComp3StatAuto4P3.Text = "Plyr Comp 3 Stat Auto 4 P3";
             this.ChkPlyrComp3StatAuto4P3.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp3StatAuto4P3.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp3StatAuto4P3.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // BtnPlyrComp3Stats3On
@@ -9955,6 +10118,7 @@ namespace BasketballClient
             this.CboPlyrComp4Img1.Name = "CboPlyrComp4Img1";
             this.CboPlyrComp4Img1.Size = new System.Drawing.Size(150, 21);
             this.CboPlyrComp4Img1.TabIndex = 514;
+            this.CboPlyrComp4Img1.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.CboPlyrComp4Img1.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label303
@@ -10049,6 +10213,7 @@ namespace BasketballClient
             this.CboPlyrComp4Img2.Name = "CboPlyrComp4Img2";
             this.CboPlyrComp4Img2.Size = new System.Drawing.Size(150, 21);
             this.CboPlyrComp4Img2.TabIndex = 519;
+            this.CboPlyrComp4Img2.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.CboPlyrComp4Img2.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label308
@@ -10143,6 +10308,7 @@ namespace BasketballClient
             this.CboPlyrComp4Img3.Name = "CboPlyrComp4Img3";
             this.CboPlyrComp4Img3.Size = new System.Drawing.Size(150, 21);
             this.CboPlyrComp4Img3.TabIndex = 524;
+            this.CboPlyrComp4Img3.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.CboPlyrComp4Img3.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label313
@@ -10237,6 +10403,7 @@ namespace BasketballClient
             this.CboPlyrComp4Img4.Name = "CboPlyrComp4Img4";
             this.CboPlyrComp4Img4.Size = new System.Drawing.Size(150, 21);
             this.CboPlyrComp4Img4.TabIndex = 529;
+            this.CboPlyrComp4Img4.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.CboPlyrComp4Img4.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label318
@@ -10331,6 +10498,7 @@ namespace BasketballClient
             this.CboPlyrComp4InfoSponsor.Name = "CboPlyrComp4InfoSponsor";
             this.CboPlyrComp4InfoSponsor.Size = new System.Drawing.Size(150, 21);
             this.CboPlyrComp4InfoSponsor.TabIndex = 534;
+            this.CboPlyrComp4InfoSponsor.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.CboPlyrComp4InfoSponsor.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             this.CboPlyrComp4InfoSponsor.SelectedIndexChanged += new System.EventHandler(this.CboPlyrCompSponsor_SelectedIndexChanged);
             // 
@@ -10347,6 +10515,7 @@ namespace BasketballClient
             this.TbxPlyrComp4Info1.Name = "TbxPlyrComp4Info1";
             this.TbxPlyrComp4Info1.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp4Info1.TabIndex = 535;
+            this.TbxPlyrComp4Info1.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp4Info1.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label324
@@ -10362,6 +10531,7 @@ namespace BasketballClient
             this.TbxPlyrComp4Info2.Name = "TbxPlyrComp4Info2";
             this.TbxPlyrComp4Info2.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp4Info2.TabIndex = 536;
+            this.TbxPlyrComp4Info2.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp4Info2.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label325
@@ -10377,6 +10547,7 @@ namespace BasketballClient
             this.TbxPlyrComp4Info3.Name = "TbxPlyrComp4Info3";
             this.TbxPlyrComp4Info3.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp4Info3.TabIndex = 537;
+            this.TbxPlyrComp4Info3.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp4Info3.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label326
@@ -10392,6 +10563,7 @@ namespace BasketballClient
             this.TbxPlyrComp4Info4.Name = "TbxPlyrComp4Info4";
             this.TbxPlyrComp4Info4.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp4Info4.TabIndex = 538;
+            this.TbxPlyrComp4Info4.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp4Info4.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label327
@@ -10407,6 +10579,7 @@ namespace BasketballClient
             this.TbxPlyrComp4InfoSubtitle.Name = "TbxPlyrComp4InfoSubtitle";
             this.TbxPlyrComp4InfoSubtitle.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp4InfoSubtitle.TabIndex = 539;
+            this.TbxPlyrComp4InfoSubtitle.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp4InfoSubtitle.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label328
@@ -10422,6 +10595,7 @@ namespace BasketballClient
             this.TbxPlyrComp4InfoTitle.Name = "TbxPlyrComp4InfoTitle";
             this.TbxPlyrComp4InfoTitle.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp4InfoTitle.TabIndex = 540;
+            this.TbxPlyrComp4InfoTitle.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp4InfoTitle.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // BtnPlyrComp4Info3On
@@ -10555,6 +10729,7 @@ namespace BasketballClient
             this.CboPlyrComp4StatsSponsor.Name = "CboPlyrComp4StatsSponsor";
             this.CboPlyrComp4StatsSponsor.Size = new System.Drawing.Size(150, 21);
             this.CboPlyrComp4StatsSponsor.TabIndex = 548;
+            this.CboPlyrComp4StatsSponsor.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.CboPlyrComp4StatsSponsor.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             this.CboPlyrComp4StatsSponsor.SelectedIndexChanged += new System.EventHandler(this.CboPlyrCompSponsor_SelectedIndexChanged);
             // 
@@ -10571,6 +10746,7 @@ namespace BasketballClient
             this.TbxPlyrComp4Stat1P1.Name = "TbxPlyrComp4Stat1P1";
             this.TbxPlyrComp4Stat1P1.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp4Stat1P1.TabIndex = 549;
+            this.TbxPlyrComp4Stat1P1.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp4Stat1P1.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label350
@@ -10586,6 +10762,7 @@ namespace BasketballClient
             this.TbxPlyrComp4Stat1P2.Name = "TbxPlyrComp4Stat1P2";
             this.TbxPlyrComp4Stat1P2.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp4Stat1P2.TabIndex = 550;
+            this.TbxPlyrComp4Stat1P2.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp4Stat1P2.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label351
@@ -10601,6 +10778,7 @@ namespace BasketballClient
             this.TbxPlyrComp4Stat1P3.Name = "TbxPlyrComp4Stat1P3";
             this.TbxPlyrComp4Stat1P3.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp4Stat1P3.TabIndex = 551;
+            this.TbxPlyrComp4Stat1P3.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp4Stat1P3.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label352
@@ -10616,6 +10794,7 @@ namespace BasketballClient
             this.TbxPlyrComp4Stat1P4.Name = "TbxPlyrComp4Stat1P4";
             this.TbxPlyrComp4Stat1P4.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp4Stat1P4.TabIndex = 552;
+            this.TbxPlyrComp4Stat1P4.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp4Stat1P4.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label329
@@ -10631,6 +10810,7 @@ namespace BasketballClient
             this.TbxPlyrComp4Stat2P1.Name = "TbxPlyrComp4Stat2P1";
             this.TbxPlyrComp4Stat2P1.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp4Stat2P1.TabIndex = 553;
+            this.TbxPlyrComp4Stat2P1.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp4Stat2P1.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label309
@@ -10646,6 +10826,7 @@ namespace BasketballClient
             this.TbxPlyrComp4Stat2P2.Name = "TbxPlyrComp4Stat2P2";
             this.TbxPlyrComp4Stat2P2.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp4Stat2P2.TabIndex = 554;
+            this.TbxPlyrComp4Stat2P2.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp4Stat2P2.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label311
@@ -10661,6 +10842,7 @@ namespace BasketballClient
             this.TbxPlyrComp4Stat2P3.Name = "TbxPlyrComp4Stat2P3";
             this.TbxPlyrComp4Stat2P3.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp4Stat2P3.TabIndex = 555;
+            this.TbxPlyrComp4Stat2P3.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp4Stat2P3.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label337
@@ -10676,6 +10858,7 @@ namespace BasketballClient
             this.TbxPlyrComp4Stat2P4.Name = "TbxPlyrComp4Stat2P4";
             this.TbxPlyrComp4Stat2P4.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp4Stat2P4.TabIndex = 556;
+            this.TbxPlyrComp4Stat2P4.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp4Stat2P4.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label336
@@ -10691,6 +10874,7 @@ namespace BasketballClient
             this.TbxPlyrComp4Stat3P1.Name = "TbxPlyrComp4Stat3P1";
             this.TbxPlyrComp4Stat3P1.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp4Stat3P1.TabIndex = 557;
+            this.TbxPlyrComp4Stat3P1.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp4Stat3P1.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label332
@@ -10706,6 +10890,7 @@ namespace BasketballClient
             this.TbxPlyrComp4Stat3P2.Name = "TbxPlyrComp4Stat3P2";
             this.TbxPlyrComp4Stat3P2.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp4Stat3P2.TabIndex = 558;
+            this.TbxPlyrComp4Stat3P2.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp4Stat3P2.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label331
@@ -10721,6 +10906,7 @@ namespace BasketballClient
             this.TbxPlyrComp4Stat3P3.Name = "TbxPlyrComp4Stat3P3";
             this.TbxPlyrComp4Stat3P3.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp4Stat3P3.TabIndex = 559;
+            this.TbxPlyrComp4Stat3P3.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp4Stat3P3.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label330
@@ -10736,6 +10922,7 @@ namespace BasketballClient
             this.TbxPlyrComp4Stat3P4.Name = "TbxPlyrComp4Stat3P4";
             this.TbxPlyrComp4Stat3P4.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp4Stat3P4.TabIndex = 560;
+            this.TbxPlyrComp4Stat3P4.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp4Stat3P4.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label335
@@ -10751,6 +10938,7 @@ namespace BasketballClient
             this.TbxPlyrComp4Stat4P1.Name = "TbxPlyrComp4Stat4P1";
             this.TbxPlyrComp4Stat4P1.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp4Stat4P1.TabIndex = 561;
+            this.TbxPlyrComp4Stat4P1.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp4Stat4P1.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label339
@@ -10766,6 +10954,7 @@ namespace BasketballClient
             this.TbxPlyrComp4Stat4P2.Name = "TbxPlyrComp4Stat4P2";
             this.TbxPlyrComp4Stat4P2.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp4Stat4P2.TabIndex = 562;
+            this.TbxPlyrComp4Stat4P2.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp4Stat4P2.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label338
@@ -10781,6 +10970,7 @@ namespace BasketballClient
             this.TbxPlyrComp4Stat4P3.Name = "TbxPlyrComp4Stat4P3";
             this.TbxPlyrComp4Stat4P3.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp4Stat4P3.TabIndex = 563;
+            this.TbxPlyrComp4Stat4P3.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp4Stat4P3.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label334
@@ -10796,6 +10986,7 @@ namespace BasketballClient
             this.TbxPlyrComp4Stat4P4.Name = "TbxPlyrComp4Stat4P4";
             this.TbxPlyrComp4Stat4P4.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp4Stat4P4.TabIndex = 564;
+            this.TbxPlyrComp4Stat4P4.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp4Stat4P4.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label333
@@ -10811,6 +11002,7 @@ namespace BasketballClient
             this.TbxPlyrComp4StatsSubtitle.Name = "TbxPlyrComp4StatsSubtitle";
             this.TbxPlyrComp4StatsSubtitle.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp4StatsSubtitle.TabIndex = 565;
+            this.TbxPlyrComp4StatsSubtitle.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp4StatsSubtitle.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label340
@@ -10826,6 +11018,7 @@ namespace BasketballClient
             this.TbxPlyrComp4StatsTitle.Name = "TbxPlyrComp4StatsTitle";
             this.TbxPlyrComp4StatsTitle.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp4StatsTitle.TabIndex = 566;
+            this.TbxPlyrComp4StatsTitle.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp4StatsTitle.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp4StatAuto1P1
@@ -10836,6 +11029,7 @@ namespace BasketballClient
             this.ChkPlyrComp4StatAuto1P1.TabIndex = 567;
             this.ChkPlyrComp4StatAuto1P1.Text = "Plyr Comp 4 Stat Auto 1 P1";
             this.ChkPlyrComp4StatAuto1P1.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp4StatAuto1P1.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp4StatAuto1P1.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp4StatAuto1P2
@@ -10846,6 +11040,7 @@ namespace BasketballClient
             this.ChkPlyrComp4StatAuto1P2.TabIndex = 568;
             this.ChkPlyrComp4StatAuto1P2.Text = "Plyr Comp 4 Stat Auto 1 P2";
             this.ChkPlyrComp4StatAuto1P2.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp4StatAuto1P2.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp4StatAuto1P2.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp4StatAuto1P3
@@ -10856,6 +11051,7 @@ namespace BasketballClient
             this.ChkPlyrComp4StatAuto1P3.TabIndex = 569;
             this.ChkPlyrComp4StatAuto1P3.Text = "Plyr Comp 4 Stat Auto 1 P3";
             this.ChkPlyrComp4StatAuto1P3.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp4StatAuto1P3.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp4StatAuto1P3.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp4StatAuto1P4
@@ -10866,6 +11062,7 @@ namespace BasketballClient
             this.ChkPlyrComp4StatAuto1P4.TabIndex = 570;
             this.ChkPlyrComp4StatAuto1P4.Text = "Plyr Comp 4 Stat Auto 1 P4";
             this.ChkPlyrComp4StatAuto1P4.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp4StatAuto1P4.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp4StatAuto1P4.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp4StatAuto2P1
@@ -10876,6 +11073,7 @@ namespace BasketballClient
             this.ChkPlyrComp4StatAuto2P1.TabIndex = 571;
             this.ChkPlyrComp4StatAuto2P1.Text = "Plyr Comp 4 Stat Auto 2 P1";
             this.ChkPlyrComp4StatAuto2P1.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp4StatAuto2P1.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp4StatAuto2P1.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp4StatAuto2P2
@@ -10886,6 +11084,7 @@ namespace BasketballClient
             this.ChkPlyrComp4StatAuto2P2.TabIndex = 572;
             this.ChkPlyrComp4StatAuto2P2.Text = "Plyr Comp 4 Stat Auto 2 P2";
             this.ChkPlyrComp4StatAuto2P2.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp4StatAuto2P2.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp4StatAuto2P2.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp4StatAuto2P3
@@ -10896,6 +11095,7 @@ namespace BasketballClient
             this.ChkPlyrComp4StatAuto2P3.TabIndex = 573;
             this.ChkPlyrComp4StatAuto2P3.Text = "Plyr Comp 4 Stat Auto 2 P3";
             this.ChkPlyrComp4StatAuto2P3.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp4StatAuto2P3.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp4StatAuto2P3.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp4StatAuto2P4
@@ -10906,6 +11106,7 @@ namespace BasketballClient
             this.ChkPlyrComp4StatAuto2P4.TabIndex = 574;
             this.ChkPlyrComp4StatAuto2P4.Text = "Plyr Comp 4 Stat Auto 2 P4";
             this.ChkPlyrComp4StatAuto2P4.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp4StatAuto2P4.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp4StatAuto2P4.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp4StatAuto3P1
@@ -10916,6 +11117,7 @@ namespace BasketballClient
             this.ChkPlyrComp4StatAuto3P1.TabIndex = 575;
             this.ChkPlyrComp4StatAuto3P1.Text = "Plyr Comp 4 Stat Auto 3 P1";
             this.ChkPlyrComp4StatAuto3P1.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp4StatAuto3P1.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp4StatAuto3P1.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp4StatAuto3P2
@@ -10926,6 +11128,7 @@ namespace BasketballClient
             this.ChkPlyrComp4StatAuto3P2.TabIndex = 576;
             this.ChkPlyrComp4StatAuto3P2.Text = "Plyr Comp 4 Stat Auto 3 P2";
             this.ChkPlyrComp4StatAuto3P2.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp4StatAuto3P2.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp4StatAuto3P2.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp4StatAuto3P3
@@ -10936,6 +11139,7 @@ namespace BasketballClient
             this.ChkPlyrComp4StatAuto3P3.TabIndex = 577;
             this.ChkPlyrComp4StatAuto3P3.Text = "Plyr Comp 4 Stat Auto 3 P3";
             this.ChkPlyrComp4StatAuto3P3.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp4StatAuto3P3.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp4StatAuto3P3.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp4StatAuto3P4
@@ -10946,6 +11150,7 @@ namespace BasketballClient
             this.ChkPlyrComp4StatAuto3P4.TabIndex = 578;
             this.ChkPlyrComp4StatAuto3P4.Text = "Plyr Comp 4 Stat Auto 3 P4";
             this.ChkPlyrComp4StatAuto3P4.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp4StatAuto3P4.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp4StatAuto3P4.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp4StatAuto4P1
@@ -10956,6 +11161,7 @@ namespace BasketballClient
             this.ChkPlyrComp4StatAuto4P1.TabIndex = 579;
             this.ChkPlyrComp4StatAuto4P1.Text = "Plyr Comp 4 Stat Auto 4 P1";
             this.ChkPlyrComp4StatAuto4P1.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp4StatAuto4P1.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp4StatAuto4P1.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp4StatAuto4P2
@@ -10966,6 +11172,7 @@ namespace BasketballClient
             this.ChkPlyrComp4StatAuto4P2.TabIndex = 580;
             this.ChkPlyrComp4StatAuto4P2.Text = "Plyr Comp 4 Stat Auto 4 P2";
             this.ChkPlyrComp4StatAuto4P2.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp4StatAuto4P2.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp4StatAuto4P2.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp4StatAuto4P3
@@ -10976,6 +11183,7 @@ namespace BasketballClient
             this.ChkPlyrComp4StatAuto4P3.TabIndex = 581;
             this.ChkPlyrComp4StatAuto4P3.Text = "Plyr Comp 4 Stat Auto 4 P3";
             this.ChkPlyrComp4StatAuto4P3.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp4StatAuto4P3.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp4StatAuto4P3.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp4StatAuto4P4
@@ -10986,6 +11194,7 @@ namespace BasketballClient
             this.ChkPlyrComp4StatAuto4P4.TabIndex = 582;
             this.ChkPlyrComp4StatAuto4P4.Text = "Plyr Comp 4 Stat Auto 4 P4";
             this.ChkPlyrComp4StatAuto4P4.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp4StatAuto4P4.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp4StatAuto4P4.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // BtnPlyrComp4Stats3On
@@ -11175,6 +11384,7 @@ namespace BasketballClient
             this.CboPlyrComp5Img1.Name = "CboPlyrComp5Img1";
             this.CboPlyrComp5Img1.Size = new System.Drawing.Size(150, 21);
             this.CboPlyrComp5Img1.TabIndex = 589;
+            this.CboPlyrComp5Img1.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.CboPlyrComp5Img1.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label342
@@ -11269,6 +11479,7 @@ namespace BasketballClient
             this.CboPlyrComp5Img2.Name = "CboPlyrComp5Img2";
             this.CboPlyrComp5Img2.Size = new System.Drawing.Size(150, 21);
             this.CboPlyrComp5Img2.TabIndex = 594;
+            this.CboPlyrComp5Img2.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.CboPlyrComp5Img2.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label353
@@ -11363,6 +11574,7 @@ namespace BasketballClient
             this.CboPlyrComp5Img3.Name = "CboPlyrComp5Img3";
             this.CboPlyrComp5Img3.Size = new System.Drawing.Size(150, 21);
             this.CboPlyrComp5Img3.TabIndex = 599;
+            this.CboPlyrComp5Img3.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.CboPlyrComp5Img3.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label360
@@ -11457,6 +11669,7 @@ namespace BasketballClient
             this.CboPlyrComp5Img4.Name = "CboPlyrComp5Img4";
             this.CboPlyrComp5Img4.Size = new System.Drawing.Size(150, 21);
             this.CboPlyrComp5Img4.TabIndex = 604;
+            this.CboPlyrComp5Img4.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.CboPlyrComp5Img4.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label381
@@ -11551,6 +11764,7 @@ namespace BasketballClient
             this.CboPlyrComp5Img5.Name = "CboPlyrComp5Img5";
             this.CboPlyrComp5Img5.Size = new System.Drawing.Size(150, 21);
             this.CboPlyrComp5Img5.TabIndex = 609;
+            this.CboPlyrComp5Img5.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.CboPlyrComp5Img5.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label376
@@ -11645,6 +11859,7 @@ namespace BasketballClient
             this.CboPlyrComp5InfoSponsor.Name = "CboPlyrComp5InfoSponsor";
             this.CboPlyrComp5InfoSponsor.Size = new System.Drawing.Size(150, 21);
             this.CboPlyrComp5InfoSponsor.TabIndex = 614;
+            this.CboPlyrComp5InfoSponsor.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.CboPlyrComp5InfoSponsor.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             this.CboPlyrComp5InfoSponsor.SelectedIndexChanged += new System.EventHandler(this.CboPlyrCompSponsor_SelectedIndexChanged);
             // 
@@ -11661,6 +11876,7 @@ namespace BasketballClient
             this.TbxPlyrComp5Info1.Name = "TbxPlyrComp5Info1";
             this.TbxPlyrComp5Info1.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp5Info1.TabIndex = 615;
+            this.TbxPlyrComp5Info1.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp5Info1.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label369
@@ -11676,6 +11892,7 @@ namespace BasketballClient
             this.TbxPlyrComp5Info2.Name = "TbxPlyrComp5Info2";
             this.TbxPlyrComp5Info2.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp5Info2.TabIndex = 616;
+            this.TbxPlyrComp5Info2.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp5Info2.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label370
@@ -11691,6 +11908,7 @@ namespace BasketballClient
             this.TbxPlyrComp5Info3.Name = "TbxPlyrComp5Info3";
             this.TbxPlyrComp5Info3.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp5Info3.TabIndex = 617;
+            this.TbxPlyrComp5Info3.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp5Info3.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label371
@@ -11706,6 +11924,7 @@ namespace BasketballClient
             this.TbxPlyrComp5Info4.Name = "TbxPlyrComp5Info4";
             this.TbxPlyrComp5Info4.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp5Info4.TabIndex = 618;
+            this.TbxPlyrComp5Info4.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp5Info4.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label372
@@ -11721,6 +11940,7 @@ namespace BasketballClient
             this.TbxPlyrComp5Info5.Name = "TbxPlyrComp5Info5";
             this.TbxPlyrComp5Info5.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp5Info5.TabIndex = 619;
+            this.TbxPlyrComp5Info5.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp5Info5.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label373
@@ -11736,6 +11956,7 @@ namespace BasketballClient
             this.TbxPlyrComp5InfoSubtitle.Name = "TbxPlyrComp5InfoSubtitle";
             this.TbxPlyrComp5InfoSubtitle.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp5InfoSubtitle.TabIndex = 620;
+            this.TbxPlyrComp5InfoSubtitle.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp5InfoSubtitle.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label374
@@ -11751,6 +11972,7 @@ namespace BasketballClient
             this.TbxPlyrComp5InfoTitle.Name = "TbxPlyrComp5InfoTitle";
             this.TbxPlyrComp5InfoTitle.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp5InfoTitle.TabIndex = 621;
+            this.TbxPlyrComp5InfoTitle.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp5InfoTitle.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // BtnPlyrComp5Info3On
@@ -11913,6 +12135,7 @@ namespace BasketballClient
             this.CboPlyrComp5StatsSponsor.Name = "CboPlyrComp5StatsSponsor";
             this.CboPlyrComp5StatsSponsor.Size = new System.Drawing.Size(150, 21);
             this.CboPlyrComp5StatsSponsor.TabIndex = 631;
+            this.CboPlyrComp5StatsSponsor.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.CboPlyrComp5StatsSponsor.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             this.CboPlyrComp5StatsSponsor.SelectedIndexChanged += new System.EventHandler(this.CboPlyrCompSponsor_SelectedIndexChanged);
             // 
@@ -11929,6 +12152,7 @@ namespace BasketballClient
             this.TbxPlyrComp5Stat1P1.Name = "TbxPlyrComp5Stat1P1";
             this.TbxPlyrComp5Stat1P1.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp5Stat1P1.TabIndex = 632;
+            this.TbxPlyrComp5Stat1P1.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp5Stat1P1.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label390
@@ -11944,6 +12168,7 @@ namespace BasketballClient
             this.TbxPlyrComp5Stat1P2.Name = "TbxPlyrComp5Stat1P2";
             this.TbxPlyrComp5Stat1P2.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp5Stat1P2.TabIndex = 633;
+            this.TbxPlyrComp5Stat1P2.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp5Stat1P2.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label392
@@ -11959,6 +12184,7 @@ namespace BasketballClient
             this.TbxPlyrComp5Stat1P3.Name = "TbxPlyrComp5Stat1P3";
             this.TbxPlyrComp5Stat1P3.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp5Stat1P3.TabIndex = 634;
+            this.TbxPlyrComp5Stat1P3.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp5Stat1P3.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label391
@@ -11974,6 +12200,7 @@ namespace BasketballClient
             this.TbxPlyrComp5Stat1P4.Name = "TbxPlyrComp5Stat1P4";
             this.TbxPlyrComp5Stat1P4.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp5Stat1P4.TabIndex = 635;
+            this.TbxPlyrComp5Stat1P4.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp5Stat1P4.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label395
@@ -11989,6 +12216,7 @@ namespace BasketballClient
             this.TbxPlyrComp5Stat1P5.Name = "TbxPlyrComp5Stat1P5";
             this.TbxPlyrComp5Stat1P5.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp5Stat1P5.TabIndex = 636;
+            this.TbxPlyrComp5Stat1P5.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp5Stat1P5.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label393
@@ -12004,6 +12232,7 @@ namespace BasketballClient
             this.TbxPlyrComp5Stat2P1.Name = "TbxPlyrComp5Stat2P1";
             this.TbxPlyrComp5Stat2P1.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp5Stat2P1.TabIndex = 637;
+            this.TbxPlyrComp5Stat2P1.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp5Stat2P1.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label394
@@ -12019,6 +12248,7 @@ namespace BasketballClient
             this.TbxPlyrComp5Stat2P2.Name = "TbxPlyrComp5Stat2P2";
             this.TbxPlyrComp5Stat2P2.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp5Stat2P2.TabIndex = 638;
+            this.TbxPlyrComp5Stat2P2.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp5Stat2P2.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label399
@@ -12034,6 +12264,7 @@ namespace BasketballClient
             this.TbxPlyrComp5Stat2P3.Name = "TbxPlyrComp5Stat2P3";
             this.TbxPlyrComp5Stat2P3.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp5Stat2P3.TabIndex = 639;
+            this.TbxPlyrComp5Stat2P3.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp5Stat2P3.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label396
@@ -12049,6 +12280,7 @@ namespace BasketballClient
             this.TbxPlyrComp5Stat2P4.Name = "TbxPlyrComp5Stat2P4";
             this.TbxPlyrComp5Stat2P4.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp5Stat2P4.TabIndex = 640;
+            this.TbxPlyrComp5Stat2P4.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp5Stat2P4.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label397
@@ -12064,6 +12296,7 @@ namespace BasketballClient
             this.TbxPlyrComp5Stat2P5.Name = "TbxPlyrComp5Stat2P5";
             this.TbxPlyrComp5Stat2P5.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp5Stat2P5.TabIndex = 641;
+            this.TbxPlyrComp5Stat2P5.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp5Stat2P5.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label398
@@ -12079,6 +12312,7 @@ namespace BasketballClient
             this.TbxPlyrComp5Stat3P1.Name = "TbxPlyrComp5Stat3P1";
             this.TbxPlyrComp5Stat3P1.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp5Stat3P1.TabIndex = 642;
+            this.TbxPlyrComp5Stat3P1.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp5Stat3P1.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label400
@@ -12094,6 +12328,7 @@ namespace BasketballClient
             this.TbxPlyrComp5Stat3P2.Name = "TbxPlyrComp5Stat3P2";
             this.TbxPlyrComp5Stat3P2.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp5Stat3P2.TabIndex = 643;
+            this.TbxPlyrComp5Stat3P2.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp5Stat3P2.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label401
@@ -12109,6 +12344,7 @@ namespace BasketballClient
             this.TbxPlyrComp5Stat3P3.Name = "TbxPlyrComp5Stat3P3";
             this.TbxPlyrComp5Stat3P3.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp5Stat3P3.TabIndex = 644;
+            this.TbxPlyrComp5Stat3P3.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp5Stat3P3.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label402
@@ -12124,6 +12360,7 @@ namespace BasketballClient
             this.TbxPlyrComp5Stat3P4.Name = "TbxPlyrComp5Stat3P4";
             this.TbxPlyrComp5Stat3P4.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp5Stat3P4.TabIndex = 645;
+            this.TbxPlyrComp5Stat3P4.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp5Stat3P4.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label403
@@ -12139,6 +12376,7 @@ namespace BasketballClient
             this.TbxPlyrComp5Stat3P5.Name = "TbxPlyrComp5Stat3P5";
             this.TbxPlyrComp5Stat3P5.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp5Stat3P5.TabIndex = 646;
+            this.TbxPlyrComp5Stat3P5.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp5Stat3P5.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // label404
@@ -12154,6 +12392,7 @@ namespace BasketballClient
             this.TbxPlyrComp5Stat4P1.Name = "TbxPlyrComp5Stat4P1";
             this.TbxPlyrComp5Stat4P1.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp5Stat4P1.TabIndex = 647;
+            this.TbxPlyrComp5Stat4P1.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp5Stat4P1.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // TbxPlyrComp5Stat4P2
@@ -12162,6 +12401,7 @@ namespace BasketballClient
             this.TbxPlyrComp5Stat4P2.Name = "TbxPlyrComp5Stat4P2";
             this.TbxPlyrComp5Stat4P2.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp5Stat4P2.TabIndex = 648;
+            this.TbxPlyrComp5Stat4P2.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp5Stat4P2.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // TbxPlyrComp5Stat4P3
@@ -12170,6 +12410,7 @@ namespace BasketballClient
             this.TbxPlyrComp5Stat4P3.Name = "TbxPlyrComp5Stat4P3";
             this.TbxPlyrComp5Stat4P3.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp5Stat4P3.TabIndex = 649;
+            this.TbxPlyrComp5Stat4P3.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp5Stat4P3.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // TbxPlyrComp5Stat4P4
@@ -12178,6 +12419,7 @@ namespace BasketballClient
             this.TbxPlyrComp5Stat4P4.Name = "TbxPlyrComp5Stat4P4";
             this.TbxPlyrComp5Stat4P4.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp5Stat4P4.TabIndex = 650;
+            this.TbxPlyrComp5Stat4P4.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp5Stat4P4.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // TbxPlyrComp5Stat4P5
@@ -12186,6 +12428,7 @@ namespace BasketballClient
             this.TbxPlyrComp5Stat4P5.Name = "TbxPlyrComp5Stat4P5";
             this.TbxPlyrComp5Stat4P5.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp5Stat4P5.TabIndex = 651;
+            this.TbxPlyrComp5Stat4P5.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp5Stat4P5.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // TbxPlyrComp5Stat5P1
@@ -12194,6 +12437,7 @@ namespace BasketballClient
             this.TbxPlyrComp5Stat5P1.Name = "TbxPlyrComp5Stat5P1";
             this.TbxPlyrComp5Stat5P1.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp5Stat5P1.TabIndex = 652;
+            this.TbxPlyrComp5Stat5P1.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp5Stat5P1.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // TbxPlyrComp5Stat5P2
@@ -12202,6 +12446,7 @@ namespace BasketballClient
             this.TbxPlyrComp5Stat5P2.Name = "TbxPlyrComp5Stat5P2";
             this.TbxPlyrComp5Stat5P2.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp5Stat5P2.TabIndex = 653;
+            this.TbxPlyrComp5Stat5P2.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp5Stat5P2.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // TbxPlyrComp5Stat5P3
@@ -12210,6 +12455,7 @@ namespace BasketballClient
             this.TbxPlyrComp5Stat5P3.Name = "TbxPlyrComp5Stat5P3";
             this.TbxPlyrComp5Stat5P3.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp5Stat5P3.TabIndex = 654;
+            this.TbxPlyrComp5Stat5P3.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp5Stat5P3.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // TbxPlyrComp5Stat5P4
@@ -12218,6 +12464,7 @@ namespace BasketballClient
             this.TbxPlyrComp5Stat5P4.Name = "TbxPlyrComp5Stat5P4";
             this.TbxPlyrComp5Stat5P4.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp5Stat5P4.TabIndex = 655;
+            this.TbxPlyrComp5Stat5P4.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp5Stat5P4.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // TbxPlyrComp5Stat5P5
@@ -12226,6 +12473,7 @@ namespace BasketballClient
             this.TbxPlyrComp5Stat5P5.Name = "TbxPlyrComp5Stat5P5";
             this.TbxPlyrComp5Stat5P5.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp5Stat5P5.TabIndex = 656;
+            this.TbxPlyrComp5Stat5P5.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp5Stat5P5.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // TbxPlyrComp5StatsSubtitle
@@ -12234,6 +12482,7 @@ namespace BasketballClient
             this.TbxPlyrComp5StatsSubtitle.Name = "TbxPlyrComp5StatsSubtitle";
             this.TbxPlyrComp5StatsSubtitle.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp5StatsSubtitle.TabIndex = 657;
+            this.TbxPlyrComp5StatsSubtitle.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp5StatsSubtitle.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // TbxPlyrComp5StatsTitle
@@ -12242,6 +12491,7 @@ namespace BasketballClient
             this.TbxPlyrComp5StatsTitle.Name = "TbxPlyrComp5StatsTitle";
             this.TbxPlyrComp5StatsTitle.Size = new System.Drawing.Size(150, 20);
             this.TbxPlyrComp5StatsTitle.TabIndex = 658;
+            this.TbxPlyrComp5StatsTitle.TextChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.TbxPlyrComp5StatsTitle.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp5StatAuto1P1
@@ -12252,6 +12502,7 @@ namespace BasketballClient
             this.ChkPlyrComp5StatAuto1P1.TabIndex = 659;
             this.ChkPlyrComp5StatAuto1P1.Text = "Plyr Comp 5 Stat Auto 1 P1";
             this.ChkPlyrComp5StatAuto1P1.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp5StatAuto1P1.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp5StatAuto1P1.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp5StatAuto1P2
@@ -12262,6 +12513,7 @@ namespace BasketballClient
             this.ChkPlyrComp5StatAuto1P2.TabIndex = 660;
             this.ChkPlyrComp5StatAuto1P2.Text = "Plyr Comp 5 Stat Auto 1 P2";
             this.ChkPlyrComp5StatAuto1P2.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp5StatAuto1P2.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp5StatAuto1P2.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp5StatAuto1P3
@@ -12272,6 +12524,7 @@ namespace BasketballClient
             this.ChkPlyrComp5StatAuto1P3.TabIndex = 661;
             this.ChkPlyrComp5StatAuto1P3.Text = "Plyr Comp 5 Stat Auto 1 P3";
             this.ChkPlyrComp5StatAuto1P3.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp5StatAuto1P3.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp5StatAuto1P3.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp5StatAuto1P4
@@ -12282,6 +12535,7 @@ namespace BasketballClient
             this.ChkPlyrComp5StatAuto1P4.TabIndex = 662;
             this.ChkPlyrComp5StatAuto1P4.Text = "Plyr Comp 5 Stat Auto 1 P4";
             this.ChkPlyrComp5StatAuto1P4.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp5StatAuto1P4.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp5StatAuto1P4.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp5StatAuto1P5
@@ -12292,6 +12546,7 @@ namespace BasketballClient
             this.ChkPlyrComp5StatAuto1P5.TabIndex = 663;
             this.ChkPlyrComp5StatAuto1P5.Text = "Plyr Comp 5 Stat Auto 1 P5";
             this.ChkPlyrComp5StatAuto1P5.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp5StatAuto1P5.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp5StatAuto1P5.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp5StatAuto2P1
@@ -12302,6 +12557,7 @@ namespace BasketballClient
             this.ChkPlyrComp5StatAuto2P1.TabIndex = 664;
             this.ChkPlyrComp5StatAuto2P1.Text = "Plyr Comp 5 Stat Auto 2 P1";
             this.ChkPlyrComp5StatAuto2P1.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp5StatAuto2P1.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp5StatAuto2P1.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp5StatAuto2P2
@@ -12312,6 +12568,7 @@ namespace BasketballClient
             this.ChkPlyrComp5StatAuto2P2.TabIndex = 665;
             this.ChkPlyrComp5StatAuto2P2.Text = "Plyr Comp 5 Stat Auto 2 P2";
             this.ChkPlyrComp5StatAuto2P2.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp5StatAuto2P2.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp5StatAuto2P2.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp5StatAuto2P3
@@ -12322,6 +12579,7 @@ namespace BasketballClient
             this.ChkPlyrComp5StatAuto2P3.TabIndex = 666;
             this.ChkPlyrComp5StatAuto2P3.Text = "Plyr Comp 5 Stat Auto 2 P3";
             this.ChkPlyrComp5StatAuto2P3.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp5StatAuto2P3.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp5StatAuto2P3.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp5StatAuto2P4
@@ -12332,6 +12590,7 @@ namespace BasketballClient
             this.ChkPlyrComp5StatAuto2P4.TabIndex = 667;
             this.ChkPlyrComp5StatAuto2P4.Text = "Plyr Comp 5 Stat Auto 2 P4";
             this.ChkPlyrComp5StatAuto2P4.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp5StatAuto2P4.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp5StatAuto2P4.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp5StatAuto2P5
@@ -12342,6 +12601,7 @@ namespace BasketballClient
             this.ChkPlyrComp5StatAuto2P5.TabIndex = 668;
             this.ChkPlyrComp5StatAuto2P5.Text = "Plyr Comp 5 Stat Auto 2 P5";
             this.ChkPlyrComp5StatAuto2P5.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp5StatAuto2P5.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp5StatAuto2P5.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp5StatAuto3P1
@@ -12352,6 +12612,7 @@ namespace BasketballClient
             this.ChkPlyrComp5StatAuto3P1.TabIndex = 669;
             this.ChkPlyrComp5StatAuto3P1.Text = "Plyr Comp 5 Stat Auto 3 P1";
             this.ChkPlyrComp5StatAuto3P1.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp5StatAuto3P1.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp5StatAuto3P1.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp5StatAuto3P2
@@ -12362,6 +12623,7 @@ namespace BasketballClient
             this.ChkPlyrComp5StatAuto3P2.TabIndex = 670;
             this.ChkPlyrComp5StatAuto3P2.Text = "Plyr Comp 5 Stat Auto 3 P2";
             this.ChkPlyrComp5StatAuto3P2.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp5StatAuto3P2.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp5StatAuto3P2.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp5StatAuto3P3
@@ -12372,6 +12634,7 @@ namespace BasketballClient
             this.ChkPlyrComp5StatAuto3P3.TabIndex = 671;
             this.ChkPlyrComp5StatAuto3P3.Text = "Plyr Comp 5 Stat Auto 3 P3";
             this.ChkPlyrComp5StatAuto3P3.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp5StatAuto3P3.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp5StatAuto3P3.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp5StatAuto3P4
@@ -12382,6 +12645,7 @@ namespace BasketballClient
             this.ChkPlyrComp5StatAuto3P4.TabIndex = 672;
             this.ChkPlyrComp5StatAuto3P4.Text = "Plyr Comp 5 Stat Auto 3 P4";
             this.ChkPlyrComp5StatAuto3P4.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp5StatAuto3P4.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp5StatAuto3P4.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp5StatAuto3P5
@@ -12392,6 +12656,7 @@ namespace BasketballClient
             this.ChkPlyrComp5StatAuto3P5.TabIndex = 673;
             this.ChkPlyrComp5StatAuto3P5.Text = "Plyr Comp 5 Stat Auto 3 P5";
             this.ChkPlyrComp5StatAuto3P5.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp5StatAuto3P5.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp5StatAuto3P5.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp5StatAuto4P1
@@ -12402,6 +12667,7 @@ namespace BasketballClient
             this.ChkPlyrComp5StatAuto4P1.TabIndex = 674;
             this.ChkPlyrComp5StatAuto4P1.Text = "Plyr Comp 5 Stat Auto 4 P1";
             this.ChkPlyrComp5StatAuto4P1.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp5StatAuto4P1.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp5StatAuto4P1.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp5StatAuto4P2
@@ -12412,6 +12678,7 @@ namespace BasketballClient
             this.ChkPlyrComp5StatAuto4P2.TabIndex = 675;
             this.ChkPlyrComp5StatAuto4P2.Text = "Plyr Comp 5 Stat Auto 4 P2";
             this.ChkPlyrComp5StatAuto4P2.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp5StatAuto4P2.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp5StatAuto4P2.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp5StatAuto4P3
@@ -12422,6 +12689,7 @@ namespace BasketballClient
             this.ChkPlyrComp5StatAuto4P3.TabIndex = 676;
             this.ChkPlyrComp5StatAuto4P3.Text = "Plyr Comp 5 Stat Auto 4 P3";
             this.ChkPlyrComp5StatAuto4P3.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp5StatAuto4P3.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp5StatAuto4P3.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp5StatAuto4P4
@@ -12432,6 +12700,7 @@ namespace BasketballClient
             this.ChkPlyrComp5StatAuto4P4.TabIndex = 677;
             this.ChkPlyrComp5StatAuto4P4.Text = "Plyr Comp 5 Stat Auto 4 P4";
             this.ChkPlyrComp5StatAuto4P4.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp5StatAuto4P4.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp5StatAuto4P4.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp5StatAuto4P5
@@ -12442,6 +12711,7 @@ namespace BasketballClient
             this.ChkPlyrComp5StatAuto4P5.TabIndex = 678;
             this.ChkPlyrComp5StatAuto4P5.Text = "Plyr Comp 5 Stat Auto 4 P5";
             this.ChkPlyrComp5StatAuto4P5.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp5StatAuto4P5.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp5StatAuto4P5.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp5StatAuto5P1
@@ -12452,6 +12722,7 @@ namespace BasketballClient
             this.ChkPlyrComp5StatAuto5P1.TabIndex = 679;
             this.ChkPlyrComp5StatAuto5P1.Text = "Plyr Comp 5 Stat Auto 5 P1";
             this.ChkPlyrComp5StatAuto5P1.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp5StatAuto5P1.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp5StatAuto5P1.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp5StatAuto5P2
@@ -12462,6 +12733,7 @@ namespace BasketballClient
             this.ChkPlyrComp5StatAuto5P2.TabIndex = 680;
             this.ChkPlyrComp5StatAuto5P2.Text = "Plyr Comp 5 Stat Auto 5 P2";
             this.ChkPlyrComp5StatAuto5P2.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp5StatAuto5P2.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp5StatAuto5P2.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp5StatAuto5P3
@@ -12472,6 +12744,7 @@ namespace BasketballClient
             this.ChkPlyrComp5StatAuto5P3.TabIndex = 681;
             this.ChkPlyrComp5StatAuto5P3.Text = "Plyr Comp 5 Stat Auto 5 P3";
             this.ChkPlyrComp5StatAuto5P3.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp5StatAuto5P3.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp5StatAuto5P3.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp5StatAuto5P4
@@ -12482,6 +12755,7 @@ namespace BasketballClient
             this.ChkPlyrComp5StatAuto5P4.TabIndex = 682;
             this.ChkPlyrComp5StatAuto5P4.Text = "Plyr Comp 5 Stat Auto 5 P4";
             this.ChkPlyrComp5StatAuto5P4.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp5StatAuto5P4.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp5StatAuto5P4.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // ChkPlyrComp5StatAuto5P5
@@ -12492,6 +12766,7 @@ namespace BasketballClient
             this.ChkPlyrComp5StatAuto5P5.TabIndex = 683;
             this.ChkPlyrComp5StatAuto5P5.Text = "Plyr Comp 5 Stat Auto 5 P5";
             this.ChkPlyrComp5StatAuto5P5.UseVisualStyleBackColor = true;
+            this.ChkPlyrComp5StatAuto5P5.CheckedChanged += new System.EventHandler(this.TbxPlayerComp_TextChanged);
             this.ChkPlyrComp5StatAuto5P5.Leave += new System.EventHandler(this.TbxPlayerComp_Leave);
             // 
             // BtnPlyrComp5Stats3On
