@@ -131,6 +131,14 @@ namespace Tests
             return true;
         }
 
+        /// <summary>As after a connect: the mock server is the graphics server and offers these scenes.</summary>
+        public void Online(params string[] scenes)
+        {
+            Globals.OfflineMode = false;
+            Xpr.Setup(x => x.IsProjectActive).Returns(true);
+            Xpr.Setup(x => x.GetOtherBoards()).Returns(() => new System.Collections.ArrayList(scenes));
+        }
+
         public T Get<T>(string name) where T : Control
         {
             Control[] found = Form.Controls.Find(name, true);
@@ -196,6 +204,39 @@ namespace Tests
             grid.Controls.Cast<Control>().Single(c => c.Visible && (c is TextBox || c is ComboBox)).Text = text;
             grid.DataRows[row].EndEdit();
             Pump(() => true, 50);
+        }
+
+        /// <summary>Clicks an item of one of the form's context menus, as the operator would.</summary>
+        public void ContextMenu(string name)
+        {
+            ToolStripItem item = Form.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(Form) as ToolStripItem;
+            Assert.True(item != null, "no context menu item " + name);
+            item.PerformClick();
+            Pump(() => true, 50);
+        }
+
+        /// <summary>
+        /// Edits a RadGridView cell as the operator does: clicks the cell twice to open its
+        /// editor, types and presses Enter.
+        /// </summary>
+        public void EditRadCell(string gridName, int row, string column, string text)
+        {
+            Telerik.WinControls.UI.RadGridView grid = Show<Telerik.WinControls.UI.RadGridView>(gridName);
+            int col = Enumerable.Range(0, grid.Columns.Count).Single(i => grid.Columns[i].Name == column);
+            System.Drawing.Rectangle cell = (System.Drawing.Rectangle)Invoke(grid, "CellBounds", row, col);
+            MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
+            Invoke(grid, "OnMouseDown", click);
+            Invoke(grid, "OnMouseDown", click);
+            Control editor = grid.Controls.Cast<Control>().Single(c => c is TextBox || c is ComboBox);
+            editor.Text = text;
+            Invoke(editor, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+            Pump(() => true, 50);
+        }
+
+        private static object Invoke(object target, string method, params object[] args)
+        {
+            return target.GetType().GetMethods(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .First(m => m.Name == method && m.GetParameters().Length == args.Length).Invoke(target, args);
         }
 
         /// <summary>Clicks a menu bar item as the operator would.</summary>

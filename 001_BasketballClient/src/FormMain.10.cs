@@ -118,8 +118,8 @@ namespace BasketballClient
 
 					TeamInfo dataTeam = null;
 					object value = row.Cells[ "Visitor Team" ].Value;
-					// An empty grid cell holds DBNull, which is treated as no team.
-					string strTeam = value != DBNull.Value ? (string)value : string.Empty;
+					// An empty grid cell holds null (or DBNull), which is treated as no team.
+					string strTeam = value != null && value != DBNull.Value ? (string)value : string.Empty;
 					if( strTeam.Length > 0 )
 						dataTeam = Utils.GetTeamDataFor(strTeam);
 					// Only a recognised team is stored, as its code. Unknown team names are saved
@@ -128,7 +128,7 @@ namespace BasketballClient
 					value = row.Cells[ "Visitor Score" ].Value;
 					OtherGameScore.VisitorScore = value != null ? (string)value : string.Empty;
 					value = row.Cells[ "Home Team" ].Value;
-					strTeam = value != DBNull.Value ? (string)value : string.Empty;
+					strTeam = value != null && value != DBNull.Value ? (string)value : string.Empty;
 					dataTeam = null;
 					if( strTeam.Length > 0 )
 						dataTeam = Utils.GetTeamDataFor(strTeam);
