@@ -10,6 +10,19 @@ namespace Tests
     public class AutoPilotTests
     {
         [Fact]
+        public void AutoPilotStaysOffWhenTheHomeTeamHasNoController()
+        {
+            using (ClientSession app = ClientSession.StartNew("NoController"))
+            {
+                app.Pick("comboBoxHTeam", "Lake City Lakeside");
+                using (new ClientSession.DialogAnswerer(f => ClientSession.Answer(f, "OK")))
+                    app.Menu("checkMenuItemAutoPilot");
+
+                Assert.False(BasketballClient.Globals.AutoPilot);
+            }
+        }
+
+        [Fact]
         public void DaktronicsPacketDrivesTheScoreBug()
         {
             string dir = Path.Combine(Path.GetTempPath(), "ap" + Guid.NewGuid().ToString("N"));

@@ -96,6 +96,14 @@ namespace Tests
             return session;
         }
 
+        /// <summary>Starts offline on a new league of the test's own that a previous run left.</summary>
+        public static ClientSession StartNew(string name)
+        {
+            string league = NewLeague(name);
+            WriteInitSettings(league);
+            return Start(league);
+        }
+
         /// <summary>Answers FormStartUp with the offline box checked, as the operator would.</summary>
         public static bool StartOffline(Form form)
         {

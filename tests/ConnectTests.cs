@@ -9,6 +9,23 @@ namespace Tests
     public class ConnectTests
     {
         [Fact]
+        public void WithNoServerTheOperatorCanWorkOffline()
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            string league = ClientSession.NewLeague("NoServer");
+            ClientSession.WriteInitSettings(league, port);
+            using (ClientSession app = ClientSession.Start(league, f => f.GetType().Name == "FormStartUp" ? ClientSession.ClickOK(f) : ClientSession.Answer(f, "Yes"), false))
+            {
+                Assert.True(Globals.OfflineMode);
+                Assert.IsType<XPr>(Globals.xpr);
+                Assert.Equal("Offline Mode", app.Get<System.Windows.Forms.ToolStrip>("smartStatusBar1").Items["StatusPanel"].Text);
+            }
+        }
+
+        [Fact]
         public void StartConnectsToTheServerAndSendsTheScore()
         {
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);

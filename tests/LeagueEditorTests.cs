@@ -10,9 +10,7 @@ namespace Tests
         [Fact]
         public void AddedTeamReachesTheMainFormWithItsController()
         {
-            string league = ClientSession.NewLeague("Editor");
-            ClientSession.WriteInitSettings(league);
-            using (ClientSession app = ClientSession.Start(league))
+            using (ClientSession app = ClientSession.StartNew("Editor"))
             {
                 app.Menu("menuItemLeagueEditor");
                 Form editor = Application.OpenForms.Cast<Form>().Single(f => f.GetType().Name == "FormLeagueEditor");

@@ -11,9 +11,7 @@ namespace Tests
         [Fact]
         public void NewPlayerIsSavedInTheTeamsRoster()
         {
-            string league = ClientSession.NewLeague("Player");
-            ClientSession.WriteInitSettings(league);
-            using (ClientSession app = ClientSession.Start(league))
+            using (ClientSession app = ClientSession.StartNew("Player"))
             {
                 app.AddGroup("GrdPlayerInfoGroup", "Starters");
                 app.Pick("CboPInfoTeam", "River City Rivertown");

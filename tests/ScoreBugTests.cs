@@ -7,9 +7,7 @@ namespace Tests
         [Fact]
         public void HomeScoreAndBugOnReachTheServer()
         {
-            string league = ClientSession.NewLeague("Bug");
-            ClientSession.WriteInitSettings(league);
-            using (ClientSession app = ClientSession.Start(league))
+            using (ClientSession app = ClientSession.StartNew("Bug"))
             {
                 app.Pick("comboBoxVTeam", "Lake City Lakeside");
                 app.Pick("comboBoxHTeam", "River City Rivertown");

@@ -1,5 +1,6 @@
 // Stand-in for the Xceed Grid for WinForms library: the collections that the grid's properties return.
 using System.Collections.Generic;
+using System.Linq;
 using System.Drawing;
 
 namespace Xceed.Grid
@@ -39,7 +40,8 @@ namespace Xceed.Grid
 
         public int Count { get { return m_columns.Count; } }
 
-        public Column this[int index] { get { return m_columns[index]; } }
+        /// <summary>The columns in their visible order.</summary>
+        public Column this[int index] { get { return m_columns.OrderBy(c => c.VisibleIndex).ElementAt(index); } }
 
         /// <summary>The column of the given field name, or null.</summary>
         public Column this[string fieldName]
@@ -51,7 +53,6 @@ namespace Xceed.Grid
         {
             column.m_grid = m_grid;
             m_columns.Add(column);
-            m_columns.Sort((a, b) => a.VisibleIndex.CompareTo(b.VisibleIndex));
             m_grid.Invalidate();
         }
     }
