@@ -1793,8 +1793,9 @@ namespace BasketballClient
             // 
             // label3
             // 
-            this.label3.AutoSize = true;
+            this.label3.AutoEllipsis = true;
             this.label3.Location = new System.Drawing.Point(8, 6);
+            this.label3.Size = new System.Drawing.Size(150, 15);
             this.label3.Name = "label3";
             this.label3.Text = "Bug Sponsor";
             // 
@@ -1821,9 +1822,9 @@ namespace BasketballClient
             // 
             // ChkAnimateOff
             // 
-            this.ChkAnimateOff.AutoSize = true;
             this.ChkAnimateOff.Location = new System.Drawing.Point(356, 6);
             this.ChkAnimateOff.Name = "ChkAnimateOff";
+            this.ChkAnimateOff.Size = new System.Drawing.Size(180, 20);
             this.ChkAnimateOff.TabIndex = 2;
             this.ChkAnimateOff.Text = "Animate Off";
             this.ChkAnimateOff.UseVisualStyleBackColor = true;
@@ -1831,9 +1832,9 @@ namespace BasketballClient
             // 
             // ChkAnimateOn
             // 
-            this.ChkAnimateOn.AutoSize = true;
-            this.ChkAnimateOn.Location = new System.Drawing.Point(514, 6);
+            this.ChkAnimateOn.Location = new System.Drawing.Point(544, 6);
             this.ChkAnimateOn.Name = "ChkAnimateOn";
+            this.ChkAnimateOn.Size = new System.Drawing.Size(180, 20);
             this.ChkAnimateOn.TabIndex = 3;
             this.ChkAnimateOn.Text = "Animate On";
             this.ChkAnimateOn.UseVisualStyleBackColor = true;
@@ -1841,9 +1842,9 @@ namespace BasketballClient
             // 
             // ChkBugShowClock
             // 
-            this.ChkBugShowClock.AutoSize = true;
-            this.ChkBugShowClock.Location = new System.Drawing.Point(672, 6);
+            this.ChkBugShowClock.Location = new System.Drawing.Point(8, 49);
             this.ChkBugShowClock.Name = "ChkBugShowClock";
+            this.ChkBugShowClock.Size = new System.Drawing.Size(180, 20);
             this.ChkBugShowClock.TabIndex = 4;
             this.ChkBugShowClock.Text = "Bug Show Clock";
             this.ChkBugShowClock.UseVisualStyleBackColor = true;
@@ -1851,9 +1852,9 @@ namespace BasketballClient
             // 
             // ChkHideBug
             // 
-            this.ChkHideBug.AutoSize = true;
-            this.ChkHideBug.Location = new System.Drawing.Point(8, 49);
+            this.ChkHideBug.Location = new System.Drawing.Point(196, 49);
             this.ChkHideBug.Name = "ChkHideBug";
+            this.ChkHideBug.Size = new System.Drawing.Size(180, 20);
             this.ChkHideBug.TabIndex = 5;
             this.ChkHideBug.Text = "Hide Bug";
             this.ChkHideBug.UseVisualStyleBackColor = true;
@@ -1861,8 +1862,9 @@ namespace BasketballClient
             // 
             // label4
             // 
-            this.label4.AutoSize = true;
+            this.label4.AutoEllipsis = true;
             this.label4.Location = new System.Drawing.Point(8, 18);
+            this.label4.Size = new System.Drawing.Size(150, 15);
             this.label4.Name = "label4";
             this.label4.Text = "Big Score Period";
             // 
@@ -1882,8 +1884,9 @@ namespace BasketballClient
             // 
             // label2
             // 
-            this.label2.AutoSize = true;
+            this.label2.AutoEllipsis = true;
             this.label2.Location = new System.Drawing.Point(166, 18);
+            this.label2.Size = new System.Drawing.Size(150, 15);
             this.label2.Name = "label2";
             this.label2.Text = "Big Score Sponsor";
             // 
@@ -1897,8 +1900,9 @@ namespace BasketballClient
             // 
             // label1
             // 
-            this.label1.AutoSize = true;
+            this.label1.AutoEllipsis = true;
             this.label1.Location = new System.Drawing.Point(324, 18);
+            this.label1.Size = new System.Drawing.Size(150, 15);
             this.label1.Name = "label1";
             this.label1.Text = "Big Score Title";
             // 
@@ -1911,9 +1915,9 @@ namespace BasketballClient
             // 
             // ChkBigScoreShowClock
             // 
-            this.ChkBigScoreShowClock.AutoSize = true;
             this.ChkBigScoreShowClock.Location = new System.Drawing.Point(482, 18);
             this.ChkBigScoreShowClock.Name = "ChkBigScoreShowClock";
+            this.ChkBigScoreShowClock.Size = new System.Drawing.Size(180, 20);
             this.ChkBigScoreShowClock.TabIndex = 9;
             this.ChkBigScoreShowClock.Text = "Big Score Show Clock";
             this.ChkBigScoreShowClock.UseVisualStyleBackColor = true;
@@ -1921,7 +1925,7 @@ namespace BasketballClient
             // 
             // BtnBigScoreEditPeriodDesc
             // 
-            this.BtnBigScoreEditPeriodDesc.Location = new System.Drawing.Point(640, 18);
+            this.BtnBigScoreEditPeriodDesc.Location = new System.Drawing.Point(670, 18);
             this.BtnBigScoreEditPeriodDesc.Name = "BtnBigScoreEditPeriodDesc";
             this.BtnBigScoreEditPeriodDesc.Size = new System.Drawing.Size(120, 26);
             this.BtnBigScoreEditPeriodDesc.TabIndex = 10;
@@ -1963,7 +1967,7 @@ namespace BasketballClient
             this.GrpBigScore.Controls.Add(this.BtnBigScoreRefreshPeriodDesc);
             this.GrpBigScore.Location = new System.Drawing.Point(8, 75);
             this.GrpBigScore.Name = "GrpBigScore";
-            this.GrpBigScore.Size = new System.Drawing.Size(772, 97);
+            this.GrpBigScore.Size = new System.Drawing.Size(802, 97);
             this.GrpBigScore.Text = "Big Score";
             // 
             // LblClock10ths
@@ -1975,8 +1979,9 @@ namespace BasketballClient
             // 
             // label5
             // 
-            this.label5.AutoSize = true;
+            this.label5.AutoEllipsis = true;
             this.label5.Location = new System.Drawing.Point(166, 18);
+            this.label5.Size = new System.Drawing.Size(150, 15);
             this.label5.Name = "label5";
             this.label5.Text = "Clock";
             // 
@@ -1990,8 +1995,9 @@ namespace BasketballClient
             // 
             // label7
             // 
-            this.label7.AutoSize = true;
+            this.label7.AutoEllipsis = true;
             this.label7.Location = new System.Drawing.Point(324, 18);
+            this.label7.Size = new System.Drawing.Size(70, 15);
             this.label7.Name = "label7";
             this.label7.Text = "Minutes";
             // 
@@ -2007,8 +2013,9 @@ namespace BasketballClient
             // 
             // label9
             // 
-            this.label9.AutoSize = true;
+            this.label9.AutoEllipsis = true;
             this.label9.Location = new System.Drawing.Point(402, 18);
+            this.label9.Size = new System.Drawing.Size(70, 15);
             this.label9.Name = "label9";
             this.label9.Text = "Period";
             // 
@@ -2024,8 +2031,9 @@ namespace BasketballClient
             // 
             // label21
             // 
-            this.label21.AutoSize = true;
+            this.label21.AutoEllipsis = true;
             this.label21.Location = new System.Drawing.Point(480, 18);
+            this.label21.Size = new System.Drawing.Size(70, 15);
             this.label21.Name = "label21";
             this.label21.Text = "Sec 10";
             // 
@@ -2041,8 +2049,9 @@ namespace BasketballClient
             // 
             // label23
             // 
-            this.label23.AutoSize = true;
+            this.label23.AutoEllipsis = true;
             this.label23.Location = new System.Drawing.Point(558, 18);
+            this.label23.Size = new System.Drawing.Size(70, 15);
             this.label23.Name = "label23";
             this.label23.Text = "Seconds";
             // 
@@ -2120,8 +2129,9 @@ namespace BasketballClient
             // 
             // label20
             // 
-            this.label20.AutoSize = true;
+            this.label20.AutoEllipsis = true;
             this.label20.Location = new System.Drawing.Point(8, 18);
+            this.label20.Size = new System.Drawing.Size(70, 15);
             this.label20.Name = "label20";
             this.label20.Text = "H Timeout";
             // 
@@ -2137,8 +2147,9 @@ namespace BasketballClient
             // 
             // label24
             // 
-            this.label24.AutoSize = true;
+            this.label24.AutoEllipsis = true;
             this.label24.Location = new System.Drawing.Point(86, 18);
+            this.label24.Size = new System.Drawing.Size(150, 15);
             this.label24.Name = "label24";
             this.label24.Text = "H Team";
             // 
@@ -2152,8 +2163,9 @@ namespace BasketballClient
             // 
             // label25
             // 
-            this.label25.AutoSize = true;
+            this.label25.AutoEllipsis = true;
             this.label25.Location = new System.Drawing.Point(244, 18);
+            this.label25.Size = new System.Drawing.Size(70, 15);
             this.label25.Name = "label25";
             this.label25.Text = "H Score";
             // 
@@ -2169,9 +2181,9 @@ namespace BasketballClient
             // 
             // ChkHBonusOn
             // 
-            this.ChkHBonusOn.AutoSize = true;
             this.ChkHBonusOn.Location = new System.Drawing.Point(322, 18);
             this.ChkHBonusOn.Name = "ChkHBonusOn";
+            this.ChkHBonusOn.Size = new System.Drawing.Size(180, 20);
             this.ChkHBonusOn.TabIndex = 25;
             this.ChkHBonusOn.Text = "H Bonus On";
             this.ChkHBonusOn.UseVisualStyleBackColor = true;
@@ -2179,9 +2191,9 @@ namespace BasketballClient
             // 
             // ChkHBonusPlusOn
             // 
-            this.ChkHBonusPlusOn.AutoSize = true;
-            this.ChkHBonusPlusOn.Location = new System.Drawing.Point(480, 18);
+            this.ChkHBonusPlusOn.Location = new System.Drawing.Point(510, 18);
             this.ChkHBonusPlusOn.Name = "ChkHBonusPlusOn";
+            this.ChkHBonusPlusOn.Size = new System.Drawing.Size(180, 20);
             this.ChkHBonusPlusOn.TabIndex = 26;
             this.ChkHBonusPlusOn.Text = "H Bonus Plus On";
             this.ChkHBonusPlusOn.UseVisualStyleBackColor = true;
@@ -2189,7 +2201,7 @@ namespace BasketballClient
             // 
             // BtnHTimeout
             // 
-            this.BtnHTimeout.Location = new System.Drawing.Point(638, 18);
+            this.BtnHTimeout.Location = new System.Drawing.Point(698, 18);
             this.BtnHTimeout.Name = "BtnHTimeout";
             this.BtnHTimeout.Size = new System.Drawing.Size(120, 26);
             this.BtnHTimeout.TabIndex = 27;
@@ -2243,13 +2255,14 @@ namespace BasketballClient
             this.GrpSBHome.Controls.Add(this.buttonHScore3);
             this.GrpSBHome.Location = new System.Drawing.Point(8, 280);
             this.GrpSBHome.Name = "GrpSBHome";
-            this.GrpSBHome.Size = new System.Drawing.Size(770, 97);
+            this.GrpSBHome.Size = new System.Drawing.Size(830, 97);
             this.GrpSBHome.Text = "SB Home";
             // 
             // label28
             // 
-            this.label28.AutoSize = true;
+            this.label28.AutoEllipsis = true;
             this.label28.Location = new System.Drawing.Point(8, 18);
+            this.label28.Size = new System.Drawing.Size(150, 15);
             this.label28.Name = "label28";
             this.label28.Text = "Shot Clock";
             // 
@@ -2263,8 +2276,9 @@ namespace BasketballClient
             // 
             // label31
             // 
-            this.label31.AutoSize = true;
+            this.label31.AutoEllipsis = true;
             this.label31.Location = new System.Drawing.Point(166, 18);
+            this.label31.Size = new System.Drawing.Size(70, 15);
             this.label31.Name = "label31";
             this.label31.Text = "Shot Clock Sec 10";
             // 
@@ -2280,8 +2294,9 @@ namespace BasketballClient
             // 
             // label53
             // 
-            this.label53.AutoSize = true;
+            this.label53.AutoEllipsis = true;
             this.label53.Location = new System.Drawing.Point(244, 18);
+            this.label53.Size = new System.Drawing.Size(70, 15);
             this.label53.Name = "label53";
             this.label53.Text = "Shot Clock Secs";
             // 
@@ -2365,8 +2380,9 @@ namespace BasketballClient
             // 
             // label44
             // 
-            this.label44.AutoSize = true;
+            this.label44.AutoEllipsis = true;
             this.label44.Location = new System.Drawing.Point(8, 18);
+            this.label44.Size = new System.Drawing.Size(70, 15);
             this.label44.Name = "label44";
             this.label44.Text = "V Timeout";
             // 
@@ -2382,8 +2398,9 @@ namespace BasketballClient
             // 
             // label54
             // 
-            this.label54.AutoSize = true;
+            this.label54.AutoEllipsis = true;
             this.label54.Location = new System.Drawing.Point(86, 18);
+            this.label54.Size = new System.Drawing.Size(150, 15);
             this.label54.Name = "label54";
             this.label54.Text = "V Team";
             // 
@@ -2397,8 +2414,9 @@ namespace BasketballClient
             // 
             // label55
             // 
-            this.label55.AutoSize = true;
+            this.label55.AutoEllipsis = true;
             this.label55.Location = new System.Drawing.Point(244, 18);
+            this.label55.Size = new System.Drawing.Size(70, 15);
             this.label55.Name = "label55";
             this.label55.Text = "V Score";
             // 
@@ -2414,9 +2432,9 @@ namespace BasketballClient
             // 
             // ChkVBonusOn
             // 
-            this.ChkVBonusOn.AutoSize = true;
             this.ChkVBonusOn.Location = new System.Drawing.Point(322, 18);
             this.ChkVBonusOn.Name = "ChkVBonusOn";
+            this.ChkVBonusOn.Size = new System.Drawing.Size(180, 20);
             this.ChkVBonusOn.TabIndex = 42;
             this.ChkVBonusOn.Text = "V Bonus On";
             this.ChkVBonusOn.UseVisualStyleBackColor = true;
@@ -2424,9 +2442,9 @@ namespace BasketballClient
             // 
             // ChkVBonusPlusOn
             // 
-            this.ChkVBonusPlusOn.AutoSize = true;
-            this.ChkVBonusPlusOn.Location = new System.Drawing.Point(480, 18);
+            this.ChkVBonusPlusOn.Location = new System.Drawing.Point(510, 18);
             this.ChkVBonusPlusOn.Name = "ChkVBonusPlusOn";
+            this.ChkVBonusPlusOn.Size = new System.Drawing.Size(180, 20);
             this.ChkVBonusPlusOn.TabIndex = 43;
             this.ChkVBonusPlusOn.Text = "V Bonus Plus On";
             this.ChkVBonusPlusOn.UseVisualStyleBackColor = true;
@@ -2434,7 +2452,7 @@ namespace BasketballClient
             // 
             // BtnVTimeout
             // 
-            this.BtnVTimeout.Location = new System.Drawing.Point(638, 18);
+            this.BtnVTimeout.Location = new System.Drawing.Point(698, 18);
             this.BtnVTimeout.Name = "BtnVTimeout";
             this.BtnVTimeout.Size = new System.Drawing.Size(120, 26);
             this.BtnVTimeout.TabIndex = 44;
@@ -2488,7 +2506,7 @@ namespace BasketballClient
             this.GrpSBVisitor.Controls.Add(this.buttonVScore3);
             this.GrpSBVisitor.Location = new System.Drawing.Point(8, 485);
             this.GrpSBVisitor.Name = "GrpSBVisitor";
-            this.GrpSBVisitor.Size = new System.Drawing.Size(770, 97);
+            this.GrpSBVisitor.Size = new System.Drawing.Size(830, 97);
             this.GrpSBVisitor.Text = "SB Visitor";
             // 
             // PnlScorebug
@@ -2508,30 +2526,31 @@ namespace BasketballClient
             this.PnlScorebug.Controls.Add(this.GrpSBVisitor);
             this.PnlScorebug.Location = new System.Drawing.Point(8, 6);
             this.PnlScorebug.Name = "PnlScorebug";
-            this.PnlScorebug.Size = new System.Drawing.Size(834, 592);
+            this.PnlScorebug.Size = new System.Drawing.Size(850, 592);
             // 
             // ChkTitleShowRecords
             // 
-            this.ChkTitleShowRecords.AutoSize = true;
             this.ChkTitleShowRecords.Location = new System.Drawing.Point(8, 6);
             this.ChkTitleShowRecords.Name = "ChkTitleShowRecords";
+            this.ChkTitleShowRecords.Size = new System.Drawing.Size(180, 20);
             this.ChkTitleShowRecords.TabIndex = 48;
             this.ChkTitleShowRecords.Text = "Title Show Records";
             this.ChkTitleShowRecords.UseVisualStyleBackColor = true;
             // 
             // ChkTitleShowScores
             // 
-            this.ChkTitleShowScores.AutoSize = true;
-            this.ChkTitleShowScores.Location = new System.Drawing.Point(166, 6);
+            this.ChkTitleShowScores.Location = new System.Drawing.Point(196, 6);
             this.ChkTitleShowScores.Name = "ChkTitleShowScores";
+            this.ChkTitleShowScores.Size = new System.Drawing.Size(180, 20);
             this.ChkTitleShowScores.TabIndex = 49;
             this.ChkTitleShowScores.Text = "Title Show Scores";
             this.ChkTitleShowScores.UseVisualStyleBackColor = true;
             // 
             // label56
             // 
-            this.label56.AutoSize = true;
+            this.label56.AutoEllipsis = true;
             this.label56.Location = new System.Drawing.Point(8, 18);
+            this.label56.Size = new System.Drawing.Size(150, 15);
             this.label56.Name = "label56";
             this.label56.Text = "Loc Sponsor";
             // 
@@ -2544,8 +2563,9 @@ namespace BasketballClient
             // 
             // label8
             // 
-            this.label8.AutoSize = true;
+            this.label8.AutoEllipsis = true;
             this.label8.Location = new System.Drawing.Point(166, 18);
+            this.label8.Size = new System.Drawing.Size(150, 15);
             this.label8.Name = "label8";
             this.label8.Text = "Event Title";
             // 
@@ -2558,8 +2578,9 @@ namespace BasketballClient
             // 
             // label11
             // 
-            this.label11.AutoSize = true;
+            this.label11.AutoEllipsis = true;
             this.label11.Location = new System.Drawing.Point(324, 18);
+            this.label11.Size = new System.Drawing.Size(150, 15);
             this.label11.Name = "label11";
             this.label11.Text = "Loc Location";
             // 
@@ -2572,8 +2593,9 @@ namespace BasketballClient
             // 
             // label57
             // 
-            this.label57.AutoSize = true;
+            this.label57.AutoEllipsis = true;
             this.label57.Location = new System.Drawing.Point(482, 18);
+            this.label57.Size = new System.Drawing.Size(150, 15);
             this.label57.Name = "label57";
             this.label57.Text = "Loc Location 2";
             // 
@@ -2586,8 +2608,9 @@ namespace BasketballClient
             // 
             // label14
             // 
-            this.label14.AutoSize = true;
+            this.label14.AutoEllipsis = true;
             this.label14.Location = new System.Drawing.Point(640, 18);
+            this.label14.Size = new System.Drawing.Size(150, 15);
             this.label14.Name = "label14";
             this.label14.Text = "Loc Qualifier";
             // 
@@ -2600,8 +2623,9 @@ namespace BasketballClient
             // 
             // label13
             // 
-            this.label13.AutoSize = true;
+            this.label13.AutoEllipsis = true;
             this.label13.Location = new System.Drawing.Point(8, 61);
+            this.label13.Size = new System.Drawing.Size(150, 15);
             this.label13.Name = "label13";
             this.label13.Text = "Loc Title";
             // 
@@ -2666,8 +2690,9 @@ namespace BasketballClient
             // 
             // label22
             // 
-            this.label22.AutoSize = true;
+            this.label22.AutoEllipsis = true;
             this.label22.Location = new System.Drawing.Point(8, 18);
+            this.label22.Size = new System.Drawing.Size(150, 15);
             this.label22.Name = "label22";
             this.label22.Text = "Loc V Rank";
             // 
@@ -2680,8 +2705,9 @@ namespace BasketballClient
             // 
             // label19
             // 
-            this.label19.AutoSize = true;
+            this.label19.AutoEllipsis = true;
             this.label19.Location = new System.Drawing.Point(166, 18);
+            this.label19.Size = new System.Drawing.Size(150, 15);
             this.label19.Name = "label19";
             this.label19.Text = "Loc V Record";
             // 
@@ -2705,8 +2731,9 @@ namespace BasketballClient
             // 
             // label18
             // 
-            this.label18.AutoSize = true;
+            this.label18.AutoEllipsis = true;
             this.label18.Location = new System.Drawing.Point(8, 18);
+            this.label18.Size = new System.Drawing.Size(150, 15);
             this.label18.Name = "label18";
             this.label18.Text = "Loc H Rank";
             // 
@@ -2719,8 +2746,9 @@ namespace BasketballClient
             // 
             // label26
             // 
-            this.label26.AutoSize = true;
+            this.label26.AutoEllipsis = true;
             this.label26.Location = new System.Drawing.Point(166, 18);
+            this.label26.Size = new System.Drawing.Size(150, 15);
             this.label26.Name = "label26";
             this.label26.Text = "Loc H Record";
             // 
@@ -2744,8 +2772,9 @@ namespace BasketballClient
             // 
             // label27
             // 
-            this.label27.AutoSize = true;
+            this.label27.AutoEllipsis = true;
             this.label27.Location = new System.Drawing.Point(8, 18);
+            this.label27.Size = new System.Drawing.Size(150, 15);
             this.label27.Name = "label27";
             this.label27.Text = "Gen Board Home";
             // 
@@ -2759,8 +2788,9 @@ namespace BasketballClient
             // 
             // label29
             // 
-            this.label29.AutoSize = true;
+            this.label29.AutoEllipsis = true;
             this.label29.Location = new System.Drawing.Point(166, 18);
+            this.label29.Size = new System.Drawing.Size(150, 15);
             this.label29.Name = "label29";
             this.label29.Text = "Gen Board Scenes";
             // 
@@ -2776,8 +2806,9 @@ namespace BasketballClient
             // 
             // label30
             // 
-            this.label30.AutoSize = true;
+            this.label30.AutoEllipsis = true;
             this.label30.Location = new System.Drawing.Point(324, 18);
+            this.label30.Size = new System.Drawing.Size(150, 15);
             this.label30.Name = "label30";
             this.label30.Text = "Gen Board Sponsor";
             // 
@@ -2792,8 +2823,9 @@ namespace BasketballClient
             // 
             // label12
             // 
-            this.label12.AutoSize = true;
+            this.label12.AutoEllipsis = true;
             this.label12.Location = new System.Drawing.Point(482, 18);
+            this.label12.Size = new System.Drawing.Size(150, 15);
             this.label12.Name = "label12";
             this.label12.Text = "Gen Board Visitor";
             // 
@@ -2807,8 +2839,9 @@ namespace BasketballClient
             // 
             // label15
             // 
-            this.label15.AutoSize = true;
+            this.label15.AutoEllipsis = true;
             this.label15.Location = new System.Drawing.Point(640, 18);
+            this.label15.Size = new System.Drawing.Size(150, 15);
             this.label15.Name = "label15";
             this.label15.Text = "Gen Board Qualifier";
             // 
@@ -2823,8 +2856,9 @@ namespace BasketballClient
             // 
             // label16
             // 
-            this.label16.AutoSize = true;
+            this.label16.AutoEllipsis = true;
             this.label16.Location = new System.Drawing.Point(8, 61);
+            this.label16.Size = new System.Drawing.Size(150, 15);
             this.label16.Name = "label16";
             this.label16.Text = "Gen Board Subtitle";
             // 
@@ -2839,8 +2873,9 @@ namespace BasketballClient
             // 
             // label17
             // 
-            this.label17.AutoSize = true;
+            this.label17.AutoEllipsis = true;
             this.label17.Location = new System.Drawing.Point(166, 61);
+            this.label17.Size = new System.Drawing.Size(150, 15);
             this.label17.Name = "label17";
             this.label17.Text = "Gen Board Title";
             // 
@@ -2885,8 +2920,9 @@ namespace BasketballClient
             // 
             // label64
             // 
-            this.label64.AutoSize = true;
+            this.label64.AutoEllipsis = true;
             this.label64.Location = new System.Drawing.Point(8, 6);
+            this.label64.Size = new System.Drawing.Size(150, 15);
             this.label64.Name = "label64";
             this.label64.Text = "Gen Board Info 1";
             // 
@@ -2901,8 +2937,9 @@ namespace BasketballClient
             // 
             // label60
             // 
-            this.label60.AutoSize = true;
+            this.label60.AutoEllipsis = true;
             this.label60.Location = new System.Drawing.Point(166, 6);
+            this.label60.Size = new System.Drawing.Size(150, 15);
             this.label60.Name = "label60";
             this.label60.Text = "Gen Board Info 2";
             // 
@@ -2917,8 +2954,9 @@ namespace BasketballClient
             // 
             // label61
             // 
-            this.label61.AutoSize = true;
+            this.label61.AutoEllipsis = true;
             this.label61.Location = new System.Drawing.Point(324, 6);
+            this.label61.Size = new System.Drawing.Size(150, 15);
             this.label61.Name = "label61";
             this.label61.Text = "Gen Board Info 3";
             // 
@@ -2933,8 +2971,9 @@ namespace BasketballClient
             // 
             // label62
             // 
-            this.label62.AutoSize = true;
+            this.label62.AutoEllipsis = true;
             this.label62.Location = new System.Drawing.Point(482, 6);
+            this.label62.Size = new System.Drawing.Size(150, 15);
             this.label62.Name = "label62";
             this.label62.Text = "Gen Board Info 4";
             // 
@@ -2949,8 +2988,9 @@ namespace BasketballClient
             // 
             // label63
             // 
-            this.label63.AutoSize = true;
+            this.label63.AutoEllipsis = true;
             this.label63.Location = new System.Drawing.Point(640, 6);
+            this.label63.Size = new System.Drawing.Size(150, 15);
             this.label63.Name = "label63";
             this.label63.Text = "Gen Board Info 5";
             // 
@@ -2965,8 +3005,9 @@ namespace BasketballClient
             // 
             // label67
             // 
-            this.label67.AutoSize = true;
+            this.label67.AutoEllipsis = true;
             this.label67.Location = new System.Drawing.Point(8, 48);
+            this.label67.Size = new System.Drawing.Size(150, 15);
             this.label67.Name = "label67";
             this.label67.Text = "Gen Board Info 6";
             // 
@@ -2981,8 +3022,9 @@ namespace BasketballClient
             // 
             // label66
             // 
-            this.label66.AutoSize = true;
+            this.label66.AutoEllipsis = true;
             this.label66.Location = new System.Drawing.Point(166, 48);
+            this.label66.Size = new System.Drawing.Size(150, 15);
             this.label66.Name = "label66";
             this.label66.Text = "Gen Board Info 7";
             // 
@@ -2997,8 +3039,9 @@ namespace BasketballClient
             // 
             // label65
             // 
-            this.label65.AutoSize = true;
+            this.label65.AutoEllipsis = true;
             this.label65.Location = new System.Drawing.Point(324, 48);
+            this.label65.Size = new System.Drawing.Size(150, 15);
             this.label65.Name = "label65";
             this.label65.Text = "Gen Board Info 8";
             // 
@@ -3013,8 +3056,9 @@ namespace BasketballClient
             // 
             // label71
             // 
-            this.label71.AutoSize = true;
+            this.label71.AutoEllipsis = true;
             this.label71.Location = new System.Drawing.Point(482, 48);
+            this.label71.Size = new System.Drawing.Size(150, 15);
             this.label71.Name = "label71";
             this.label71.Text = "Gen Board Info 9";
             // 
@@ -3029,8 +3073,9 @@ namespace BasketballClient
             // 
             // label70
             // 
-            this.label70.AutoSize = true;
+            this.label70.AutoEllipsis = true;
             this.label70.Location = new System.Drawing.Point(640, 48);
+            this.label70.Size = new System.Drawing.Size(150, 15);
             this.label70.Name = "label70";
             this.label70.Text = "Gen Board Info 10";
             // 
@@ -3045,8 +3090,9 @@ namespace BasketballClient
             // 
             // label72
             // 
-            this.label72.AutoSize = true;
+            this.label72.AutoEllipsis = true;
             this.label72.Location = new System.Drawing.Point(8, 90);
+            this.label72.Size = new System.Drawing.Size(150, 15);
             this.label72.Name = "label72";
             this.label72.Text = "Gen Board Info 11";
             // 
@@ -3061,8 +3107,9 @@ namespace BasketballClient
             // 
             // label69
             // 
-            this.label69.AutoSize = true;
+            this.label69.AutoEllipsis = true;
             this.label69.Location = new System.Drawing.Point(166, 90);
+            this.label69.Size = new System.Drawing.Size(150, 15);
             this.label69.Name = "label69";
             this.label69.Text = "Gen Board Info 12";
             // 
@@ -3077,8 +3124,9 @@ namespace BasketballClient
             // 
             // label68
             // 
-            this.label68.AutoSize = true;
+            this.label68.AutoEllipsis = true;
             this.label68.Location = new System.Drawing.Point(8, 6);
+            this.label68.Size = new System.Drawing.Size(150, 15);
             this.label68.Name = "label68";
             this.label68.Text = "Gen Board H Info 1";
             // 
@@ -3093,8 +3141,9 @@ namespace BasketballClient
             // 
             // label73
             // 
-            this.label73.AutoSize = true;
+            this.label73.AutoEllipsis = true;
             this.label73.Location = new System.Drawing.Point(166, 6);
+            this.label73.Size = new System.Drawing.Size(150, 15);
             this.label73.Name = "label73";
             this.label73.Text = "Gen Board H Info 2";
             // 
@@ -3109,8 +3158,9 @@ namespace BasketballClient
             // 
             // label74
             // 
-            this.label74.AutoSize = true;
+            this.label74.AutoEllipsis = true;
             this.label74.Location = new System.Drawing.Point(324, 6);
+            this.label74.Size = new System.Drawing.Size(150, 15);
             this.label74.Name = "label74";
             this.label74.Text = "Gen Board H Info 3";
             // 
@@ -3125,8 +3175,9 @@ namespace BasketballClient
             // 
             // label75
             // 
-            this.label75.AutoSize = true;
+            this.label75.AutoEllipsis = true;
             this.label75.Location = new System.Drawing.Point(482, 6);
+            this.label75.Size = new System.Drawing.Size(150, 15);
             this.label75.Name = "label75";
             this.label75.Text = "Gen Board H Info 4";
             // 
@@ -3141,8 +3192,9 @@ namespace BasketballClient
             // 
             // label76
             // 
-            this.label76.AutoSize = true;
+            this.label76.AutoEllipsis = true;
             this.label76.Location = new System.Drawing.Point(640, 6);
+            this.label76.Size = new System.Drawing.Size(150, 15);
             this.label76.Name = "label76";
             this.label76.Text = "Gen Board V Info 1";
             // 
@@ -3157,8 +3209,9 @@ namespace BasketballClient
             // 
             // label77
             // 
-            this.label77.AutoSize = true;
+            this.label77.AutoEllipsis = true;
             this.label77.Location = new System.Drawing.Point(8, 48);
+            this.label77.Size = new System.Drawing.Size(150, 15);
             this.label77.Name = "label77";
             this.label77.Text = "Gen Board V Info 2";
             // 
@@ -3173,8 +3226,9 @@ namespace BasketballClient
             // 
             // label78
             // 
-            this.label78.AutoSize = true;
+            this.label78.AutoEllipsis = true;
             this.label78.Location = new System.Drawing.Point(166, 48);
+            this.label78.Size = new System.Drawing.Size(150, 15);
             this.label78.Name = "label78";
             this.label78.Text = "Gen Board V Info 3";
             // 
@@ -3189,8 +3243,9 @@ namespace BasketballClient
             // 
             // label79
             // 
-            this.label79.AutoSize = true;
+            this.label79.AutoEllipsis = true;
             this.label79.Location = new System.Drawing.Point(324, 48);
+            this.label79.Size = new System.Drawing.Size(150, 15);
             this.label79.Name = "label79";
             this.label79.Text = "Gen Board V Info 4";
             // 
@@ -3205,8 +3260,9 @@ namespace BasketballClient
             // 
             // label80
             // 
-            this.label80.AutoSize = true;
+            this.label80.AutoEllipsis = true;
             this.label80.Location = new System.Drawing.Point(8, 6);
+            this.label80.Size = new System.Drawing.Size(150, 15);
             this.label80.Name = "label80";
             this.label80.Text = "Gen Board Info Long 1";
             // 
@@ -3221,8 +3277,9 @@ namespace BasketballClient
             // 
             // label81
             // 
-            this.label81.AutoSize = true;
+            this.label81.AutoEllipsis = true;
             this.label81.Location = new System.Drawing.Point(166, 6);
+            this.label81.Size = new System.Drawing.Size(150, 15);
             this.label81.Name = "label81";
             this.label81.Text = "Gen Board Info Long 2";
             // 
@@ -3237,8 +3294,9 @@ namespace BasketballClient
             // 
             // label82
             // 
-            this.label82.AutoSize = true;
+            this.label82.AutoEllipsis = true;
             this.label82.Location = new System.Drawing.Point(324, 6);
+            this.label82.Size = new System.Drawing.Size(150, 15);
             this.label82.Name = "label82";
             this.label82.Text = "Gen Board Info Long 3";
             // 
@@ -3253,8 +3311,9 @@ namespace BasketballClient
             // 
             // label83
             // 
-            this.label83.AutoSize = true;
+            this.label83.AutoEllipsis = true;
             this.label83.Location = new System.Drawing.Point(482, 6);
+            this.label83.Size = new System.Drawing.Size(150, 15);
             this.label83.Name = "label83";
             this.label83.Text = "Gen Board Info Long 4";
             // 
@@ -3397,27 +3456,27 @@ namespace BasketballClient
             // 
             // RdoGenBoardFbOthers
             // 
-            this.RdoGenBoardFbOthers.AutoSize = true;
             this.RdoGenBoardFbOthers.Location = new System.Drawing.Point(8, 18);
             this.RdoGenBoardFbOthers.Name = "RdoGenBoardFbOthers";
+            this.RdoGenBoardFbOthers.Size = new System.Drawing.Size(150, 20);
             this.RdoGenBoardFbOthers.TabIndex = 99;
             this.RdoGenBoardFbOthers.Text = "Gen Board Fb Others";
             this.RdoGenBoardFbOthers.UseVisualStyleBackColor = true;
             // 
             // RdoGenBoardFbScene
             // 
-            this.RdoGenBoardFbScene.AutoSize = true;
-            this.RdoGenBoardFbScene.Location = new System.Drawing.Point(146, 18);
+            this.RdoGenBoardFbScene.Location = new System.Drawing.Point(166, 18);
             this.RdoGenBoardFbScene.Name = "RdoGenBoardFbScene";
+            this.RdoGenBoardFbScene.Size = new System.Drawing.Size(150, 20);
             this.RdoGenBoardFbScene.TabIndex = 100;
             this.RdoGenBoardFbScene.Text = "Gen Board Fb Scene";
             this.RdoGenBoardFbScene.UseVisualStyleBackColor = true;
             // 
             // RdoGenBoardFbScorebug
             // 
-            this.RdoGenBoardFbScorebug.AutoSize = true;
-            this.RdoGenBoardFbScorebug.Location = new System.Drawing.Point(284, 18);
+            this.RdoGenBoardFbScorebug.Location = new System.Drawing.Point(324, 18);
             this.RdoGenBoardFbScorebug.Name = "RdoGenBoardFbScorebug";
+            this.RdoGenBoardFbScorebug.Size = new System.Drawing.Size(150, 20);
             this.RdoGenBoardFbScorebug.TabIndex = 101;
             this.RdoGenBoardFbScorebug.Text = "Gen Board Fb Scorebug";
             this.RdoGenBoardFbScorebug.UseVisualStyleBackColor = true;
@@ -3429,13 +3488,14 @@ namespace BasketballClient
             this.GrpGenericFb.Controls.Add(this.RdoGenBoardFbScorebug);
             this.GrpGenericFb.Location = new System.Drawing.Point(296, 287);
             this.GrpGenericFb.Name = "GrpGenericFb";
-            this.GrpGenericFb.Size = new System.Drawing.Size(426, 48);
+            this.GrpGenericFb.Size = new System.Drawing.Size(486, 48);
             this.GrpGenericFb.Text = "Generic Fb";
             // 
             // label84
             // 
-            this.label84.AutoSize = true;
+            this.label84.AutoEllipsis = true;
             this.label84.Location = new System.Drawing.Point(8, 18);
+            this.label84.Size = new System.Drawing.Size(70, 15);
             this.label84.Name = "label84";
             this.label84.Text = "Gen Board Lyr Offset";
             // 
@@ -3450,27 +3510,27 @@ namespace BasketballClient
             // 
             // RdoGenBoardLyrOthers
             // 
-            this.RdoGenBoardLyrOthers.AutoSize = true;
             this.RdoGenBoardLyrOthers.Location = new System.Drawing.Point(86, 18);
             this.RdoGenBoardLyrOthers.Name = "RdoGenBoardLyrOthers";
+            this.RdoGenBoardLyrOthers.Size = new System.Drawing.Size(150, 20);
             this.RdoGenBoardLyrOthers.TabIndex = 103;
             this.RdoGenBoardLyrOthers.Text = "Gen Board Lyr Others";
             this.RdoGenBoardLyrOthers.UseVisualStyleBackColor = true;
             // 
             // RdoGenBoardLyrScene
             // 
-            this.RdoGenBoardLyrScene.AutoSize = true;
-            this.RdoGenBoardLyrScene.Location = new System.Drawing.Point(224, 18);
+            this.RdoGenBoardLyrScene.Location = new System.Drawing.Point(244, 18);
             this.RdoGenBoardLyrScene.Name = "RdoGenBoardLyrScene";
+            this.RdoGenBoardLyrScene.Size = new System.Drawing.Size(150, 20);
             this.RdoGenBoardLyrScene.TabIndex = 104;
             this.RdoGenBoardLyrScene.Text = "Gen Board Lyr Scene";
             this.RdoGenBoardLyrScene.UseVisualStyleBackColor = true;
             // 
             // RdoGenBoardLyrScorebug
             // 
-            this.RdoGenBoardLyrScorebug.AutoSize = true;
-            this.RdoGenBoardLyrScorebug.Location = new System.Drawing.Point(362, 18);
+            this.RdoGenBoardLyrScorebug.Location = new System.Drawing.Point(402, 18);
             this.RdoGenBoardLyrScorebug.Name = "RdoGenBoardLyrScorebug";
+            this.RdoGenBoardLyrScorebug.Size = new System.Drawing.Size(150, 20);
             this.RdoGenBoardLyrScorebug.TabIndex = 105;
             this.RdoGenBoardLyrScorebug.Text = "Gen Board Lyr Scorebug";
             this.RdoGenBoardLyrScorebug.UseVisualStyleBackColor = true;
@@ -3484,13 +3544,14 @@ namespace BasketballClient
             this.GrpGenericLayer.Controls.Add(this.RdoGenBoardLyrScorebug);
             this.GrpGenericLayer.Location = new System.Drawing.Point(8, 521);
             this.GrpGenericLayer.Name = "GrpGenericLayer";
-            this.GrpGenericLayer.Size = new System.Drawing.Size(504, 64);
+            this.GrpGenericLayer.Size = new System.Drawing.Size(564, 64);
             this.GrpGenericLayer.Text = "Generic Layer";
             // 
             // label85
             // 
-            this.label85.AutoSize = true;
+            this.label85.AutoEllipsis = true;
             this.label85.Location = new System.Drawing.Point(8, 18);
+            this.label85.Size = new System.Drawing.Size(150, 15);
             this.label85.Name = "label85";
             this.label85.Text = "Guest";
             // 
@@ -3505,8 +3566,9 @@ namespace BasketballClient
             // 
             // label86
             // 
-            this.label86.AutoSize = true;
+            this.label86.AutoEllipsis = true;
             this.label86.Location = new System.Drawing.Point(166, 18);
+            this.label86.Size = new System.Drawing.Size(150, 15);
             this.label86.Name = "label86";
             this.label86.Text = "Guest Info 1";
             // 
@@ -3519,8 +3581,9 @@ namespace BasketballClient
             // 
             // label87
             // 
-            this.label87.AutoSize = true;
+            this.label87.AutoEllipsis = true;
             this.label87.Location = new System.Drawing.Point(324, 18);
+            this.label87.Size = new System.Drawing.Size(150, 15);
             this.label87.Name = "label87";
             this.label87.Text = "Guest Info 2";
             // 
@@ -3533,8 +3596,9 @@ namespace BasketballClient
             // 
             // label88
             // 
-            this.label88.AutoSize = true;
+            this.label88.AutoEllipsis = true;
             this.label88.Location = new System.Drawing.Point(482, 18);
+            this.label88.Size = new System.Drawing.Size(150, 15);
             this.label88.Name = "label88";
             this.label88.Text = "Guest Info 3";
             // 
@@ -3547,8 +3611,9 @@ namespace BasketballClient
             // 
             // label89
             // 
-            this.label89.AutoSize = true;
+            this.label89.AutoEllipsis = true;
             this.label89.Location = new System.Drawing.Point(640, 18);
+            this.label89.Size = new System.Drawing.Size(150, 15);
             this.label89.Name = "label89";
             this.label89.Text = "Guest Title";
             // 
@@ -3600,8 +3665,9 @@ namespace BasketballClient
             // 
             // label90
             // 
-            this.label90.AutoSize = true;
+            this.label90.AutoEllipsis = true;
             this.label90.Location = new System.Drawing.Point(8, 18);
+            this.label90.Size = new System.Drawing.Size(150, 15);
             this.label90.Name = "label90";
             this.label90.Text = "Name 1";
             // 
@@ -3615,8 +3681,9 @@ namespace BasketballClient
             // 
             // label92
             // 
-            this.label92.AutoSize = true;
+            this.label92.AutoEllipsis = true;
             this.label92.Location = new System.Drawing.Point(166, 18);
+            this.label92.Size = new System.Drawing.Size(150, 15);
             this.label92.Name = "label92";
             this.label92.Text = "1 Name Title";
             // 
@@ -3695,8 +3762,9 @@ namespace BasketballClient
             // 
             // label91
             // 
-            this.label91.AutoSize = true;
+            this.label91.AutoEllipsis = true;
             this.label91.Location = new System.Drawing.Point(8, 18);
+            this.label91.Size = new System.Drawing.Size(150, 15);
             this.label91.Name = "label91";
             this.label91.Text = "Name 2 1";
             // 
@@ -3710,8 +3778,9 @@ namespace BasketballClient
             // 
             // label93
             // 
-            this.label93.AutoSize = true;
+            this.label93.AutoEllipsis = true;
             this.label93.Location = new System.Drawing.Point(166, 18);
+            this.label93.Size = new System.Drawing.Size(150, 15);
             this.label93.Name = "label93";
             this.label93.Text = "Name 2 2";
             // 
@@ -3725,8 +3794,9 @@ namespace BasketballClient
             // 
             // label94
             // 
-            this.label94.AutoSize = true;
+            this.label94.AutoEllipsis = true;
             this.label94.Location = new System.Drawing.Point(324, 18);
+            this.label94.Size = new System.Drawing.Size(150, 15);
             this.label94.Name = "label94";
             this.label94.Text = "2 Names Title";
             // 
@@ -3763,8 +3833,9 @@ namespace BasketballClient
             // 
             // label95
             // 
-            this.label95.AutoSize = true;
+            this.label95.AutoEllipsis = true;
             this.label95.Location = new System.Drawing.Point(8, 18);
+            this.label95.Size = new System.Drawing.Size(150, 15);
             this.label95.Name = "label95";
             this.label95.Text = "Name 3 1";
             // 
@@ -3778,8 +3849,9 @@ namespace BasketballClient
             // 
             // label101
             // 
-            this.label101.AutoSize = true;
+            this.label101.AutoEllipsis = true;
             this.label101.Location = new System.Drawing.Point(166, 18);
+            this.label101.Size = new System.Drawing.Size(150, 15);
             this.label101.Name = "label101";
             this.label101.Text = "Name 3 2";
             // 
@@ -3793,8 +3865,9 @@ namespace BasketballClient
             // 
             // label102
             // 
-            this.label102.AutoSize = true;
+            this.label102.AutoEllipsis = true;
             this.label102.Location = new System.Drawing.Point(324, 18);
+            this.label102.Size = new System.Drawing.Size(150, 15);
             this.label102.Name = "label102";
             this.label102.Text = "Name 3 3";
             // 
@@ -3808,8 +3881,9 @@ namespace BasketballClient
             // 
             // label103
             // 
-            this.label103.AutoSize = true;
+            this.label103.AutoEllipsis = true;
             this.label103.Location = new System.Drawing.Point(482, 18);
+            this.label103.Size = new System.Drawing.Size(150, 15);
             this.label103.Name = "label103";
             this.label103.Text = "3 Names Title";
             // 
@@ -3848,8 +3922,9 @@ namespace BasketballClient
             // 
             // label105
             // 
-            this.label105.AutoSize = true;
+            this.label105.AutoEllipsis = true;
             this.label105.Location = new System.Drawing.Point(8, 18);
+            this.label105.Size = new System.Drawing.Size(150, 15);
             this.label105.Name = "label105";
             this.label105.Text = "H Player";
             // 
@@ -3863,8 +3938,9 @@ namespace BasketballClient
             // 
             // label104
             // 
-            this.label104.AutoSize = true;
+            this.label104.AutoEllipsis = true;
             this.label104.Location = new System.Drawing.Point(166, 18);
+            this.label104.Size = new System.Drawing.Size(150, 15);
             this.label104.Name = "label104";
             this.label104.Text = "H Stats 1";
             // 
@@ -3878,8 +3954,9 @@ namespace BasketballClient
             // 
             // label106
             // 
-            this.label106.AutoSize = true;
+            this.label106.AutoEllipsis = true;
             this.label106.Location = new System.Drawing.Point(324, 18);
+            this.label106.Size = new System.Drawing.Size(150, 15);
             this.label106.Name = "label106";
             this.label106.Text = "H Stats 2";
             // 
@@ -3893,8 +3970,9 @@ namespace BasketballClient
             // 
             // label107
             // 
-            this.label107.AutoSize = true;
+            this.label107.AutoEllipsis = true;
             this.label107.Location = new System.Drawing.Point(482, 18);
+            this.label107.Size = new System.Drawing.Size(150, 15);
             this.label107.Name = "label107";
             this.label107.Text = "H Stats 3";
             // 
@@ -3908,8 +3986,9 @@ namespace BasketballClient
             // 
             // label108
             // 
-            this.label108.AutoSize = true;
+            this.label108.AutoEllipsis = true;
             this.label108.Location = new System.Drawing.Point(640, 18);
+            this.label108.Size = new System.Drawing.Size(150, 15);
             this.label108.Name = "label108";
             this.label108.Text = "H Stats 4";
             // 
@@ -3923,8 +4002,9 @@ namespace BasketballClient
             // 
             // label111
             // 
-            this.label111.AutoSize = true;
+            this.label111.AutoEllipsis = true;
             this.label111.Location = new System.Drawing.Point(8, 61);
+            this.label111.Size = new System.Drawing.Size(150, 15);
             this.label111.Name = "label111";
             this.label111.Text = "H Player Num";
             // 
@@ -3939,8 +4019,9 @@ namespace BasketballClient
             // 
             // label112
             // 
-            this.label112.AutoSize = true;
+            this.label112.AutoEllipsis = true;
             this.label112.Location = new System.Drawing.Point(166, 61);
+            this.label112.Size = new System.Drawing.Size(150, 15);
             this.label112.Name = "label112";
             this.label112.Text = "H Value 1";
             // 
@@ -3953,8 +4034,9 @@ namespace BasketballClient
             // 
             // label113
             // 
-            this.label113.AutoSize = true;
+            this.label113.AutoEllipsis = true;
             this.label113.Location = new System.Drawing.Point(324, 61);
+            this.label113.Size = new System.Drawing.Size(150, 15);
             this.label113.Name = "label113";
             this.label113.Text = "H Value 2";
             // 
@@ -3967,8 +4049,9 @@ namespace BasketballClient
             // 
             // label114
             // 
-            this.label114.AutoSize = true;
+            this.label114.AutoEllipsis = true;
             this.label114.Location = new System.Drawing.Point(482, 61);
+            this.label114.Size = new System.Drawing.Size(150, 15);
             this.label114.Name = "label114";
             this.label114.Text = "H Value 3";
             // 
@@ -3981,8 +4064,9 @@ namespace BasketballClient
             // 
             // label115
             // 
-            this.label115.AutoSize = true;
+            this.label115.AutoEllipsis = true;
             this.label115.Location = new System.Drawing.Point(640, 61);
+            this.label115.Size = new System.Drawing.Size(150, 15);
             this.label115.Name = "label115";
             this.label115.Text = "H Value 4";
             // 
@@ -4005,8 +4089,9 @@ namespace BasketballClient
             // 
             // label109
             // 
-            this.label109.AutoSize = true;
+            this.label109.AutoEllipsis = true;
             this.label109.Location = new System.Drawing.Point(8, 6);
+            this.label109.Size = new System.Drawing.Size(150, 15);
             this.label109.Name = "label109";
             this.label109.Text = "H Player Info Sponsor";
             // 
@@ -4019,8 +4104,9 @@ namespace BasketballClient
             // 
             // label110
             // 
-            this.label110.AutoSize = true;
+            this.label110.AutoEllipsis = true;
             this.label110.Location = new System.Drawing.Point(166, 6);
+            this.label110.Size = new System.Drawing.Size(150, 15);
             this.label110.Name = "label110";
             this.label110.Text = "H Player Info 1";
             // 
@@ -4033,8 +4119,9 @@ namespace BasketballClient
             // 
             // label34
             // 
-            this.label34.AutoSize = true;
+            this.label34.AutoEllipsis = true;
             this.label34.Location = new System.Drawing.Point(324, 6);
+            this.label34.Size = new System.Drawing.Size(150, 15);
             this.label34.Name = "label34";
             this.label34.Text = "H Player Info 2";
             // 
@@ -4047,8 +4134,9 @@ namespace BasketballClient
             // 
             // label33
             // 
-            this.label33.AutoSize = true;
+            this.label33.AutoEllipsis = true;
             this.label33.Location = new System.Drawing.Point(482, 6);
+            this.label33.Size = new System.Drawing.Size(150, 15);
             this.label33.Name = "label33";
             this.label33.Text = "H Player Info 3";
             // 
@@ -4061,8 +4149,9 @@ namespace BasketballClient
             // 
             // label116
             // 
-            this.label116.AutoSize = true;
+            this.label116.AutoEllipsis = true;
             this.label116.Location = new System.Drawing.Point(640, 6);
+            this.label116.Size = new System.Drawing.Size(150, 15);
             this.label116.Name = "label116";
             this.label116.Text = "H Player Info 4";
             // 
@@ -4075,8 +4164,9 @@ namespace BasketballClient
             // 
             // label35
             // 
-            this.label35.AutoSize = true;
+            this.label35.AutoEllipsis = true;
             this.label35.Location = new System.Drawing.Point(8, 49);
+            this.label35.Size = new System.Drawing.Size(150, 15);
             this.label35.Name = "label35";
             this.label35.Text = "H Player Info Title";
             // 
@@ -4118,8 +4208,9 @@ namespace BasketballClient
             // 
             // label117
             // 
-            this.label117.AutoSize = true;
+            this.label117.AutoEllipsis = true;
             this.label117.Location = new System.Drawing.Point(8, 6);
+            this.label117.Size = new System.Drawing.Size(150, 15);
             this.label117.Name = "label117";
             this.label117.Text = "H Player Stats Sponsor";
             // 
@@ -4132,8 +4223,9 @@ namespace BasketballClient
             // 
             // label118
             // 
-            this.label118.AutoSize = true;
+            this.label118.AutoEllipsis = true;
             this.label118.Location = new System.Drawing.Point(166, 6);
+            this.label118.Size = new System.Drawing.Size(150, 15);
             this.label118.Name = "label118";
             this.label118.Text = "H Player Stats Footnote";
             // 
@@ -4146,8 +4238,9 @@ namespace BasketballClient
             // 
             // label119
             // 
-            this.label119.AutoSize = true;
+            this.label119.AutoEllipsis = true;
             this.label119.Location = new System.Drawing.Point(324, 6);
+            this.label119.Size = new System.Drawing.Size(150, 15);
             this.label119.Name = "label119";
             this.label119.Text = "H Player Stats Title";
             // 
@@ -4183,8 +4276,9 @@ namespace BasketballClient
             // 
             // label120
             // 
-            this.label120.AutoSize = true;
+            this.label120.AutoEllipsis = true;
             this.label120.Location = new System.Drawing.Point(8, 6);
+            this.label120.Size = new System.Drawing.Size(150, 15);
             this.label120.Name = "label120";
             this.label120.Text = "H Player Bio Sponsor";
             // 
@@ -4197,8 +4291,9 @@ namespace BasketballClient
             // 
             // label121
             // 
-            this.label121.AutoSize = true;
+            this.label121.AutoEllipsis = true;
             this.label121.Location = new System.Drawing.Point(166, 6);
+            this.label121.Size = new System.Drawing.Size(150, 15);
             this.label121.Name = "label121";
             this.label121.Text = "H Player Bio Age";
             // 
@@ -4211,8 +4306,9 @@ namespace BasketballClient
             // 
             // label122
             // 
-            this.label122.AutoSize = true;
+            this.label122.AutoEllipsis = true;
             this.label122.Location = new System.Drawing.Point(324, 6);
+            this.label122.Size = new System.Drawing.Size(150, 15);
             this.label122.Name = "label122";
             this.label122.Text = "H Player Bio Experience";
             // 
@@ -4225,8 +4321,9 @@ namespace BasketballClient
             // 
             // label123
             // 
-            this.label123.AutoSize = true;
+            this.label123.AutoEllipsis = true;
             this.label123.Location = new System.Drawing.Point(482, 6);
+            this.label123.Size = new System.Drawing.Size(150, 15);
             this.label123.Name = "label123";
             this.label123.Text = "H Player Bio Height";
             // 
@@ -4239,8 +4336,9 @@ namespace BasketballClient
             // 
             // label124
             // 
-            this.label124.AutoSize = true;
+            this.label124.AutoEllipsis = true;
             this.label124.Location = new System.Drawing.Point(640, 6);
+            this.label124.Size = new System.Drawing.Size(150, 15);
             this.label124.Name = "label124";
             this.label124.Text = "H Player Bio Hometown";
             // 
@@ -4253,8 +4351,9 @@ namespace BasketballClient
             // 
             // label125
             // 
-            this.label125.AutoSize = true;
+            this.label125.AutoEllipsis = true;
             this.label125.Location = new System.Drawing.Point(8, 49);
+            this.label125.Size = new System.Drawing.Size(150, 15);
             this.label125.Name = "label125";
             this.label125.Text = "H Player Bio Title";
             // 
@@ -4267,8 +4366,9 @@ namespace BasketballClient
             // 
             // label126
             // 
-            this.label126.AutoSize = true;
+            this.label126.AutoEllipsis = true;
             this.label126.Location = new System.Drawing.Point(166, 49);
+            this.label126.Size = new System.Drawing.Size(150, 15);
             this.label126.Name = "label126";
             this.label126.Text = "H Player Bio Weight";
             // 
@@ -4312,8 +4412,9 @@ namespace BasketballClient
             // 
             // label127
             // 
-            this.label127.AutoSize = true;
+            this.label127.AutoEllipsis = true;
             this.label127.Location = new System.Drawing.Point(8, 6);
+            this.label127.Size = new System.Drawing.Size(150, 15);
             this.label127.Name = "label127";
             this.label127.Text = "H Coach";
             // 
@@ -4327,8 +4428,9 @@ namespace BasketballClient
             // 
             // label99
             // 
-            this.label99.AutoSize = true;
+            this.label99.AutoEllipsis = true;
             this.label99.Location = new System.Drawing.Point(166, 6);
+            this.label99.Size = new System.Drawing.Size(150, 15);
             this.label99.Name = "label99";
             this.label99.Text = "H Coach Info Sponsor";
             // 
@@ -4341,8 +4443,9 @@ namespace BasketballClient
             // 
             // label98
             // 
-            this.label98.AutoSize = true;
+            this.label98.AutoEllipsis = true;
             this.label98.Location = new System.Drawing.Point(324, 6);
+            this.label98.Size = new System.Drawing.Size(150, 15);
             this.label98.Name = "label98";
             this.label98.Text = "H Coach Info";
             // 
@@ -4355,8 +4458,9 @@ namespace BasketballClient
             // 
             // label97
             // 
-            this.label97.AutoSize = true;
+            this.label97.AutoEllipsis = true;
             this.label97.Location = new System.Drawing.Point(482, 6);
+            this.label97.Size = new System.Drawing.Size(150, 15);
             this.label97.Name = "label97";
             this.label97.Text = "H Coach Title";
             // 
@@ -4426,8 +4530,9 @@ namespace BasketballClient
             // 
             // label96
             // 
-            this.label96.AutoSize = true;
+            this.label96.AutoEllipsis = true;
             this.label96.Location = new System.Drawing.Point(8, 18);
+            this.label96.Size = new System.Drawing.Size(150, 15);
             this.label96.Name = "label96";
             this.label96.Text = "V Player";
             // 
@@ -4441,8 +4546,9 @@ namespace BasketballClient
             // 
             // label100
             // 
-            this.label100.AutoSize = true;
+            this.label100.AutoEllipsis = true;
             this.label100.Location = new System.Drawing.Point(166, 18);
+            this.label100.Size = new System.Drawing.Size(150, 15);
             this.label100.Name = "label100";
             this.label100.Text = "V Stats 1";
             // 
@@ -4456,8 +4562,9 @@ namespace BasketballClient
             // 
             // label128
             // 
-            this.label128.AutoSize = true;
+            this.label128.AutoEllipsis = true;
             this.label128.Location = new System.Drawing.Point(324, 18);
+            this.label128.Size = new System.Drawing.Size(150, 15);
             this.label128.Name = "label128";
             this.label128.Text = "V Stats 2";
             // 
@@ -4471,8 +4578,9 @@ namespace BasketballClient
             // 
             // label129
             // 
-            this.label129.AutoSize = true;
+            this.label129.AutoEllipsis = true;
             this.label129.Location = new System.Drawing.Point(482, 18);
+            this.label129.Size = new System.Drawing.Size(150, 15);
             this.label129.Name = "label129";
             this.label129.Text = "V Stats 3";
             // 
@@ -4486,8 +4594,9 @@ namespace BasketballClient
             // 
             // label130
             // 
-            this.label130.AutoSize = true;
+            this.label130.AutoEllipsis = true;
             this.label130.Location = new System.Drawing.Point(640, 18);
+            this.label130.Size = new System.Drawing.Size(150, 15);
             this.label130.Name = "label130";
             this.label130.Text = "V Stats 4";
             // 
@@ -4501,8 +4610,9 @@ namespace BasketballClient
             // 
             // label131
             // 
-            this.label131.AutoSize = true;
+            this.label131.AutoEllipsis = true;
             this.label131.Location = new System.Drawing.Point(8, 61);
+            this.label131.Size = new System.Drawing.Size(150, 15);
             this.label131.Name = "label131";
             this.label131.Text = "V Player Num";
             // 
@@ -4517,8 +4627,9 @@ namespace BasketballClient
             // 
             // label32
             // 
-            this.label32.AutoSize = true;
+            this.label32.AutoEllipsis = true;
             this.label32.Location = new System.Drawing.Point(166, 61);
+            this.label32.Size = new System.Drawing.Size(150, 15);
             this.label32.Name = "label32";
             this.label32.Text = "V Value 1";
             // 
@@ -4531,8 +4642,9 @@ namespace BasketballClient
             // 
             // label132
             // 
-            this.label132.AutoSize = true;
+            this.label132.AutoEllipsis = true;
             this.label132.Location = new System.Drawing.Point(324, 61);
+            this.label132.Size = new System.Drawing.Size(150, 15);
             this.label132.Name = "label132";
             this.label132.Text = "V Value 2";
             // 
@@ -4545,8 +4657,9 @@ namespace BasketballClient
             // 
             // label133
             // 
-            this.label133.AutoSize = true;
+            this.label133.AutoEllipsis = true;
             this.label133.Location = new System.Drawing.Point(482, 61);
+            this.label133.Size = new System.Drawing.Size(150, 15);
             this.label133.Name = "label133";
             this.label133.Text = "V Value 3";
             // 
@@ -4559,8 +4672,9 @@ namespace BasketballClient
             // 
             // label134
             // 
-            this.label134.AutoSize = true;
+            this.label134.AutoEllipsis = true;
             this.label134.Location = new System.Drawing.Point(640, 61);
+            this.label134.Size = new System.Drawing.Size(150, 15);
             this.label134.Name = "label134";
             this.label134.Text = "V Value 4";
             // 
@@ -4583,8 +4697,9 @@ namespace BasketballClient
             // 
             // label135
             // 
-            this.label135.AutoSize = true;
+            this.label135.AutoEllipsis = true;
             this.label135.Location = new System.Drawing.Point(8, 6);
+            this.label135.Size = new System.Drawing.Size(150, 15);
             this.label135.Name = "label135";
             this.label135.Text = "V Coach";
             // 
@@ -4598,8 +4713,9 @@ namespace BasketballClient
             // 
             // label136
             // 
-            this.label136.AutoSize = true;
+            this.label136.AutoEllipsis = true;
             this.label136.Location = new System.Drawing.Point(166, 6);
+            this.label136.Size = new System.Drawing.Size(150, 15);
             this.label136.Name = "label136";
             this.label136.Text = "V Coach Info Sponsor";
             // 
@@ -4612,8 +4728,9 @@ namespace BasketballClient
             // 
             // label137
             // 
-            this.label137.AutoSize = true;
+            this.label137.AutoEllipsis = true;
             this.label137.Location = new System.Drawing.Point(324, 6);
+            this.label137.Size = new System.Drawing.Size(150, 15);
             this.label137.Name = "label137";
             this.label137.Text = "V Coach Info";
             // 
@@ -4626,8 +4743,9 @@ namespace BasketballClient
             // 
             // label139
             // 
-            this.label139.AutoSize = true;
+            this.label139.AutoEllipsis = true;
             this.label139.Location = new System.Drawing.Point(482, 6);
+            this.label139.Size = new System.Drawing.Size(150, 15);
             this.label139.Name = "label139";
             this.label139.Text = "V Coach Title";
             // 
@@ -4665,8 +4783,9 @@ namespace BasketballClient
             // 
             // label138
             // 
-            this.label138.AutoSize = true;
+            this.label138.AutoEllipsis = true;
             this.label138.Location = new System.Drawing.Point(8, 6);
+            this.label138.Size = new System.Drawing.Size(150, 15);
             this.label138.Name = "label138";
             this.label138.Text = "V Player Bio Sponsor";
             // 
@@ -4679,8 +4798,9 @@ namespace BasketballClient
             // 
             // label140
             // 
-            this.label140.AutoSize = true;
+            this.label140.AutoEllipsis = true;
             this.label140.Location = new System.Drawing.Point(166, 6);
+            this.label140.Size = new System.Drawing.Size(150, 15);
             this.label140.Name = "label140";
             this.label140.Text = "V Player Bio Age";
             // 
@@ -4693,8 +4813,9 @@ namespace BasketballClient
             // 
             // label142
             // 
-            this.label142.AutoSize = true;
+            this.label142.AutoEllipsis = true;
             this.label142.Location = new System.Drawing.Point(324, 6);
+            this.label142.Size = new System.Drawing.Size(150, 15);
             this.label142.Name = "label142";
             this.label142.Text = "V Player Bio Experience";
             // 
@@ -4707,8 +4828,9 @@ namespace BasketballClient
             // 
             // label144
             // 
-            this.label144.AutoSize = true;
+            this.label144.AutoEllipsis = true;
             this.label144.Location = new System.Drawing.Point(482, 6);
+            this.label144.Size = new System.Drawing.Size(150, 15);
             this.label144.Name = "label144";
             this.label144.Text = "V Player Bio Height";
             // 
@@ -4721,8 +4843,9 @@ namespace BasketballClient
             // 
             // label145
             // 
-            this.label145.AutoSize = true;
+            this.label145.AutoEllipsis = true;
             this.label145.Location = new System.Drawing.Point(640, 6);
+            this.label145.Size = new System.Drawing.Size(150, 15);
             this.label145.Name = "label145";
             this.label145.Text = "V Player Bio Hometown";
             // 
@@ -4735,8 +4858,9 @@ namespace BasketballClient
             // 
             // label147
             // 
-            this.label147.AutoSize = true;
+            this.label147.AutoEllipsis = true;
             this.label147.Location = new System.Drawing.Point(8, 49);
+            this.label147.Size = new System.Drawing.Size(150, 15);
             this.label147.Name = "label147";
             this.label147.Text = "V Player Bio Title";
             // 
@@ -4749,8 +4873,9 @@ namespace BasketballClient
             // 
             // label148
             // 
-            this.label148.AutoSize = true;
+            this.label148.AutoEllipsis = true;
             this.label148.Location = new System.Drawing.Point(166, 49);
+            this.label148.Size = new System.Drawing.Size(150, 15);
             this.label148.Name = "label148";
             this.label148.Text = "V Player Bio Weight";
             // 
@@ -4794,8 +4919,9 @@ namespace BasketballClient
             // 
             // label149
             // 
-            this.label149.AutoSize = true;
+            this.label149.AutoEllipsis = true;
             this.label149.Location = new System.Drawing.Point(8, 6);
+            this.label149.Size = new System.Drawing.Size(150, 15);
             this.label149.Name = "label149";
             this.label149.Text = "V Player Info Sponsor";
             // 
@@ -4808,8 +4934,9 @@ namespace BasketballClient
             // 
             // label170
             // 
-            this.label170.AutoSize = true;
+            this.label170.AutoEllipsis = true;
             this.label170.Location = new System.Drawing.Point(166, 6);
+            this.label170.Size = new System.Drawing.Size(150, 15);
             this.label170.Name = "label170";
             this.label170.Text = "V Player Info 1";
             // 
@@ -4822,8 +4949,9 @@ namespace BasketballClient
             // 
             // label171
             // 
-            this.label171.AutoSize = true;
+            this.label171.AutoEllipsis = true;
             this.label171.Location = new System.Drawing.Point(324, 6);
+            this.label171.Size = new System.Drawing.Size(150, 15);
             this.label171.Name = "label171";
             this.label171.Text = "V Player Info 2";
             // 
@@ -4836,8 +4964,9 @@ namespace BasketballClient
             // 
             // label172
             // 
-            this.label172.AutoSize = true;
+            this.label172.AutoEllipsis = true;
             this.label172.Location = new System.Drawing.Point(482, 6);
+            this.label172.Size = new System.Drawing.Size(150, 15);
             this.label172.Name = "label172";
             this.label172.Text = "V Player Info 3";
             // 
@@ -4850,8 +4979,9 @@ namespace BasketballClient
             // 
             // label173
             // 
-            this.label173.AutoSize = true;
+            this.label173.AutoEllipsis = true;
             this.label173.Location = new System.Drawing.Point(640, 6);
+            this.label173.Size = new System.Drawing.Size(150, 15);
             this.label173.Name = "label173";
             this.label173.Text = "V Player Info 4";
             // 
@@ -4864,8 +4994,9 @@ namespace BasketballClient
             // 
             // label174
             // 
-            this.label174.AutoSize = true;
+            this.label174.AutoEllipsis = true;
             this.label174.Location = new System.Drawing.Point(8, 49);
+            this.label174.Size = new System.Drawing.Size(150, 15);
             this.label174.Name = "label174";
             this.label174.Text = "V Player Info Title";
             // 
@@ -4907,8 +5038,9 @@ namespace BasketballClient
             // 
             // label175
             // 
-            this.label175.AutoSize = true;
+            this.label175.AutoEllipsis = true;
             this.label175.Location = new System.Drawing.Point(8, 6);
+            this.label175.Size = new System.Drawing.Size(150, 15);
             this.label175.Name = "label175";
             this.label175.Text = "V Player Stats Sponsor";
             // 
@@ -4921,8 +5053,9 @@ namespace BasketballClient
             // 
             // label176
             // 
-            this.label176.AutoSize = true;
+            this.label176.AutoEllipsis = true;
             this.label176.Location = new System.Drawing.Point(166, 6);
+            this.label176.Size = new System.Drawing.Size(150, 15);
             this.label176.Name = "label176";
             this.label176.Text = "V Player Stats Footnote";
             // 
@@ -4935,8 +5068,9 @@ namespace BasketballClient
             // 
             // label177
             // 
-            this.label177.AutoSize = true;
+            this.label177.AutoEllipsis = true;
             this.label177.Location = new System.Drawing.Point(324, 6);
+            this.label177.Size = new System.Drawing.Size(150, 15);
             this.label177.Name = "label177";
             this.label177.Text = "V Player Stats Title";
             // 
@@ -5065,8 +5199,9 @@ namespace BasketballClient
             // 
             // label178
             // 
-            this.label178.AutoSize = true;
+            this.label178.AutoEllipsis = true;
             this.label178.Location = new System.Drawing.Point(8, 18);
+            this.label178.Size = new System.Drawing.Size(150, 15);
             this.label178.Name = "label178";
             this.label178.Text = "T Info Team";
             // 
@@ -5080,8 +5215,9 @@ namespace BasketballClient
             // 
             // label179
             // 
-            this.label179.AutoSize = true;
+            this.label179.AutoEllipsis = true;
             this.label179.Location = new System.Drawing.Point(8, 18);
+            this.label179.Size = new System.Drawing.Size(150, 15);
             this.label179.Name = "label179";
             this.label179.Text = "T Info Info Sponsor";
             // 
@@ -5096,8 +5232,9 @@ namespace BasketballClient
             // 
             // label143
             // 
-            this.label143.AutoSize = true;
+            this.label143.AutoEllipsis = true;
             this.label143.Location = new System.Drawing.Point(166, 18);
+            this.label143.Size = new System.Drawing.Size(150, 15);
             this.label143.Name = "label143";
             this.label143.Text = "T Info Info 1";
             // 
@@ -5112,8 +5249,9 @@ namespace BasketballClient
             // 
             // label141
             // 
-            this.label141.AutoSize = true;
+            this.label141.AutoEllipsis = true;
             this.label141.Location = new System.Drawing.Point(324, 18);
+            this.label141.Size = new System.Drawing.Size(150, 15);
             this.label141.Name = "label141";
             this.label141.Text = "T Info Info 2";
             // 
@@ -5128,8 +5266,9 @@ namespace BasketballClient
             // 
             // label146
             // 
-            this.label146.AutoSize = true;
+            this.label146.AutoEllipsis = true;
             this.label146.Location = new System.Drawing.Point(482, 18);
+            this.label146.Size = new System.Drawing.Size(150, 15);
             this.label146.Name = "label146";
             this.label146.Text = "T Info Info 3";
             // 
@@ -5144,8 +5283,9 @@ namespace BasketballClient
             // 
             // label150
             // 
-            this.label150.AutoSize = true;
+            this.label150.AutoEllipsis = true;
             this.label150.Location = new System.Drawing.Point(640, 18);
+            this.label150.Size = new System.Drawing.Size(150, 15);
             this.label150.Name = "label150";
             this.label150.Text = "T Info Info 4";
             // 
@@ -5160,8 +5300,9 @@ namespace BasketballClient
             // 
             // label151
             // 
-            this.label151.AutoSize = true;
+            this.label151.AutoEllipsis = true;
             this.label151.Location = new System.Drawing.Point(8, 61);
+            this.label151.Size = new System.Drawing.Size(150, 15);
             this.label151.Name = "label151";
             this.label151.Text = "T Info Info 5";
             // 
@@ -5176,8 +5317,9 @@ namespace BasketballClient
             // 
             // label152
             // 
-            this.label152.AutoSize = true;
+            this.label152.AutoEllipsis = true;
             this.label152.Location = new System.Drawing.Point(166, 61);
+            this.label152.Size = new System.Drawing.Size(150, 15);
             this.label152.Name = "label152";
             this.label152.Text = "T Info Info Subtitle";
             // 
@@ -5192,8 +5334,9 @@ namespace BasketballClient
             // 
             // label153
             // 
-            this.label153.AutoSize = true;
+            this.label153.AutoEllipsis = true;
             this.label153.Location = new System.Drawing.Point(324, 61);
+            this.label153.Size = new System.Drawing.Size(150, 15);
             this.label153.Name = "label153";
             this.label153.Text = "T Info Info Title";
             // 
@@ -5208,8 +5351,9 @@ namespace BasketballClient
             // 
             // label154
             // 
-            this.label154.AutoSize = true;
+            this.label154.AutoEllipsis = true;
             this.label154.Location = new System.Drawing.Point(482, 61);
+            this.label154.Size = new System.Drawing.Size(150, 15);
             this.label154.Name = "label154";
             this.label154.Text = "T Info Quick Note";
             // 
@@ -5326,8 +5470,9 @@ namespace BasketballClient
             // 
             // label155
             // 
-            this.label155.AutoSize = true;
+            this.label155.AutoEllipsis = true;
             this.label155.Location = new System.Drawing.Point(8, 6);
+            this.label155.Size = new System.Drawing.Size(150, 15);
             this.label155.Name = "label155";
             this.label155.Text = "T Info Stat Slab Title 1";
             // 
@@ -5342,8 +5487,9 @@ namespace BasketballClient
             // 
             // label156
             // 
-            this.label156.AutoSize = true;
+            this.label156.AutoEllipsis = true;
             this.label156.Location = new System.Drawing.Point(166, 6);
+            this.label156.Size = new System.Drawing.Size(150, 15);
             this.label156.Name = "label156";
             this.label156.Text = "T Info Stat Slab Title 2";
             // 
@@ -5358,8 +5504,9 @@ namespace BasketballClient
             // 
             // label157
             // 
-            this.label157.AutoSize = true;
+            this.label157.AutoEllipsis = true;
             this.label157.Location = new System.Drawing.Point(8, 18);
+            this.label157.Size = new System.Drawing.Size(150, 15);
             this.label157.Name = "label157";
             this.label157.Text = "T Info Stat FS Subtitle";
             // 
@@ -5374,8 +5521,9 @@ namespace BasketballClient
             // 
             // label158
             // 
-            this.label158.AutoSize = true;
+            this.label158.AutoEllipsis = true;
             this.label158.Location = new System.Drawing.Point(166, 18);
+            this.label158.Size = new System.Drawing.Size(150, 15);
             this.label158.Name = "label158";
             this.label158.Text = "T Info Stat FS Title";
             // 
@@ -5456,8 +5604,9 @@ namespace BasketballClient
             // 
             // label159
             // 
-            this.label159.AutoSize = true;
+            this.label159.AutoEllipsis = true;
             this.label159.Location = new System.Drawing.Point(8, 18);
+            this.label159.Size = new System.Drawing.Size(150, 15);
             this.label159.Name = "label159";
             this.label159.Text = "T Info Stat 1";
             // 
@@ -5473,8 +5622,9 @@ namespace BasketballClient
             // 
             // label160
             // 
-            this.label160.AutoSize = true;
+            this.label160.AutoEllipsis = true;
             this.label160.Location = new System.Drawing.Point(166, 18);
+            this.label160.Size = new System.Drawing.Size(150, 15);
             this.label160.Name = "label160";
             this.label160.Text = "T Info Stat 2";
             // 
@@ -5490,8 +5640,9 @@ namespace BasketballClient
             // 
             // label161
             // 
-            this.label161.AutoSize = true;
+            this.label161.AutoEllipsis = true;
             this.label161.Location = new System.Drawing.Point(324, 18);
+            this.label161.Size = new System.Drawing.Size(150, 15);
             this.label161.Name = "label161";
             this.label161.Text = "T Info Stat 3";
             // 
@@ -5507,8 +5658,9 @@ namespace BasketballClient
             // 
             // label162
             // 
-            this.label162.AutoSize = true;
+            this.label162.AutoEllipsis = true;
             this.label162.Location = new System.Drawing.Point(482, 18);
+            this.label162.Size = new System.Drawing.Size(150, 15);
             this.label162.Name = "label162";
             this.label162.Text = "T Info Stat 4";
             // 
@@ -5524,8 +5676,9 @@ namespace BasketballClient
             // 
             // label163
             // 
-            this.label163.AutoSize = true;
+            this.label163.AutoEllipsis = true;
             this.label163.Location = new System.Drawing.Point(640, 18);
+            this.label163.Size = new System.Drawing.Size(150, 15);
             this.label163.Name = "label163";
             this.label163.Text = "T Info Stat 5";
             // 
@@ -5541,8 +5694,9 @@ namespace BasketballClient
             // 
             // label164
             // 
-            this.label164.AutoSize = true;
+            this.label164.AutoEllipsis = true;
             this.label164.Location = new System.Drawing.Point(8, 61);
+            this.label164.Size = new System.Drawing.Size(150, 15);
             this.label164.Name = "label164";
             this.label164.Text = "T Info Stat Sponsor";
             // 
@@ -5557,8 +5711,9 @@ namespace BasketballClient
             // 
             // label165
             // 
-            this.label165.AutoSize = true;
+            this.label165.AutoEllipsis = true;
             this.label165.Location = new System.Drawing.Point(166, 61);
+            this.label165.Size = new System.Drawing.Size(150, 15);
             this.label165.Name = "label165";
             this.label165.Text = "T Info Stat Subtitle";
             // 
@@ -5573,8 +5728,9 @@ namespace BasketballClient
             // 
             // label166
             // 
-            this.label166.AutoSize = true;
+            this.label166.AutoEllipsis = true;
             this.label166.Location = new System.Drawing.Point(324, 61);
+            this.label166.Size = new System.Drawing.Size(150, 15);
             this.label166.Name = "label166";
             this.label166.Text = "T Info Stat Title";
             // 
@@ -5589,8 +5745,9 @@ namespace BasketballClient
             // 
             // label167
             // 
-            this.label167.AutoSize = true;
+            this.label167.AutoEllipsis = true;
             this.label167.Location = new System.Drawing.Point(482, 61);
+            this.label167.Size = new System.Drawing.Size(150, 15);
             this.label167.Name = "label167";
             this.label167.Text = "T Info Stat Value 1 1";
             // 
@@ -5605,8 +5762,9 @@ namespace BasketballClient
             // 
             // label183
             // 
-            this.label183.AutoSize = true;
+            this.label183.AutoEllipsis = true;
             this.label183.Location = new System.Drawing.Point(640, 61);
+            this.label183.Size = new System.Drawing.Size(150, 15);
             this.label183.Name = "label183";
             this.label183.Text = "T Info Stat Value 1 2";
             // 
@@ -5621,8 +5779,9 @@ namespace BasketballClient
             // 
             // label224
             // 
-            this.label224.AutoSize = true;
+            this.label224.AutoEllipsis = true;
             this.label224.Location = new System.Drawing.Point(8, 104);
+            this.label224.Size = new System.Drawing.Size(150, 15);
             this.label224.Name = "label224";
             this.label224.Text = "T Info Stat Value 2 1";
             // 
@@ -5637,8 +5796,9 @@ namespace BasketballClient
             // 
             // label225
             // 
-            this.label225.AutoSize = true;
+            this.label225.AutoEllipsis = true;
             this.label225.Location = new System.Drawing.Point(166, 104);
+            this.label225.Size = new System.Drawing.Size(150, 15);
             this.label225.Name = "label225";
             this.label225.Text = "T Info Stat Value 2 2";
             // 
@@ -5653,8 +5813,9 @@ namespace BasketballClient
             // 
             // label226
             // 
-            this.label226.AutoSize = true;
+            this.label226.AutoEllipsis = true;
             this.label226.Location = new System.Drawing.Point(324, 104);
+            this.label226.Size = new System.Drawing.Size(150, 15);
             this.label226.Name = "label226";
             this.label226.Text = "T Info Stat Value 3 1";
             // 
@@ -5669,8 +5830,9 @@ namespace BasketballClient
             // 
             // label227
             // 
-            this.label227.AutoSize = true;
+            this.label227.AutoEllipsis = true;
             this.label227.Location = new System.Drawing.Point(482, 104);
+            this.label227.Size = new System.Drawing.Size(150, 15);
             this.label227.Name = "label227";
             this.label227.Text = "T Info Stat Value 3 2";
             // 
@@ -5685,8 +5847,9 @@ namespace BasketballClient
             // 
             // label228
             // 
-            this.label228.AutoSize = true;
+            this.label228.AutoEllipsis = true;
             this.label228.Location = new System.Drawing.Point(640, 104);
+            this.label228.Size = new System.Drawing.Size(150, 15);
             this.label228.Name = "label228";
             this.label228.Text = "T Info Stat Value 4 1";
             // 
@@ -5701,8 +5864,9 @@ namespace BasketballClient
             // 
             // label194
             // 
-            this.label194.AutoSize = true;
+            this.label194.AutoEllipsis = true;
             this.label194.Location = new System.Drawing.Point(8, 146);
+            this.label194.Size = new System.Drawing.Size(150, 15);
             this.label194.Name = "label194";
             this.label194.Text = "T Info Stat Value 4 2";
             // 
@@ -5717,8 +5881,9 @@ namespace BasketballClient
             // 
             // label195
             // 
-            this.label195.AutoSize = true;
+            this.label195.AutoEllipsis = true;
             this.label195.Location = new System.Drawing.Point(166, 146);
+            this.label195.Size = new System.Drawing.Size(150, 15);
             this.label195.Name = "label195";
             this.label195.Text = "T Info Stat Value 5 1";
             // 
@@ -5733,8 +5898,9 @@ namespace BasketballClient
             // 
             // label196
             // 
-            this.label196.AutoSize = true;
+            this.label196.AutoEllipsis = true;
             this.label196.Location = new System.Drawing.Point(324, 146);
+            this.label196.Size = new System.Drawing.Size(150, 15);
             this.label196.Name = "label196";
             this.label196.Text = "T Info Stat Value 5 2";
             // 
@@ -5749,9 +5915,9 @@ namespace BasketballClient
             // 
             // ChkTInfoStatsAuto1_1
             // 
-            this.ChkTInfoStatsAuto1_1.AutoSize = true;
             this.ChkTInfoStatsAuto1_1.Location = new System.Drawing.Point(482, 146);
             this.ChkTInfoStatsAuto1_1.Name = "ChkTInfoStatsAuto1_1";
+            this.ChkTInfoStatsAuto1_1.Size = new System.Drawing.Size(180, 20);
             this.ChkTInfoStatsAuto1_1.TabIndex = 245;
             this.ChkTInfoStatsAuto1_1.Text = "T Info Stats Auto 1 1";
             this.ChkTInfoStatsAuto1_1.UseVisualStyleBackColor = true;
@@ -5760,9 +5926,9 @@ namespace BasketballClient
             // 
             // ChkTInfoStatsAuto1_2
             // 
-            this.ChkTInfoStatsAuto1_2.AutoSize = true;
-            this.ChkTInfoStatsAuto1_2.Location = new System.Drawing.Point(640, 146);
+            this.ChkTInfoStatsAuto1_2.Location = new System.Drawing.Point(8, 188);
             this.ChkTInfoStatsAuto1_2.Name = "ChkTInfoStatsAuto1_2";
+            this.ChkTInfoStatsAuto1_2.Size = new System.Drawing.Size(180, 20);
             this.ChkTInfoStatsAuto1_2.TabIndex = 246;
             this.ChkTInfoStatsAuto1_2.Text = "T Info Stats Auto 1 2";
             this.ChkTInfoStatsAuto1_2.UseVisualStyleBackColor = true;
@@ -5771,9 +5937,9 @@ namespace BasketballClient
             // 
             // ChkTInfoStatsAuto2_1
             // 
-            this.ChkTInfoStatsAuto2_1.AutoSize = true;
-            this.ChkTInfoStatsAuto2_1.Location = new System.Drawing.Point(8, 188);
+            this.ChkTInfoStatsAuto2_1.Location = new System.Drawing.Point(196, 188);
             this.ChkTInfoStatsAuto2_1.Name = "ChkTInfoStatsAuto2_1";
+            this.ChkTInfoStatsAuto2_1.Size = new System.Drawing.Size(180, 20);
             this.ChkTInfoStatsAuto2_1.TabIndex = 247;
             this.ChkTInfoStatsAuto2_1.Text = "T Info Stats Auto 2 1";
             this.ChkTInfoStatsAuto2_1.UseVisualStyleBackColor = true;
@@ -5782,9 +5948,9 @@ namespace BasketballClient
             // 
             // ChkTInfoStatsAuto2_2
             // 
-            this.ChkTInfoStatsAuto2_2.AutoSize = true;
-            this.ChkTInfoStatsAuto2_2.Location = new System.Drawing.Point(166, 188);
+            this.ChkTInfoStatsAuto2_2.Location = new System.Drawing.Point(384, 188);
             this.ChkTInfoStatsAuto2_2.Name = "ChkTInfoStatsAuto2_2";
+            this.ChkTInfoStatsAuto2_2.Size = new System.Drawing.Size(180, 20);
             this.ChkTInfoStatsAuto2_2.TabIndex = 248;
             this.ChkTInfoStatsAuto2_2.Text = "T Info Stats Auto 2 2";
             this.ChkTInfoStatsAuto2_2.UseVisualStyleBackColor = true;
@@ -5793,9 +5959,9 @@ namespace BasketballClient
             // 
             // ChkTInfoStatsAuto3_1
             // 
-            this.ChkTInfoStatsAuto3_1.AutoSize = true;
-            this.ChkTInfoStatsAuto3_1.Location = new System.Drawing.Point(324, 188);
+            this.ChkTInfoStatsAuto3_1.Location = new System.Drawing.Point(572, 188);
             this.ChkTInfoStatsAuto3_1.Name = "ChkTInfoStatsAuto3_1";
+            this.ChkTInfoStatsAuto3_1.Size = new System.Drawing.Size(180, 20);
             this.ChkTInfoStatsAuto3_1.TabIndex = 249;
             this.ChkTInfoStatsAuto3_1.Text = "T Info Stats Auto 3 1";
             this.ChkTInfoStatsAuto3_1.UseVisualStyleBackColor = true;
@@ -5804,9 +5970,9 @@ namespace BasketballClient
             // 
             // ChkTInfoStatsAuto3_2
             // 
-            this.ChkTInfoStatsAuto3_2.AutoSize = true;
-            this.ChkTInfoStatsAuto3_2.Location = new System.Drawing.Point(482, 188);
+            this.ChkTInfoStatsAuto3_2.Location = new System.Drawing.Point(8, 214);
             this.ChkTInfoStatsAuto3_2.Name = "ChkTInfoStatsAuto3_2";
+            this.ChkTInfoStatsAuto3_2.Size = new System.Drawing.Size(180, 20);
             this.ChkTInfoStatsAuto3_2.TabIndex = 250;
             this.ChkTInfoStatsAuto3_2.Text = "T Info Stats Auto 3 2";
             this.ChkTInfoStatsAuto3_2.UseVisualStyleBackColor = true;
@@ -5815,9 +5981,9 @@ namespace BasketballClient
             // 
             // ChkTInfoStatsAuto4_1
             // 
-            this.ChkTInfoStatsAuto4_1.AutoSize = true;
-            this.ChkTInfoStatsAuto4_1.Location = new System.Drawing.Point(640, 188);
+            this.ChkTInfoStatsAuto4_1.Location = new System.Drawing.Point(196, 214);
             this.ChkTInfoStatsAuto4_1.Name = "ChkTInfoStatsAuto4_1";
+            this.ChkTInfoStatsAuto4_1.Size = new System.Drawing.Size(180, 20);
             this.ChkTInfoStatsAuto4_1.TabIndex = 251;
             this.ChkTInfoStatsAuto4_1.Text = "T Info Stats Auto 4 1";
             this.ChkTInfoStatsAuto4_1.UseVisualStyleBackColor = true;
@@ -5826,9 +5992,9 @@ namespace BasketballClient
             // 
             // ChkTInfoStatsAuto4_2
             // 
-            this.ChkTInfoStatsAuto4_2.AutoSize = true;
-            this.ChkTInfoStatsAuto4_2.Location = new System.Drawing.Point(8, 214);
+            this.ChkTInfoStatsAuto4_2.Location = new System.Drawing.Point(384, 214);
             this.ChkTInfoStatsAuto4_2.Name = "ChkTInfoStatsAuto4_2";
+            this.ChkTInfoStatsAuto4_2.Size = new System.Drawing.Size(180, 20);
             this.ChkTInfoStatsAuto4_2.TabIndex = 252;
             this.ChkTInfoStatsAuto4_2.Text = "T Info Stats Auto 4 2";
             this.ChkTInfoStatsAuto4_2.UseVisualStyleBackColor = true;
@@ -5837,9 +6003,9 @@ namespace BasketballClient
             // 
             // ChkTInfoStatsAuto5_1
             // 
-            this.ChkTInfoStatsAuto5_1.AutoSize = true;
-            this.ChkTInfoStatsAuto5_1.Location = new System.Drawing.Point(166, 214);
+            this.ChkTInfoStatsAuto5_1.Location = new System.Drawing.Point(572, 214);
             this.ChkTInfoStatsAuto5_1.Name = "ChkTInfoStatsAuto5_1";
+            this.ChkTInfoStatsAuto5_1.Size = new System.Drawing.Size(180, 20);
             this.ChkTInfoStatsAuto5_1.TabIndex = 253;
             this.ChkTInfoStatsAuto5_1.Text = "T Info Stats Auto 5 1";
             this.ChkTInfoStatsAuto5_1.UseVisualStyleBackColor = true;
@@ -5848,9 +6014,9 @@ namespace BasketballClient
             // 
             // ChkTInfoStatsAuto5_2
             // 
-            this.ChkTInfoStatsAuto5_2.AutoSize = true;
-            this.ChkTInfoStatsAuto5_2.Location = new System.Drawing.Point(324, 214);
+            this.ChkTInfoStatsAuto5_2.Location = new System.Drawing.Point(8, 240);
             this.ChkTInfoStatsAuto5_2.Name = "ChkTInfoStatsAuto5_2";
+            this.ChkTInfoStatsAuto5_2.Size = new System.Drawing.Size(180, 20);
             this.ChkTInfoStatsAuto5_2.TabIndex = 254;
             this.ChkTInfoStatsAuto5_2.Text = "T Info Stats Auto 5 2";
             this.ChkTInfoStatsAuto5_2.UseVisualStyleBackColor = true;
@@ -5859,7 +6025,7 @@ namespace BasketballClient
             // 
             // BtnTInfoStats3x1On
             // 
-            this.BtnTInfoStats3x1On.Location = new System.Drawing.Point(482, 214);
+            this.BtnTInfoStats3x1On.Location = new System.Drawing.Point(196, 240);
             this.BtnTInfoStats3x1On.Name = "BtnTInfoStats3x1On";
             this.BtnTInfoStats3x1On.Size = new System.Drawing.Size(120, 26);
             this.BtnTInfoStats3x1On.TabIndex = 255;
@@ -5869,7 +6035,7 @@ namespace BasketballClient
             // 
             // BtnTInfoStats3x2On
             // 
-            this.BtnTInfoStats3x2On.Location = new System.Drawing.Point(610, 214);
+            this.BtnTInfoStats3x2On.Location = new System.Drawing.Point(324, 240);
             this.BtnTInfoStats3x2On.Name = "BtnTInfoStats3x2On";
             this.BtnTInfoStats3x2On.Size = new System.Drawing.Size(120, 26);
             this.BtnTInfoStats3x2On.TabIndex = 256;
@@ -5879,7 +6045,7 @@ namespace BasketballClient
             // 
             // BtnTInfoStats4x1On
             // 
-            this.BtnTInfoStats4x1On.Location = new System.Drawing.Point(8, 246);
+            this.BtnTInfoStats4x1On.Location = new System.Drawing.Point(452, 240);
             this.BtnTInfoStats4x1On.Name = "BtnTInfoStats4x1On";
             this.BtnTInfoStats4x1On.Size = new System.Drawing.Size(120, 26);
             this.BtnTInfoStats4x1On.TabIndex = 257;
@@ -5889,7 +6055,7 @@ namespace BasketballClient
             // 
             // BtnTInfoStats4x2On
             // 
-            this.BtnTInfoStats4x2On.Location = new System.Drawing.Point(136, 246);
+            this.BtnTInfoStats4x2On.Location = new System.Drawing.Point(580, 240);
             this.BtnTInfoStats4x2On.Name = "BtnTInfoStats4x2On";
             this.BtnTInfoStats4x2On.Size = new System.Drawing.Size(120, 26);
             this.BtnTInfoStats4x2On.TabIndex = 258;
@@ -5899,7 +6065,7 @@ namespace BasketballClient
             // 
             // BtnTInfoStats5x1On
             // 
-            this.BtnTInfoStats5x1On.Location = new System.Drawing.Point(264, 246);
+            this.BtnTInfoStats5x1On.Location = new System.Drawing.Point(8, 272);
             this.BtnTInfoStats5x1On.Name = "BtnTInfoStats5x1On";
             this.BtnTInfoStats5x1On.Size = new System.Drawing.Size(120, 26);
             this.BtnTInfoStats5x1On.TabIndex = 259;
@@ -5909,7 +6075,7 @@ namespace BasketballClient
             // 
             // BtnTInfoStats5x2On
             // 
-            this.BtnTInfoStats5x2On.Location = new System.Drawing.Point(392, 246);
+            this.BtnTInfoStats5x2On.Location = new System.Drawing.Point(136, 272);
             this.BtnTInfoStats5x2On.Name = "BtnTInfoStats5x2On";
             this.BtnTInfoStats5x2On.Size = new System.Drawing.Size(120, 26);
             this.BtnTInfoStats5x2On.TabIndex = 260;
@@ -5919,7 +6085,7 @@ namespace BasketballClient
             // 
             // BtnTInfoStatsL3Off
             // 
-            this.BtnTInfoStatsL3Off.Location = new System.Drawing.Point(520, 246);
+            this.BtnTInfoStatsL3Off.Location = new System.Drawing.Point(264, 272);
             this.BtnTInfoStatsL3Off.Name = "BtnTInfoStatsL3Off";
             this.BtnTInfoStatsL3Off.Size = new System.Drawing.Size(120, 26);
             this.BtnTInfoStatsL3Off.TabIndex = 261;
@@ -5929,7 +6095,7 @@ namespace BasketballClient
             // 
             // BtnTInfoStatsL3On
             // 
-            this.BtnTInfoStatsL3On.Location = new System.Drawing.Point(648, 246);
+            this.BtnTInfoStatsL3On.Location = new System.Drawing.Point(392, 272);
             this.BtnTInfoStatsL3On.Name = "BtnTInfoStatsL3On";
             this.BtnTInfoStatsL3On.Size = new System.Drawing.Size(120, 26);
             this.BtnTInfoStatsL3On.TabIndex = 262;
@@ -5939,7 +6105,7 @@ namespace BasketballClient
             // 
             // BtnTInfoStatsSlabOff
             // 
-            this.BtnTInfoStatsSlabOff.Location = new System.Drawing.Point(8, 278);
+            this.BtnTInfoStatsSlabOff.Location = new System.Drawing.Point(520, 272);
             this.BtnTInfoStatsSlabOff.Name = "BtnTInfoStatsSlabOff";
             this.BtnTInfoStatsSlabOff.Size = new System.Drawing.Size(120, 26);
             this.BtnTInfoStatsSlabOff.TabIndex = 263;
@@ -5949,7 +6115,7 @@ namespace BasketballClient
             // 
             // BtnTInfoUpdateDFStats
             // 
-            this.BtnTInfoUpdateDFStats.Location = new System.Drawing.Point(136, 278);
+            this.BtnTInfoUpdateDFStats.Location = new System.Drawing.Point(648, 272);
             this.BtnTInfoUpdateDFStats.Name = "BtnTInfoUpdateDFStats";
             this.BtnTInfoUpdateDFStats.Size = new System.Drawing.Size(120, 26);
             this.BtnTInfoUpdateDFStats.TabIndex = 264;
@@ -6017,7 +6183,7 @@ namespace BasketballClient
             this.GrpTInfoStatsSlabs.Controls.Add(this.BtnTInfoUpdateDFStats);
             this.GrpTInfoStatsSlabs.Location = new System.Drawing.Point(8, 151);
             this.GrpTInfoStatsSlabs.Name = "GrpTInfoStatsSlabs";
-            this.GrpTInfoStatsSlabs.Size = new System.Drawing.Size(802, 314);
+            this.GrpTInfoStatsSlabs.Size = new System.Drawing.Size(802, 308);
             this.GrpTInfoStatsSlabs.Text = "T Info Stats Slabs";
             // 
             // TbpgTSLBInfo
@@ -6027,7 +6193,7 @@ namespace BasketballClient
             this.TbpgTSLBInfo.Location = new System.Drawing.Point(4, 22);
             this.TbpgTSLBInfo.Name = "TbpgTSLBInfo";
             this.TbpgTSLBInfo.Padding = new System.Windows.Forms.Padding(3);
-            this.TbpgTSLBInfo.Size = new System.Drawing.Size(822, 475);
+            this.TbpgTSLBInfo.Size = new System.Drawing.Size(822, 469);
             this.TbpgTSLBInfo.TabIndex = 0;
             this.TbpgTSLBInfo.Text = "TSLB Info";
             this.TbpgTSLBInfo.UseVisualStyleBackColor = true;
@@ -6042,7 +6208,7 @@ namespace BasketballClient
             this.TbpgTSLBStats.Location = new System.Drawing.Point(4, 22);
             this.TbpgTSLBStats.Name = "TbpgTSLBStats";
             this.TbpgTSLBStats.Padding = new System.Windows.Forms.Padding(3);
-            this.TbpgTSLBStats.Size = new System.Drawing.Size(822, 475);
+            this.TbpgTSLBStats.Size = new System.Drawing.Size(822, 469);
             this.TbpgTSLBStats.TabIndex = 1;
             this.TbpgTSLBStats.Text = "TSLB Stats";
             this.TbpgTSLBStats.UseVisualStyleBackColor = true;
@@ -6053,7 +6219,7 @@ namespace BasketballClient
             this.TabsTeamSlabs.Controls.Add(this.TbpgTSLBStats);
             this.TabsTeamSlabs.Location = new System.Drawing.Point(8, 61);
             this.TabsTeamSlabs.Name = "TabsTeamSlabs";
-            this.TabsTeamSlabs.Size = new System.Drawing.Size(830, 501);
+            this.TabsTeamSlabs.Size = new System.Drawing.Size(830, 495);
             this.TabsTeamSlabs.TabIndex = 265;
             // 
             // GrpTeamInfo
@@ -6063,7 +6229,7 @@ namespace BasketballClient
             this.GrpTeamInfo.Controls.Add(this.TabsTeamSlabs);
             this.GrpTeamInfo.Location = new System.Drawing.Point(8, 212);
             this.GrpTeamInfo.Name = "GrpTeamInfo";
-            this.GrpTeamInfo.Size = new System.Drawing.Size(850, 572);
+            this.GrpTeamInfo.Size = new System.Drawing.Size(850, 566);
             this.GrpTeamInfo.Text = "Team Info";
             // 
             // GrdPlayerInfoGroup
@@ -6096,8 +6262,9 @@ namespace BasketballClient
             // 
             // label197
             // 
-            this.label197.AutoSize = true;
+            this.label197.AutoEllipsis = true;
             this.label197.Location = new System.Drawing.Point(8, 18);
+            this.label197.Size = new System.Drawing.Size(150, 15);
             this.label197.Name = "label197";
             this.label197.Text = "P Info Headshot";
             // 
@@ -6112,8 +6279,9 @@ namespace BasketballClient
             // 
             // label198
             // 
-            this.label198.AutoSize = true;
+            this.label198.AutoEllipsis = true;
             this.label198.Location = new System.Drawing.Point(166, 18);
+            this.label198.Size = new System.Drawing.Size(150, 15);
             this.label198.Name = "label198";
             this.label198.Text = "P Info Num";
             // 
@@ -6129,8 +6297,9 @@ namespace BasketballClient
             // 
             // label199
             // 
-            this.label199.AutoSize = true;
+            this.label199.AutoEllipsis = true;
             this.label199.Location = new System.Drawing.Point(324, 18);
+            this.label199.Size = new System.Drawing.Size(150, 15);
             this.label199.Name = "label199";
             this.label199.Text = "P Info Player";
             // 
@@ -6144,8 +6313,9 @@ namespace BasketballClient
             // 
             // label200
             // 
-            this.label200.AutoSize = true;
+            this.label200.AutoEllipsis = true;
             this.label200.Location = new System.Drawing.Point(482, 18);
+            this.label200.Size = new System.Drawing.Size(150, 15);
             this.label200.Name = "label200";
             this.label200.Text = "P Info Pos";
             // 
@@ -6161,8 +6331,9 @@ namespace BasketballClient
             // 
             // label201
             // 
-            this.label201.AutoSize = true;
+            this.label201.AutoEllipsis = true;
             this.label201.Location = new System.Drawing.Point(640, 18);
+            this.label201.Size = new System.Drawing.Size(150, 15);
             this.label201.Name = "label201";
             this.label201.Text = "P Info Team";
             // 
@@ -6196,8 +6367,9 @@ namespace BasketballClient
             // 
             // label202
             // 
-            this.label202.AutoSize = true;
+            this.label202.AutoEllipsis = true;
             this.label202.Location = new System.Drawing.Point(8, 18);
+            this.label202.Size = new System.Drawing.Size(150, 15);
             this.label202.Name = "label202";
             this.label202.Text = "P Info Bio Sponsor";
             // 
@@ -6212,8 +6384,9 @@ namespace BasketballClient
             // 
             // label203
             // 
-            this.label203.AutoSize = true;
+            this.label203.AutoEllipsis = true;
             this.label203.Location = new System.Drawing.Point(166, 18);
+            this.label203.Size = new System.Drawing.Size(150, 15);
             this.label203.Name = "label203";
             this.label203.Text = "P Info Bio Age";
             // 
@@ -6228,8 +6401,9 @@ namespace BasketballClient
             // 
             // label229
             // 
-            this.label229.AutoSize = true;
+            this.label229.AutoEllipsis = true;
             this.label229.Location = new System.Drawing.Point(324, 18);
+            this.label229.Size = new System.Drawing.Size(150, 15);
             this.label229.Name = "label229";
             this.label229.Text = "P Info Bio Experience";
             // 
@@ -6244,8 +6418,9 @@ namespace BasketballClient
             // 
             // label204
             // 
-            this.label204.AutoSize = true;
+            this.label204.AutoEllipsis = true;
             this.label204.Location = new System.Drawing.Point(482, 18);
+            this.label204.Size = new System.Drawing.Size(150, 15);
             this.label204.Name = "label204";
             this.label204.Text = "P Info Bio Height";
             // 
@@ -6260,8 +6435,9 @@ namespace BasketballClient
             // 
             // label205
             // 
-            this.label205.AutoSize = true;
+            this.label205.AutoEllipsis = true;
             this.label205.Location = new System.Drawing.Point(640, 18);
+            this.label205.Size = new System.Drawing.Size(150, 15);
             this.label205.Name = "label205";
             this.label205.Text = "P Info Bio Hometown";
             // 
@@ -6276,8 +6452,9 @@ namespace BasketballClient
             // 
             // label206
             // 
-            this.label206.AutoSize = true;
+            this.label206.AutoEllipsis = true;
             this.label206.Location = new System.Drawing.Point(8, 61);
+            this.label206.Size = new System.Drawing.Size(150, 15);
             this.label206.Name = "label206";
             this.label206.Text = "P Info Bio Info 1";
             // 
@@ -6292,8 +6469,9 @@ namespace BasketballClient
             // 
             // label207
             // 
-            this.label207.AutoSize = true;
+            this.label207.AutoEllipsis = true;
             this.label207.Location = new System.Drawing.Point(166, 61);
+            this.label207.Size = new System.Drawing.Size(150, 15);
             this.label207.Name = "label207";
             this.label207.Text = "P Info Bio Info 2";
             // 
@@ -6308,8 +6486,9 @@ namespace BasketballClient
             // 
             // label208
             // 
-            this.label208.AutoSize = true;
+            this.label208.AutoEllipsis = true;
             this.label208.Location = new System.Drawing.Point(324, 61);
+            this.label208.Size = new System.Drawing.Size(150, 15);
             this.label208.Name = "label208";
             this.label208.Text = "P Info Bio Info 3";
             // 
@@ -6324,8 +6503,9 @@ namespace BasketballClient
             // 
             // label209
             // 
-            this.label209.AutoSize = true;
+            this.label209.AutoEllipsis = true;
             this.label209.Location = new System.Drawing.Point(482, 61);
+            this.label209.Size = new System.Drawing.Size(150, 15);
             this.label209.Name = "label209";
             this.label209.Text = "P Info Bio Info 4";
             // 
@@ -6340,8 +6520,9 @@ namespace BasketballClient
             // 
             // label210
             // 
-            this.label210.AutoSize = true;
+            this.label210.AutoEllipsis = true;
             this.label210.Location = new System.Drawing.Point(640, 61);
+            this.label210.Size = new System.Drawing.Size(150, 15);
             this.label210.Name = "label210";
             this.label210.Text = "P Info Bio Info 5";
             // 
@@ -6356,8 +6537,9 @@ namespace BasketballClient
             // 
             // label211
             // 
-            this.label211.AutoSize = true;
+            this.label211.AutoEllipsis = true;
             this.label211.Location = new System.Drawing.Point(8, 103);
+            this.label211.Size = new System.Drawing.Size(150, 15);
             this.label211.Name = "label211";
             this.label211.Text = "P Info Bio Title";
             // 
@@ -6372,8 +6554,9 @@ namespace BasketballClient
             // 
             // label212
             // 
-            this.label212.AutoSize = true;
+            this.label212.AutoEllipsis = true;
             this.label212.Location = new System.Drawing.Point(166, 103);
+            this.label212.Size = new System.Drawing.Size(150, 15);
             this.label212.Name = "label212";
             this.label212.Text = "P Info Bio Weight";
             // 
@@ -6388,9 +6571,9 @@ namespace BasketballClient
             // 
             // RdoPInfoBioMen
             // 
-            this.RdoPInfoBioMen.AutoSize = true;
             this.RdoPInfoBioMen.Location = new System.Drawing.Point(324, 103);
             this.RdoPInfoBioMen.Name = "RdoPInfoBioMen";
+            this.RdoPInfoBioMen.Size = new System.Drawing.Size(150, 20);
             this.RdoPInfoBioMen.TabIndex = 286;
             this.RdoPInfoBioMen.Text = "P Info Bio Men";
             this.RdoPInfoBioMen.UseVisualStyleBackColor = true;
@@ -6399,9 +6582,9 @@ namespace BasketballClient
             // 
             // RdoPInfoBioWomen
             // 
-            this.RdoPInfoBioWomen.AutoSize = true;
-            this.RdoPInfoBioWomen.Location = new System.Drawing.Point(462, 103);
+            this.RdoPInfoBioWomen.Location = new System.Drawing.Point(482, 103);
             this.RdoPInfoBioWomen.Name = "RdoPInfoBioWomen";
+            this.RdoPInfoBioWomen.Size = new System.Drawing.Size(150, 20);
             this.RdoPInfoBioWomen.TabIndex = 287;
             this.RdoPInfoBioWomen.Text = "P Info Bio Women";
             this.RdoPInfoBioWomen.UseVisualStyleBackColor = true;
@@ -6410,7 +6593,7 @@ namespace BasketballClient
             // 
             // BtnPInfoBio4LinesOn
             // 
-            this.BtnPInfoBio4LinesOn.Location = new System.Drawing.Point(600, 103);
+            this.BtnPInfoBio4LinesOn.Location = new System.Drawing.Point(640, 103);
             this.BtnPInfoBio4LinesOn.Name = "BtnPInfoBio4LinesOn";
             this.BtnPInfoBio4LinesOn.Size = new System.Drawing.Size(120, 26);
             this.BtnPInfoBio4LinesOn.TabIndex = 288;
@@ -6531,8 +6714,9 @@ namespace BasketballClient
             // 
             // label213
             // 
-            this.label213.AutoSize = true;
+            this.label213.AutoEllipsis = true;
             this.label213.Location = new System.Drawing.Point(8, 18);
+            this.label213.Size = new System.Drawing.Size(150, 15);
             this.label213.Name = "label213";
             this.label213.Text = "P Info Info Sponsor";
             // 
@@ -6547,8 +6731,9 @@ namespace BasketballClient
             // 
             // label214
             // 
-            this.label214.AutoSize = true;
+            this.label214.AutoEllipsis = true;
             this.label214.Location = new System.Drawing.Point(166, 18);
+            this.label214.Size = new System.Drawing.Size(150, 15);
             this.label214.Name = "label214";
             this.label214.Text = "P Info Info 1";
             // 
@@ -6563,8 +6748,9 @@ namespace BasketballClient
             // 
             // label215
             // 
-            this.label215.AutoSize = true;
+            this.label215.AutoEllipsis = true;
             this.label215.Location = new System.Drawing.Point(324, 18);
+            this.label215.Size = new System.Drawing.Size(150, 15);
             this.label215.Name = "label215";
             this.label215.Text = "P Info Info 2";
             // 
@@ -6579,8 +6765,9 @@ namespace BasketballClient
             // 
             // label216
             // 
-            this.label216.AutoSize = true;
+            this.label216.AutoEllipsis = true;
             this.label216.Location = new System.Drawing.Point(482, 18);
+            this.label216.Size = new System.Drawing.Size(150, 15);
             this.label216.Name = "label216";
             this.label216.Text = "P Info Info 3";
             // 
@@ -6595,8 +6782,9 @@ namespace BasketballClient
             // 
             // label217
             // 
-            this.label217.AutoSize = true;
+            this.label217.AutoEllipsis = true;
             this.label217.Location = new System.Drawing.Point(640, 18);
+            this.label217.Size = new System.Drawing.Size(150, 15);
             this.label217.Name = "label217";
             this.label217.Text = "P Info Info 4";
             // 
@@ -6611,8 +6799,9 @@ namespace BasketballClient
             // 
             // label218
             // 
-            this.label218.AutoSize = true;
+            this.label218.AutoEllipsis = true;
             this.label218.Location = new System.Drawing.Point(8, 61);
+            this.label218.Size = new System.Drawing.Size(150, 15);
             this.label218.Name = "label218";
             this.label218.Text = "P Info Info 5";
             // 
@@ -6627,8 +6816,9 @@ namespace BasketballClient
             // 
             // label219
             // 
-            this.label219.AutoSize = true;
+            this.label219.AutoEllipsis = true;
             this.label219.Location = new System.Drawing.Point(166, 61);
+            this.label219.Size = new System.Drawing.Size(150, 15);
             this.label219.Name = "label219";
             this.label219.Text = "P Info Info Title";
             // 
@@ -6643,8 +6833,9 @@ namespace BasketballClient
             // 
             // label220
             // 
-            this.label220.AutoSize = true;
+            this.label220.AutoEllipsis = true;
             this.label220.Location = new System.Drawing.Point(324, 61);
+            this.label220.Size = new System.Drawing.Size(150, 15);
             this.label220.Name = "label220";
             this.label220.Text = "P Info Quick Note";
             // 
@@ -6759,8 +6950,9 @@ namespace BasketballClient
             // 
             // label221
             // 
-            this.label221.AutoSize = true;
+            this.label221.AutoEllipsis = true;
             this.label221.Location = new System.Drawing.Point(8, 6);
+            this.label221.Size = new System.Drawing.Size(150, 15);
             this.label221.Name = "label221";
             this.label221.Text = "P Info Stat Slab Title 1";
             // 
@@ -6775,8 +6967,9 @@ namespace BasketballClient
             // 
             // label222
             // 
-            this.label222.AutoSize = true;
+            this.label222.AutoEllipsis = true;
             this.label222.Location = new System.Drawing.Point(166, 6);
+            this.label222.Size = new System.Drawing.Size(150, 15);
             this.label222.Name = "label222";
             this.label222.Text = "P Info Stat Slab Title 2";
             // 
@@ -6791,8 +6984,9 @@ namespace BasketballClient
             // 
             // label223
             // 
-            this.label223.AutoSize = true;
+            this.label223.AutoEllipsis = true;
             this.label223.Location = new System.Drawing.Point(8, 18);
+            this.label223.Size = new System.Drawing.Size(150, 15);
             this.label223.Name = "label223";
             this.label223.Text = "P Info Stat FS Subtitle";
             // 
@@ -6807,8 +7001,9 @@ namespace BasketballClient
             // 
             // label230
             // 
-            this.label230.AutoSize = true;
+            this.label230.AutoEllipsis = true;
             this.label230.Location = new System.Drawing.Point(166, 18);
+            this.label230.Size = new System.Drawing.Size(150, 15);
             this.label230.Name = "label230";
             this.label230.Text = "P Info Stat FS Title";
             // 
@@ -6889,8 +7084,9 @@ namespace BasketballClient
             // 
             // label231
             // 
-            this.label231.AutoSize = true;
+            this.label231.AutoEllipsis = true;
             this.label231.Location = new System.Drawing.Point(8, 18);
+            this.label231.Size = new System.Drawing.Size(150, 15);
             this.label231.Name = "label231";
             this.label231.Text = "P Info Stat 1";
             // 
@@ -6906,8 +7102,9 @@ namespace BasketballClient
             // 
             // label232
             // 
-            this.label232.AutoSize = true;
+            this.label232.AutoEllipsis = true;
             this.label232.Location = new System.Drawing.Point(166, 18);
+            this.label232.Size = new System.Drawing.Size(150, 15);
             this.label232.Name = "label232";
             this.label232.Text = "P Info Stat 2";
             // 
@@ -6923,8 +7120,9 @@ namespace BasketballClient
             // 
             // label233
             // 
-            this.label233.AutoSize = true;
+            this.label233.AutoEllipsis = true;
             this.label233.Location = new System.Drawing.Point(324, 18);
+            this.label233.Size = new System.Drawing.Size(150, 15);
             this.label233.Name = "label233";
             this.label233.Text = "P Info Stat 3";
             // 
@@ -6940,8 +7138,9 @@ namespace BasketballClient
             // 
             // label234
             // 
-            this.label234.AutoSize = true;
+            this.label234.AutoEllipsis = true;
             this.label234.Location = new System.Drawing.Point(482, 18);
+            this.label234.Size = new System.Drawing.Size(150, 15);
             this.label234.Name = "label234";
             this.label234.Text = "P Info Stat 4";
             // 
@@ -6957,8 +7156,9 @@ namespace BasketballClient
             // 
             // label235
             // 
-            this.label235.AutoSize = true;
+            this.label235.AutoEllipsis = true;
             this.label235.Location = new System.Drawing.Point(640, 18);
+            this.label235.Size = new System.Drawing.Size(150, 15);
             this.label235.Name = "label235";
             this.label235.Text = "P Info Stat 5";
             // 
@@ -6974,8 +7174,9 @@ namespace BasketballClient
             // 
             // label236
             // 
-            this.label236.AutoSize = true;
+            this.label236.AutoEllipsis = true;
             this.label236.Location = new System.Drawing.Point(8, 61);
+            this.label236.Size = new System.Drawing.Size(150, 15);
             this.label236.Name = "label236";
             this.label236.Text = "P Info Stat Sponsor";
             // 
@@ -6990,8 +7191,9 @@ namespace BasketballClient
             // 
             // label237
             // 
-            this.label237.AutoSize = true;
+            this.label237.AutoEllipsis = true;
             this.label237.Location = new System.Drawing.Point(166, 61);
+            this.label237.Size = new System.Drawing.Size(150, 15);
             this.label237.Name = "label237";
             this.label237.Text = "P Info Stat L3 Footnote";
             // 
@@ -7006,8 +7208,9 @@ namespace BasketballClient
             // 
             // label238
             // 
-            this.label238.AutoSize = true;
+            this.label238.AutoEllipsis = true;
             this.label238.Location = new System.Drawing.Point(324, 61);
+            this.label238.Size = new System.Drawing.Size(150, 15);
             this.label238.Name = "label238";
             this.label238.Text = "P Info Stat Title";
             // 
@@ -7022,8 +7225,9 @@ namespace BasketballClient
             // 
             // label239
             // 
-            this.label239.AutoSize = true;
+            this.label239.AutoEllipsis = true;
             this.label239.Location = new System.Drawing.Point(482, 61);
+            this.label239.Size = new System.Drawing.Size(150, 15);
             this.label239.Name = "label239";
             this.label239.Text = "P Info Stat Value 1 1";
             // 
@@ -7038,8 +7242,9 @@ namespace BasketballClient
             // 
             // label240
             // 
-            this.label240.AutoSize = true;
+            this.label240.AutoEllipsis = true;
             this.label240.Location = new System.Drawing.Point(640, 61);
+            this.label240.Size = new System.Drawing.Size(150, 15);
             this.label240.Name = "label240";
             this.label240.Text = "P Info Stat Value 1 2";
             // 
@@ -7054,8 +7259,9 @@ namespace BasketballClient
             // 
             // label241
             // 
-            this.label241.AutoSize = true;
+            this.label241.AutoEllipsis = true;
             this.label241.Location = new System.Drawing.Point(8, 104);
+            this.label241.Size = new System.Drawing.Size(150, 15);
             this.label241.Name = "label241";
             this.label241.Text = "P Info Stat Value 2 1";
             // 
@@ -7070,8 +7276,9 @@ namespace BasketballClient
             // 
             // label242
             // 
-            this.label242.AutoSize = true;
+            this.label242.AutoEllipsis = true;
             this.label242.Location = new System.Drawing.Point(166, 104);
+            this.label242.Size = new System.Drawing.Size(150, 15);
             this.label242.Name = "label242";
             this.label242.Text = "P Info Stat Value 2 2";
             // 
@@ -7086,8 +7293,9 @@ namespace BasketballClient
             // 
             // label243
             // 
-            this.label243.AutoSize = true;
+            this.label243.AutoEllipsis = true;
             this.label243.Location = new System.Drawing.Point(324, 104);
+            this.label243.Size = new System.Drawing.Size(150, 15);
             this.label243.Name = "label243";
             this.label243.Text = "P Info Stat Value 3 1";
             // 
@@ -7102,8 +7310,9 @@ namespace BasketballClient
             // 
             // label244
             // 
-            this.label244.AutoSize = true;
+            this.label244.AutoEllipsis = true;
             this.label244.Location = new System.Drawing.Point(482, 104);
+            this.label244.Size = new System.Drawing.Size(150, 15);
             this.label244.Name = "label244";
             this.label244.Text = "P Info Stat Value 3 2";
             // 
@@ -7118,8 +7327,9 @@ namespace BasketballClient
             // 
             // label245
             // 
-            this.label245.AutoSize = true;
+            this.label245.AutoEllipsis = true;
             this.label245.Location = new System.Drawing.Point(640, 104);
+            this.label245.Size = new System.Drawing.Size(150, 15);
             this.label245.Name = "label245";
             this.label245.Text = "P Info Stat Value 4 1";
             // 
@@ -7134,8 +7344,9 @@ namespace BasketballClient
             // 
             // label246
             // 
-            this.label246.AutoSize = true;
+            this.label246.AutoEllipsis = true;
             this.label246.Location = new System.Drawing.Point(8, 146);
+            this.label246.Size = new System.Drawing.Size(150, 15);
             this.label246.Name = "label246";
             this.label246.Text = "P Info Stat Value 4 2";
             // 
@@ -7150,8 +7361,9 @@ namespace BasketballClient
             // 
             // label247
             // 
-            this.label247.AutoSize = true;
+            this.label247.AutoEllipsis = true;
             this.label247.Location = new System.Drawing.Point(166, 146);
+            this.label247.Size = new System.Drawing.Size(150, 15);
             this.label247.Name = "label247";
             this.label247.Text = "P Info Stat Value 5 1";
             // 
@@ -7166,8 +7378,9 @@ namespace BasketballClient
             // 
             // label248
             // 
-            this.label248.AutoSize = true;
+            this.label248.AutoEllipsis = true;
             this.label248.Location = new System.Drawing.Point(324, 146);
+            this.label248.Size = new System.Drawing.Size(150, 15);
             this.label248.Name = "label248";
             this.label248.Text = "P Info Stat Value 5 2";
             // 
@@ -7182,9 +7395,9 @@ namespace BasketballClient
             // 
             // ChkPInfoStatsAuto1_1
             // 
-            this.ChkPInfoStatsAuto1_1.AutoSize = true;
             this.ChkPInfoStatsAuto1_1.Location = new System.Drawing.Point(482, 146);
             this.ChkPInfoStatsAuto1_1.Name = "ChkPInfoStatsAuto1_1";
+            this.ChkPInfoStatsAuto1_1.Size = new System.Drawing.Size(180, 20);
             this.ChkPInfoStatsAuto1_1.TabIndex = 338;
             this.ChkPInfoStatsAuto1_1.Text = "P Info Stats Auto 1 1";
             this.ChkPInfoStatsAuto1_1.UseVisualStyleBackColor = true;
@@ -7193,9 +7406,9 @@ namespace BasketballClient
             // 
             // ChkPInfoStatsAuto1_2
             // 
-            this.ChkPInfoStatsAuto1_2.AutoSize = true;
-            this.ChkPInfoStatsAuto1_2.Location = new System.Drawing.Point(640, 146);
+            this.ChkPInfoStatsAuto1_2.Location = new System.Drawing.Point(8, 188);
             this.ChkPInfoStatsAuto1_2.Name = "ChkPInfoStatsAuto1_2";
+            this.ChkPInfoStatsAuto1_2.Size = new System.Drawing.Size(180, 20);
             this.ChkPInfoStatsAuto1_2.TabIndex = 339;
             this.ChkPInfoStatsAuto1_2.Text = "P Info Stats Auto 1 2";
             this.ChkPInfoStatsAuto1_2.UseVisualStyleBackColor = true;
@@ -7204,9 +7417,9 @@ namespace BasketballClient
             // 
             // ChkPInfoStatsAuto2_1
             // 
-            this.ChkPInfoStatsAuto2_1.AutoSize = true;
-            this.ChkPInfoStatsAuto2_1.Location = new System.Drawing.Point(8, 188);
+            this.ChkPInfoStatsAuto2_1.Location = new System.Drawing.Point(196, 188);
             this.ChkPInfoStatsAuto2_1.Name = "ChkPInfoStatsAuto2_1";
+            this.ChkPInfoStatsAuto2_1.Size = new System.Drawing.Size(180, 20);
             this.ChkPInfoStatsAuto2_1.TabIndex = 340;
             this.ChkPInfoStatsAuto2_1.Text = "P Info Stats Auto 2 1";
             this.ChkPInfoStatsAuto2_1.UseVisualStyleBackColor = true;
@@ -7215,9 +7428,9 @@ namespace BasketballClient
             // 
             // ChkPInfoStatsAuto2_2
             // 
-            this.ChkPInfoStatsAuto2_2.AutoSize = true;
-            this.ChkPInfoStatsAuto2_2.Location = new System.Drawing.Point(166, 188);
+            this.ChkPInfoStatsAuto2_2.Location = new System.Drawing.Point(384, 188);
             this.ChkPInfoStatsAuto2_2.Name = "ChkPInfoStatsAuto2_2";
+            this.ChkPInfoStatsAuto2_2.Size = new System.Drawing.Size(180, 20);
             this.ChkPInfoStatsAuto2_2.TabIndex = 341;
             this.ChkPInfoStatsAuto2_2.Text = "P Info Stats Auto 2 2";
             this.ChkPInfoStatsAuto2_2.UseVisualStyleBackColor = true;
@@ -7226,9 +7439,9 @@ namespace BasketballClient
             // 
             // ChkPInfoStatsAuto3_1
             // 
-            this.ChkPInfoStatsAuto3_1.AutoSize = true;
-            this.ChkPInfoStatsAuto3_1.Location = new System.Drawing.Point(324, 188);
+            this.ChkPInfoStatsAuto3_1.Location = new System.Drawing.Point(572, 188);
             this.ChkPInfoStatsAuto3_1.Name = "ChkPInfoStatsAuto3_1";
+            this.ChkPInfoStatsAuto3_1.Size = new System.Drawing.Size(180, 20);
             this.ChkPInfoStatsAuto3_1.TabIndex = 342;
             this.ChkPInfoStatsAuto3_1.Text = "P Info Stats Auto 3 1";
             this.ChkPInfoStatsAuto3_1.UseVisualStyleBackColor = true;
@@ -7237,9 +7450,9 @@ namespace BasketballClient
             // 
             // ChkPInfoStatsAuto3_2
             // 
-            this.ChkPInfoStatsAuto3_2.AutoSize = true;
-            this.ChkPInfoStatsAuto3_2.Location = new System.Drawing.Point(482, 188);
+            this.ChkPInfoStatsAuto3_2.Location = new System.Drawing.Point(8, 214);
             this.ChkPInfoStatsAuto3_2.Name = "ChkPInfoStatsAuto3_2";
+            this.ChkPInfoStatsAuto3_2.Size = new System.Drawing.Size(180, 20);
             this.ChkPInfoStatsAuto3_2.TabIndex = 343;
             this.ChkPInfoStatsAuto3_2.Text = "P Info Stats Auto 3 2";
             this.ChkPInfoStatsAuto3_2.UseVisualStyleBackColor = true;
@@ -7248,9 +7461,9 @@ namespace BasketballClient
             // 
             // ChkPInfoStatsAuto4_1
             // 
-            this.ChkPInfoStatsAuto4_1.AutoSize = true;
-            this.ChkPInfoStatsAuto4_1.Location = new System.Drawing.Point(640, 188);
+            this.ChkPInfoStatsAuto4_1.Location = new System.Drawing.Point(196, 214);
             this.ChkPInfoStatsAuto4_1.Name = "ChkPInfoStatsAuto4_1";
+            this.ChkPInfoStatsAuto4_1.Size = new System.Drawing.Size(180, 20);
             this.ChkPInfoStatsAuto4_1.TabIndex = 344;
             this.ChkPInfoStatsAuto4_1.Text = "P Info Stats Auto 4 1";
             this.ChkPInfoStatsAuto4_1.UseVisualStyleBackColor = true;
@@ -7259,9 +7472,9 @@ namespace BasketballClient
             // 
             // ChkPInfoStatsAuto4_2
             // 
-            this.ChkPInfoStatsAuto4_2.AutoSize = true;
-            this.ChkPInfoStatsAuto4_2.Location = new System.Drawing.Point(8, 214);
+            this.ChkPInfoStatsAuto4_2.Location = new System.Drawing.Point(384, 214);
             this.ChkPInfoStatsAuto4_2.Name = "ChkPInfoStatsAuto4_2";
+            this.ChkPInfoStatsAuto4_2.Size = new System.Drawing.Size(180, 20);
             this.ChkPInfoStatsAuto4_2.TabIndex = 345;
             this.ChkPInfoStatsAuto4_2.Text = "P Info Stats Auto 4 2";
             this.ChkPInfoStatsAuto4_2.UseVisualStyleBackColor = true;
@@ -7270,9 +7483,9 @@ namespace BasketballClient
             // 
             // ChkPInfoStatsAuto5_1
             // 
-            this.ChkPInfoStatsAuto5_1.AutoSize = true;
-            this.ChkPInfoStatsAuto5_1.Location = new System.Drawing.Point(166, 214);
+            this.ChkPInfoStatsAuto5_1.Location = new System.Drawing.Point(572, 214);
             this.ChkPInfoStatsAuto5_1.Name = "ChkPInfoStatsAuto5_1";
+            this.ChkPInfoStatsAuto5_1.Size = new System.Drawing.Size(180, 20);
             this.ChkPInfoStatsAuto5_1.TabIndex = 346;
             this.ChkPInfoStatsAuto5_1.Text = "P Info Stats Auto 5 1";
             this.ChkPInfoStatsAuto5_1.UseVisualStyleBackColor = true;
@@ -7281,9 +7494,9 @@ namespace BasketballClient
             // 
             // ChkPInfoStatsAuto5_2
             // 
-            this.ChkPInfoStatsAuto5_2.AutoSize = true;
-            this.ChkPInfoStatsAuto5_2.Location = new System.Drawing.Point(324, 214);
+            this.ChkPInfoStatsAuto5_2.Location = new System.Drawing.Point(8, 240);
             this.ChkPInfoStatsAuto5_2.Name = "ChkPInfoStatsAuto5_2";
+            this.ChkPInfoStatsAuto5_2.Size = new System.Drawing.Size(180, 20);
             this.ChkPInfoStatsAuto5_2.TabIndex = 347;
             this.ChkPInfoStatsAuto5_2.Text = "P Info Stats Auto 5 2";
             this.ChkPInfoStatsAuto5_2.UseVisualStyleBackColor = true;
@@ -7292,7 +7505,7 @@ namespace BasketballClient
             // 
             // BtnPInfoStats3x1On
             // 
-            this.BtnPInfoStats3x1On.Location = new System.Drawing.Point(482, 214);
+            this.BtnPInfoStats3x1On.Location = new System.Drawing.Point(196, 240);
             this.BtnPInfoStats3x1On.Name = "BtnPInfoStats3x1On";
             this.BtnPInfoStats3x1On.Size = new System.Drawing.Size(120, 26);
             this.BtnPInfoStats3x1On.TabIndex = 348;
@@ -7302,7 +7515,7 @@ namespace BasketballClient
             // 
             // BtnPInfoStats3x2On
             // 
-            this.BtnPInfoStats3x2On.Location = new System.Drawing.Point(610, 214);
+            this.BtnPInfoStats3x2On.Location = new System.Drawing.Point(324, 240);
             this.BtnPInfoStats3x2On.Name = "BtnPInfoStats3x2On";
             this.BtnPInfoStats3x2On.Size = new System.Drawing.Size(120, 26);
             this.BtnPInfoStats3x2On.TabIndex = 349;
@@ -7312,7 +7525,7 @@ namespace BasketballClient
             // 
             // BtnPInfoStats4x1On
             // 
-            this.BtnPInfoStats4x1On.Location = new System.Drawing.Point(8, 246);
+            this.BtnPInfoStats4x1On.Location = new System.Drawing.Point(452, 240);
             this.BtnPInfoStats4x1On.Name = "BtnPInfoStats4x1On";
             this.BtnPInfoStats4x1On.Size = new System.Drawing.Size(120, 26);
             this.BtnPInfoStats4x1On.TabIndex = 350;
@@ -7322,7 +7535,7 @@ namespace BasketballClient
             // 
             // BtnPInfoStats4x2On
             // 
-            this.BtnPInfoStats4x2On.Location = new System.Drawing.Point(136, 246);
+            this.BtnPInfoStats4x2On.Location = new System.Drawing.Point(580, 240);
             this.BtnPInfoStats4x2On.Name = "BtnPInfoStats4x2On";
             this.BtnPInfoStats4x2On.Size = new System.Drawing.Size(120, 26);
             this.BtnPInfoStats4x2On.TabIndex = 351;
@@ -7332,7 +7545,7 @@ namespace BasketballClient
             // 
             // BtnPInfoStats5x1On
             // 
-            this.BtnPInfoStats5x1On.Location = new System.Drawing.Point(264, 246);
+            this.BtnPInfoStats5x1On.Location = new System.Drawing.Point(8, 272);
             this.BtnPInfoStats5x1On.Name = "BtnPInfoStats5x1On";
             this.BtnPInfoStats5x1On.Size = new System.Drawing.Size(120, 26);
             this.BtnPInfoStats5x1On.TabIndex = 352;
@@ -7342,7 +7555,7 @@ namespace BasketballClient
             // 
             // BtnPInfoStats5x2On
             // 
-            this.BtnPInfoStats5x2On.Location = new System.Drawing.Point(392, 246);
+            this.BtnPInfoStats5x2On.Location = new System.Drawing.Point(136, 272);
             this.BtnPInfoStats5x2On.Name = "BtnPInfoStats5x2On";
             this.BtnPInfoStats5x2On.Size = new System.Drawing.Size(120, 26);
             this.BtnPInfoStats5x2On.TabIndex = 353;
@@ -7352,7 +7565,7 @@ namespace BasketballClient
             // 
             // BtnPInfoStatsL3Off
             // 
-            this.BtnPInfoStatsL3Off.Location = new System.Drawing.Point(520, 246);
+            this.BtnPInfoStatsL3Off.Location = new System.Drawing.Point(264, 272);
             this.BtnPInfoStatsL3Off.Name = "BtnPInfoStatsL3Off";
             this.BtnPInfoStatsL3Off.Size = new System.Drawing.Size(120, 26);
             this.BtnPInfoStatsL3Off.TabIndex = 354;
@@ -7362,7 +7575,7 @@ namespace BasketballClient
             // 
             // BtnPInfoStatsL3On
             // 
-            this.BtnPInfoStatsL3On.Location = new System.Drawing.Point(648, 246);
+            this.BtnPInfoStatsL3On.Location = new System.Drawing.Point(392, 272);
             this.BtnPInfoStatsL3On.Name = "BtnPInfoStatsL3On";
             this.BtnPInfoStatsL3On.Size = new System.Drawing.Size(120, 26);
             this.BtnPInfoStatsL3On.TabIndex = 355;
@@ -7372,7 +7585,7 @@ namespace BasketballClient
             // 
             // BtnPInfoStatsSlabOff
             // 
-            this.BtnPInfoStatsSlabOff.Location = new System.Drawing.Point(8, 278);
+            this.BtnPInfoStatsSlabOff.Location = new System.Drawing.Point(520, 272);
             this.BtnPInfoStatsSlabOff.Name = "BtnPInfoStatsSlabOff";
             this.BtnPInfoStatsSlabOff.Size = new System.Drawing.Size(120, 26);
             this.BtnPInfoStatsSlabOff.TabIndex = 356;
@@ -7382,7 +7595,7 @@ namespace BasketballClient
             // 
             // BtnPInfoUpdateDFStats
             // 
-            this.BtnPInfoUpdateDFStats.Location = new System.Drawing.Point(136, 278);
+            this.BtnPInfoUpdateDFStats.Location = new System.Drawing.Point(648, 272);
             this.BtnPInfoUpdateDFStats.Name = "BtnPInfoUpdateDFStats";
             this.BtnPInfoUpdateDFStats.Size = new System.Drawing.Size(120, 26);
             this.BtnPInfoUpdateDFStats.TabIndex = 357;
@@ -7450,7 +7663,7 @@ namespace BasketballClient
             this.GrpPInfoStatsSlabs.Controls.Add(this.BtnPInfoUpdateDFStats);
             this.GrpPInfoStatsSlabs.Location = new System.Drawing.Point(8, 151);
             this.GrpPInfoStatsSlabs.Name = "GrpPInfoStatsSlabs";
-            this.GrpPInfoStatsSlabs.Size = new System.Drawing.Size(802, 314);
+            this.GrpPInfoStatsSlabs.Size = new System.Drawing.Size(802, 308);
             this.GrpPInfoStatsSlabs.Text = "P Info Stats Slabs";
             // 
             // TbpgPSLBBio
@@ -7460,7 +7673,7 @@ namespace BasketballClient
             this.TbpgPSLBBio.Location = new System.Drawing.Point(4, 22);
             this.TbpgPSLBBio.Name = "TbpgPSLBBio";
             this.TbpgPSLBBio.Padding = new System.Windows.Forms.Padding(3);
-            this.TbpgPSLBBio.Size = new System.Drawing.Size(822, 475);
+            this.TbpgPSLBBio.Size = new System.Drawing.Size(822, 469);
             this.TbpgPSLBBio.TabIndex = 0;
             this.TbpgPSLBBio.Text = "PSLB Bio";
             this.TbpgPSLBBio.UseVisualStyleBackColor = true;
@@ -7472,7 +7685,7 @@ namespace BasketballClient
             this.TbpgPSLBInfo.Location = new System.Drawing.Point(4, 22);
             this.TbpgPSLBInfo.Name = "TbpgPSLBInfo";
             this.TbpgPSLBInfo.Padding = new System.Windows.Forms.Padding(3);
-            this.TbpgPSLBInfo.Size = new System.Drawing.Size(822, 475);
+            this.TbpgPSLBInfo.Size = new System.Drawing.Size(822, 469);
             this.TbpgPSLBInfo.TabIndex = 1;
             this.TbpgPSLBInfo.Text = "PSLB Info";
             this.TbpgPSLBInfo.UseVisualStyleBackColor = true;
@@ -7487,7 +7700,7 @@ namespace BasketballClient
             this.TbpgPSLBStats.Location = new System.Drawing.Point(4, 22);
             this.TbpgPSLBStats.Name = "TbpgPSLBStats";
             this.TbpgPSLBStats.Padding = new System.Windows.Forms.Padding(3);
-            this.TbpgPSLBStats.Size = new System.Drawing.Size(822, 475);
+            this.TbpgPSLBStats.Size = new System.Drawing.Size(822, 469);
             this.TbpgPSLBStats.TabIndex = 2;
             this.TbpgPSLBStats.Text = "PSLB Stats";
             this.TbpgPSLBStats.UseVisualStyleBackColor = true;
@@ -7499,7 +7712,7 @@ namespace BasketballClient
             this.TabsPlayerSlab.Controls.Add(this.TbpgPSLBStats);
             this.TabsPlayerSlab.Location = new System.Drawing.Point(8, 93);
             this.TabsPlayerSlab.Name = "TabsPlayerSlab";
-            this.TabsPlayerSlab.Size = new System.Drawing.Size(830, 501);
+            this.TabsPlayerSlab.Size = new System.Drawing.Size(830, 495);
             this.TabsPlayerSlab.TabIndex = 358;
             // 
             // GrpPlayerInfo
@@ -7519,13 +7732,14 @@ namespace BasketballClient
             this.GrpPlayerInfo.Controls.Add(this.TabsPlayerSlab);
             this.GrpPlayerInfo.Location = new System.Drawing.Point(8, 212);
             this.GrpPlayerInfo.Name = "GrpPlayerInfo";
-            this.GrpPlayerInfo.Size = new System.Drawing.Size(850, 604);
+            this.GrpPlayerInfo.Size = new System.Drawing.Size(850, 598);
             this.GrpPlayerInfo.Text = "Player Info";
             // 
             // label249
             // 
-            this.label249.AutoSize = true;
+            this.label249.AutoEllipsis = true;
             this.label249.Location = new System.Drawing.Point(8, 6);
+            this.label249.Size = new System.Drawing.Size(150, 15);
             this.label249.Name = "label249";
             this.label249.Text = "Line Ups Sponsor";
             // 
@@ -7552,8 +7766,9 @@ namespace BasketballClient
             // 
             // label250
             // 
-            this.label250.AutoSize = true;
+            this.label250.AutoEllipsis = true;
             this.label250.Location = new System.Drawing.Point(482, 6);
+            this.label250.Size = new System.Drawing.Size(150, 15);
             this.label250.Name = "label250";
             this.label250.Text = "Lineups Subtitle";
             // 
@@ -7566,8 +7781,9 @@ namespace BasketballClient
             // 
             // label251
             // 
-            this.label251.AutoSize = true;
+            this.label251.AutoEllipsis = true;
             this.label251.Location = new System.Drawing.Point(640, 6);
+            this.label251.Size = new System.Drawing.Size(150, 15);
             this.label251.Name = "label251";
             this.label251.Text = "Lineups Title";
             // 
@@ -7628,8 +7844,9 @@ namespace BasketballClient
             // 
             // label252
             // 
-            this.label252.AutoSize = true;
+            this.label252.AutoEllipsis = true;
             this.label252.Location = new System.Drawing.Point(8, 6);
+            this.label252.Size = new System.Drawing.Size(150, 15);
             this.label252.Name = "label252";
             this.label252.Text = "H Line Ups Sponsor";
             // 
@@ -7649,8 +7866,9 @@ namespace BasketballClient
             // 
             // label253
             // 
-            this.label253.AutoSize = true;
+            this.label253.AutoEllipsis = true;
             this.label253.Location = new System.Drawing.Point(324, 6);
+            this.label253.Size = new System.Drawing.Size(150, 15);
             this.label253.Name = "label253";
             this.label253.Text = "H Defense Title";
             // 
@@ -7663,8 +7881,9 @@ namespace BasketballClient
             // 
             // label254
             // 
-            this.label254.AutoSize = true;
+            this.label254.AutoEllipsis = true;
             this.label254.Location = new System.Drawing.Point(482, 6);
+            this.label254.Size = new System.Drawing.Size(150, 15);
             this.label254.Name = "label254";
             this.label254.Text = "H Offense Title";
             // 
@@ -7677,8 +7896,9 @@ namespace BasketballClient
             // 
             // label255
             // 
-            this.label255.AutoSize = true;
+            this.label255.AutoEllipsis = true;
             this.label255.Location = new System.Drawing.Point(640, 6);
+            this.label255.Size = new System.Drawing.Size(150, 15);
             this.label255.Name = "label255";
             this.label255.Text = "H Specials Title";
             // 
@@ -7691,34 +7911,34 @@ namespace BasketballClient
             // 
             // ChkHDfcUseSmallSlab
             // 
-            this.ChkHDfcUseSmallSlab.AutoSize = true;
             this.ChkHDfcUseSmallSlab.Location = new System.Drawing.Point(8, 49);
             this.ChkHDfcUseSmallSlab.Name = "ChkHDfcUseSmallSlab";
+            this.ChkHDfcUseSmallSlab.Size = new System.Drawing.Size(180, 20);
             this.ChkHDfcUseSmallSlab.TabIndex = 370;
             this.ChkHDfcUseSmallSlab.Text = "H Dfc Use Small Slab";
             this.ChkHDfcUseSmallSlab.UseVisualStyleBackColor = true;
             // 
             // ChkHOfcUseSmallSlab
             // 
-            this.ChkHOfcUseSmallSlab.AutoSize = true;
-            this.ChkHOfcUseSmallSlab.Location = new System.Drawing.Point(166, 49);
+            this.ChkHOfcUseSmallSlab.Location = new System.Drawing.Point(196, 49);
             this.ChkHOfcUseSmallSlab.Name = "ChkHOfcUseSmallSlab";
+            this.ChkHOfcUseSmallSlab.Size = new System.Drawing.Size(180, 20);
             this.ChkHOfcUseSmallSlab.TabIndex = 371;
             this.ChkHOfcUseSmallSlab.Text = "H Ofc Use Small Slab";
             this.ChkHOfcUseSmallSlab.UseVisualStyleBackColor = true;
             // 
             // ChkHSpcUseSmallSlab
             // 
-            this.ChkHSpcUseSmallSlab.AutoSize = true;
-            this.ChkHSpcUseSmallSlab.Location = new System.Drawing.Point(324, 49);
+            this.ChkHSpcUseSmallSlab.Location = new System.Drawing.Point(384, 49);
             this.ChkHSpcUseSmallSlab.Name = "ChkHSpcUseSmallSlab";
+            this.ChkHSpcUseSmallSlab.Size = new System.Drawing.Size(180, 20);
             this.ChkHSpcUseSmallSlab.TabIndex = 372;
             this.ChkHSpcUseSmallSlab.Text = "H Spc Use Small Slab";
             this.ChkHSpcUseSmallSlab.UseVisualStyleBackColor = true;
             // 
             // BtnHDefenseOn
             // 
-            this.BtnHDefenseOn.Location = new System.Drawing.Point(482, 49);
+            this.BtnHDefenseOn.Location = new System.Drawing.Point(572, 49);
             this.BtnHDefenseOn.Name = "BtnHDefenseOn";
             this.BtnHDefenseOn.Size = new System.Drawing.Size(120, 26);
             this.BtnHDefenseOn.TabIndex = 373;
@@ -7728,7 +7948,7 @@ namespace BasketballClient
             // 
             // BtnHLineUpsOff
             // 
-            this.BtnHLineUpsOff.Location = new System.Drawing.Point(610, 49);
+            this.BtnHLineUpsOff.Location = new System.Drawing.Point(700, 49);
             this.BtnHLineUpsOff.Name = "BtnHLineUpsOff";
             this.BtnHLineUpsOff.Size = new System.Drawing.Size(120, 26);
             this.BtnHLineUpsOff.TabIndex = 374;
@@ -7800,8 +8020,9 @@ namespace BasketballClient
             // 
             // label256
             // 
-            this.label256.AutoSize = true;
+            this.label256.AutoEllipsis = true;
             this.label256.Location = new System.Drawing.Point(8, 6);
+            this.label256.Size = new System.Drawing.Size(150, 15);
             this.label256.Name = "label256";
             this.label256.Text = "V Line Ups Sponsor";
             // 
@@ -7821,8 +8042,9 @@ namespace BasketballClient
             // 
             // label257
             // 
-            this.label257.AutoSize = true;
+            this.label257.AutoEllipsis = true;
             this.label257.Location = new System.Drawing.Point(324, 6);
+            this.label257.Size = new System.Drawing.Size(150, 15);
             this.label257.Name = "label257";
             this.label257.Text = "V Defense Title";
             // 
@@ -7835,8 +8057,9 @@ namespace BasketballClient
             // 
             // label258
             // 
-            this.label258.AutoSize = true;
+            this.label258.AutoEllipsis = true;
             this.label258.Location = new System.Drawing.Point(482, 6);
+            this.label258.Size = new System.Drawing.Size(150, 15);
             this.label258.Name = "label258";
             this.label258.Text = "V Offense Title";
             // 
@@ -7849,8 +8072,9 @@ namespace BasketballClient
             // 
             // label259
             // 
-            this.label259.AutoSize = true;
+            this.label259.AutoEllipsis = true;
             this.label259.Location = new System.Drawing.Point(640, 6);
+            this.label259.Size = new System.Drawing.Size(150, 15);
             this.label259.Name = "label259";
             this.label259.Text = "V Specials Title";
             // 
@@ -7863,34 +8087,34 @@ namespace BasketballClient
             // 
             // ChkVDfcUseSmallSlab
             // 
-            this.ChkVDfcUseSmallSlab.AutoSize = true;
             this.ChkVDfcUseSmallSlab.Location = new System.Drawing.Point(8, 49);
             this.ChkVDfcUseSmallSlab.Name = "ChkVDfcUseSmallSlab";
+            this.ChkVDfcUseSmallSlab.Size = new System.Drawing.Size(180, 20);
             this.ChkVDfcUseSmallSlab.TabIndex = 384;
             this.ChkVDfcUseSmallSlab.Text = "V Dfc Use Small Slab";
             this.ChkVDfcUseSmallSlab.UseVisualStyleBackColor = true;
             // 
             // ChkVOfcUseSmallSlab
             // 
-            this.ChkVOfcUseSmallSlab.AutoSize = true;
-            this.ChkVOfcUseSmallSlab.Location = new System.Drawing.Point(166, 49);
+            this.ChkVOfcUseSmallSlab.Location = new System.Drawing.Point(196, 49);
             this.ChkVOfcUseSmallSlab.Name = "ChkVOfcUseSmallSlab";
+            this.ChkVOfcUseSmallSlab.Size = new System.Drawing.Size(180, 20);
             this.ChkVOfcUseSmallSlab.TabIndex = 385;
             this.ChkVOfcUseSmallSlab.Text = "V Ofc Use Small Slab";
             this.ChkVOfcUseSmallSlab.UseVisualStyleBackColor = true;
             // 
             // ChkVSpcUseSmallSlab
             // 
-            this.ChkVSpcUseSmallSlab.AutoSize = true;
-            this.ChkVSpcUseSmallSlab.Location = new System.Drawing.Point(324, 49);
+            this.ChkVSpcUseSmallSlab.Location = new System.Drawing.Point(384, 49);
             this.ChkVSpcUseSmallSlab.Name = "ChkVSpcUseSmallSlab";
+            this.ChkVSpcUseSmallSlab.Size = new System.Drawing.Size(180, 20);
             this.ChkVSpcUseSmallSlab.TabIndex = 386;
             this.ChkVSpcUseSmallSlab.Text = "V Spc Use Small Slab";
             this.ChkVSpcUseSmallSlab.UseVisualStyleBackColor = true;
             // 
             // BtnVDefenseOn
             // 
-            this.BtnVDefenseOn.Location = new System.Drawing.Point(482, 49);
+            this.BtnVDefenseOn.Location = new System.Drawing.Point(572, 49);
             this.BtnVDefenseOn.Name = "BtnVDefenseOn";
             this.BtnVDefenseOn.Size = new System.Drawing.Size(120, 26);
             this.BtnVDefenseOn.TabIndex = 387;
@@ -7900,7 +8124,7 @@ namespace BasketballClient
             // 
             // BtnVLineUpsOff
             // 
-            this.BtnVLineUpsOff.Location = new System.Drawing.Point(610, 49);
+            this.BtnVLineUpsOff.Location = new System.Drawing.Point(700, 49);
             this.BtnVLineUpsOff.Name = "BtnVLineUpsOff";
             this.BtnVLineUpsOff.Size = new System.Drawing.Size(120, 26);
             this.BtnVLineUpsOff.TabIndex = 388;
@@ -7985,7 +8209,7 @@ namespace BasketballClient
             this.TbpgLnupBoth.Location = new System.Drawing.Point(4, 22);
             this.TbpgLnupBoth.Name = "TbpgLnupBoth";
             this.TbpgLnupBoth.Padding = new System.Windows.Forms.Padding(3);
-            this.TbpgLnupBoth.Size = new System.Drawing.Size(804, 397);
+            this.TbpgLnupBoth.Size = new System.Drawing.Size(832, 397);
             this.TbpgLnupBoth.TabIndex = 0;
             this.TbpgLnupBoth.Text = "Lnup Both";
             this.TbpgLnupBoth.UseVisualStyleBackColor = true;
@@ -8011,7 +8235,7 @@ namespace BasketballClient
             this.TbpgLnupHome.Location = new System.Drawing.Point(4, 22);
             this.TbpgLnupHome.Name = "TbpgLnupHome";
             this.TbpgLnupHome.Padding = new System.Windows.Forms.Padding(3);
-            this.TbpgLnupHome.Size = new System.Drawing.Size(804, 397);
+            this.TbpgLnupHome.Size = new System.Drawing.Size(832, 397);
             this.TbpgLnupHome.TabIndex = 1;
             this.TbpgLnupHome.Text = "Lnup Home";
             this.TbpgLnupHome.UseVisualStyleBackColor = true;
@@ -8037,7 +8261,7 @@ namespace BasketballClient
             this.TbpgLnupVisitor.Location = new System.Drawing.Point(4, 22);
             this.TbpgLnupVisitor.Name = "TbpgLnupVisitor";
             this.TbpgLnupVisitor.Padding = new System.Windows.Forms.Padding(3);
-            this.TbpgLnupVisitor.Size = new System.Drawing.Size(804, 397);
+            this.TbpgLnupVisitor.Size = new System.Drawing.Size(832, 397);
             this.TbpgLnupVisitor.TabIndex = 2;
             this.TbpgLnupVisitor.Text = "Lnup Visitor";
             this.TbpgLnupVisitor.UseVisualStyleBackColor = true;
@@ -8049,7 +8273,7 @@ namespace BasketballClient
             this.TabsLineUps.Controls.Add(this.TbpgLnupVisitor);
             this.TabsLineUps.Location = new System.Drawing.Point(8, 6);
             this.TabsLineUps.Name = "TabsLineUps";
-            this.TabsLineUps.Size = new System.Drawing.Size(812, 423);
+            this.TabsLineUps.Size = new System.Drawing.Size(840, 423);
             this.TabsLineUps.TabIndex = 394;
             // 
             // GrdTeamStatsGroup
@@ -8081,8 +8305,9 @@ namespace BasketballClient
             // 
             // label260
             // 
-            this.label260.AutoSize = true;
+            this.label260.AutoEllipsis = true;
             this.label260.Location = new System.Drawing.Point(8, 18);
+            this.label260.Size = new System.Drawing.Size(150, 15);
             this.label260.Name = "label260";
             this.label260.Text = "Team Stats Home";
             // 
@@ -8096,8 +8321,9 @@ namespace BasketballClient
             // 
             // label261
             // 
-            this.label261.AutoSize = true;
+            this.label261.AutoEllipsis = true;
             this.label261.Location = new System.Drawing.Point(166, 18);
+            this.label261.Size = new System.Drawing.Size(150, 15);
             this.label261.Name = "label261";
             this.label261.Text = "Team Stats Visitor";
             // 
@@ -8220,8 +8446,9 @@ namespace BasketballClient
             // 
             // label262
             // 
-            this.label262.AutoSize = true;
+            this.label262.AutoEllipsis = true;
             this.label262.Location = new System.Drawing.Point(8, 18);
+            this.label262.Size = new System.Drawing.Size(150, 15);
             this.label262.Name = "label262";
             this.label262.Text = "Plyr Comp 2 Img 1";
             // 
@@ -8236,8 +8463,9 @@ namespace BasketballClient
             // 
             // label263
             // 
-            this.label263.AutoSize = true;
+            this.label263.AutoEllipsis = true;
             this.label263.Location = new System.Drawing.Point(166, 18);
+            this.label263.Size = new System.Drawing.Size(150, 15);
             this.label263.Name = "label263";
             this.label263.Text = "Plyr Comp 2 Name 1";
             // 
@@ -8251,8 +8479,9 @@ namespace BasketballClient
             // 
             // label264
             // 
-            this.label264.AutoSize = true;
+            this.label264.AutoEllipsis = true;
             this.label264.Location = new System.Drawing.Point(324, 18);
+            this.label264.Size = new System.Drawing.Size(150, 15);
             this.label264.Name = "label264";
             this.label264.Text = "Plyr Comp 2 Num 1";
             // 
@@ -8268,8 +8497,9 @@ namespace BasketballClient
             // 
             // label265
             // 
-            this.label265.AutoSize = true;
+            this.label265.AutoEllipsis = true;
             this.label265.Location = new System.Drawing.Point(482, 18);
+            this.label265.Size = new System.Drawing.Size(150, 15);
             this.label265.Name = "label265";
             this.label265.Text = "Plyr Comp 2 Pos 1";
             // 
@@ -8283,8 +8513,9 @@ namespace BasketballClient
             // 
             // label266
             // 
-            this.label266.AutoSize = true;
+            this.label266.AutoEllipsis = true;
             this.label266.Location = new System.Drawing.Point(640, 18);
+            this.label266.Size = new System.Drawing.Size(150, 15);
             this.label266.Name = "label266";
             this.label266.Text = "Plyr Comp 2 Team 1";
             // 
@@ -8315,8 +8546,9 @@ namespace BasketballClient
             // 
             // label267
             // 
-            this.label267.AutoSize = true;
+            this.label267.AutoEllipsis = true;
             this.label267.Location = new System.Drawing.Point(8, 18);
+            this.label267.Size = new System.Drawing.Size(150, 15);
             this.label267.Name = "label267";
             this.label267.Text = "Plyr Comp 2 Img 2";
             // 
@@ -8331,8 +8563,9 @@ namespace BasketballClient
             // 
             // label268
             // 
-            this.label268.AutoSize = true;
+            this.label268.AutoEllipsis = true;
             this.label268.Location = new System.Drawing.Point(166, 18);
+            this.label268.Size = new System.Drawing.Size(150, 15);
             this.label268.Name = "label268";
             this.label268.Text = "Plyr Comp 2 Name 2";
             // 
@@ -8346,8 +8579,9 @@ namespace BasketballClient
             // 
             // label269
             // 
-            this.label269.AutoSize = true;
+            this.label269.AutoEllipsis = true;
             this.label269.Location = new System.Drawing.Point(324, 18);
+            this.label269.Size = new System.Drawing.Size(150, 15);
             this.label269.Name = "label269";
             this.label269.Text = "Plyr Comp 2 Num 2";
             // 
@@ -8363,8 +8597,9 @@ namespace BasketballClient
             // 
             // label270
             // 
-            this.label270.AutoSize = true;
+            this.label270.AutoEllipsis = true;
             this.label270.Location = new System.Drawing.Point(482, 18);
+            this.label270.Size = new System.Drawing.Size(150, 15);
             this.label270.Name = "label270";
             this.label270.Text = "Plyr Comp 2 Pos 2";
             // 
@@ -8378,8 +8613,9 @@ namespace BasketballClient
             // 
             // label271
             // 
-            this.label271.AutoSize = true;
+            this.label271.AutoEllipsis = true;
             this.label271.Location = new System.Drawing.Point(640, 18);
+            this.label271.Size = new System.Drawing.Size(150, 15);
             this.label271.Name = "label271";
             this.label271.Text = "Plyr Comp 2 Team 2";
             // 
@@ -8410,8 +8646,9 @@ namespace BasketballClient
             // 
             // label189
             // 
-            this.label189.AutoSize = true;
+            this.label189.AutoEllipsis = true;
             this.label189.Location = new System.Drawing.Point(8, 18);
+            this.label189.Size = new System.Drawing.Size(150, 15);
             this.label189.Name = "label189";
             this.label189.Text = "Plyr Comp 2 Info Sponsor";
             // 
@@ -8427,8 +8664,9 @@ namespace BasketballClient
             // 
             // label190
             // 
-            this.label190.AutoSize = true;
+            this.label190.AutoEllipsis = true;
             this.label190.Location = new System.Drawing.Point(166, 18);
+            this.label190.Size = new System.Drawing.Size(150, 15);
             this.label190.Name = "label190";
             this.label190.Text = "Plyr Comp 2 Info 1";
             // 
@@ -8443,8 +8681,9 @@ namespace BasketballClient
             // 
             // label191
             // 
-            this.label191.AutoSize = true;
+            this.label191.AutoEllipsis = true;
             this.label191.Location = new System.Drawing.Point(324, 18);
+            this.label191.Size = new System.Drawing.Size(150, 15);
             this.label191.Name = "label191";
             this.label191.Text = "Plyr Comp 2 Info 2";
             // 
@@ -8459,8 +8698,9 @@ namespace BasketballClient
             // 
             // label192
             // 
-            this.label192.AutoSize = true;
+            this.label192.AutoEllipsis = true;
             this.label192.Location = new System.Drawing.Point(482, 18);
+            this.label192.Size = new System.Drawing.Size(150, 15);
             this.label192.Name = "label192";
             this.label192.Text = "Plyr Comp 2 Info 3";
             // 
@@ -8475,8 +8715,9 @@ namespace BasketballClient
             // 
             // label193
             // 
-            this.label193.AutoSize = true;
+            this.label193.AutoEllipsis = true;
             this.label193.Location = new System.Drawing.Point(8, 61);
+            this.label193.Size = new System.Drawing.Size(150, 15);
             this.label193.Name = "label193";
             this.label193.Text = "Plyr Comp 2 Info 4";
             // 
@@ -8491,8 +8732,9 @@ namespace BasketballClient
             // 
             // label168
             // 
-            this.label168.AutoSize = true;
+            this.label168.AutoEllipsis = true;
             this.label168.Location = new System.Drawing.Point(166, 61);
+            this.label168.Size = new System.Drawing.Size(150, 15);
             this.label168.Name = "label168";
             this.label168.Text = "Plyr Comp 2 Info Subtitle";
             // 
@@ -8507,8 +8749,9 @@ namespace BasketballClient
             // 
             // label169
             // 
-            this.label169.AutoSize = true;
+            this.label169.AutoEllipsis = true;
             this.label169.Location = new System.Drawing.Point(324, 61);
+            this.label169.Size = new System.Drawing.Size(150, 15);
             this.label169.Name = "label169";
             this.label169.Text = "Plyr Comp 2 Info Title";
             // 
@@ -8577,8 +8820,9 @@ namespace BasketballClient
             // 
             // label180
             // 
-            this.label180.AutoSize = true;
+            this.label180.AutoEllipsis = true;
             this.label180.Location = new System.Drawing.Point(8, 18);
+            this.label180.Size = new System.Drawing.Size(150, 15);
             this.label180.Name = "label180";
             this.label180.Text = "Plyr Comp 2 Stat 1";
             // 
@@ -8593,8 +8837,9 @@ namespace BasketballClient
             // 
             // label181
             // 
-            this.label181.AutoSize = true;
+            this.label181.AutoEllipsis = true;
             this.label181.Location = new System.Drawing.Point(166, 18);
+            this.label181.Size = new System.Drawing.Size(150, 15);
             this.label181.Name = "label181";
             this.label181.Text = "Plyr Comp 2 Stat 2";
             // 
@@ -8609,8 +8854,9 @@ namespace BasketballClient
             // 
             // label182
             // 
-            this.label182.AutoSize = true;
+            this.label182.AutoEllipsis = true;
             this.label182.Location = new System.Drawing.Point(324, 18);
+            this.label182.Size = new System.Drawing.Size(150, 15);
             this.label182.Name = "label182";
             this.label182.Text = "Plyr Comp 2 Stat 3";
             // 
@@ -8625,8 +8871,9 @@ namespace BasketballClient
             // 
             // label185
             // 
-            this.label185.AutoSize = true;
+            this.label185.AutoEllipsis = true;
             this.label185.Location = new System.Drawing.Point(482, 18);
+            this.label185.Size = new System.Drawing.Size(150, 15);
             this.label185.Name = "label185";
             this.label185.Text = "Plyr Comp 2 Stat 4";
             // 
@@ -8641,8 +8888,9 @@ namespace BasketballClient
             // 
             // label187
             // 
-            this.label187.AutoSize = true;
+            this.label187.AutoEllipsis = true;
             this.label187.Location = new System.Drawing.Point(8, 61);
+            this.label187.Size = new System.Drawing.Size(150, 15);
             this.label187.Name = "label187";
             this.label187.Text = "Plyr Comp 2 Stats Sponsor";
             // 
@@ -8658,8 +8906,9 @@ namespace BasketballClient
             // 
             // label188
             // 
-            this.label188.AutoSize = true;
+            this.label188.AutoEllipsis = true;
             this.label188.Location = new System.Drawing.Point(166, 61);
+            this.label188.Size = new System.Drawing.Size(150, 15);
             this.label188.Name = "label188";
             this.label188.Text = "Plyr Comp 2 Stat 1 P1";
             // 
@@ -8674,8 +8923,9 @@ namespace BasketballClient
             // 
             // label184
             // 
-            this.label184.AutoSize = true;
+            this.label184.AutoEllipsis = true;
             this.label184.Location = new System.Drawing.Point(324, 61);
+            this.label184.Size = new System.Drawing.Size(150, 15);
             this.label184.Name = "label184";
             this.label184.Text = "Plyr Comp 2 Stat 1 P2";
             // 
@@ -8690,8 +8940,9 @@ namespace BasketballClient
             // 
             // label186
             // 
-            this.label186.AutoSize = true;
+            this.label186.AutoEllipsis = true;
             this.label186.Location = new System.Drawing.Point(482, 61);
+            this.label186.Size = new System.Drawing.Size(150, 15);
             this.label186.Name = "label186";
             this.label186.Text = "Plyr Comp 2 Stat 2 P1";
             // 
@@ -8706,8 +8957,9 @@ namespace BasketballClient
             // 
             // label272
             // 
-            this.label272.AutoSize = true;
+            this.label272.AutoEllipsis = true;
             this.label272.Location = new System.Drawing.Point(8, 104);
+            this.label272.Size = new System.Drawing.Size(150, 15);
             this.label272.Name = "label272";
             this.label272.Text = "Plyr Comp 2 Stat 2 P2";
             // 
@@ -8722,8 +8974,9 @@ namespace BasketballClient
             // 
             // label273
             // 
-            this.label273.AutoSize = true;
+            this.label273.AutoEllipsis = true;
             this.label273.Location = new System.Drawing.Point(166, 104);
+            this.label273.Size = new System.Drawing.Size(150, 15);
             this.label273.Name = "label273";
             this.label273.Text = "Plyr Comp 2 Stat 3 P1";
             // 
@@ -8738,8 +8991,9 @@ namespace BasketballClient
             // 
             // label274
             // 
-            this.label274.AutoSize = true;
+            this.label274.AutoEllipsis = true;
             this.label274.Location = new System.Drawing.Point(324, 104);
+            this.label274.Size = new System.Drawing.Size(150, 15);
             this.label274.Name = "label274";
             this.label274.Text = "Plyr Comp 2 Stat 3 P2";
             // 
@@ -8754,8 +9008,9 @@ namespace BasketballClient
             // 
             // label275
             // 
-            this.label275.AutoSize = true;
+            this.label275.AutoEllipsis = true;
             this.label275.Location = new System.Drawing.Point(482, 104);
+            this.label275.Size = new System.Drawing.Size(150, 15);
             this.label275.Name = "label275";
             this.label275.Text = "Plyr Comp 2 Stat 4 P1";
             // 
@@ -8770,8 +9025,9 @@ namespace BasketballClient
             // 
             // label276
             // 
-            this.label276.AutoSize = true;
+            this.label276.AutoEllipsis = true;
             this.label276.Location = new System.Drawing.Point(8, 146);
+            this.label276.Size = new System.Drawing.Size(150, 15);
             this.label276.Name = "label276";
             this.label276.Text = "Plyr Comp 2 Stat 4 P2";
             // 
@@ -8786,8 +9042,9 @@ namespace BasketballClient
             // 
             // label277
             // 
-            this.label277.AutoSize = true;
+            this.label277.AutoEllipsis = true;
             this.label277.Location = new System.Drawing.Point(166, 146);
+            this.label277.Size = new System.Drawing.Size(150, 15);
             this.label277.Name = "label277";
             this.label277.Text = "Plyr Comp 2 Stats Subtitle";
             // 
@@ -8802,8 +9059,9 @@ namespace BasketballClient
             // 
             // label278
             // 
-            this.label278.AutoSize = true;
+            this.label278.AutoEllipsis = true;
             this.label278.Location = new System.Drawing.Point(324, 146);
+            this.label278.Size = new System.Drawing.Size(150, 15);
             this.label278.Name = "label278";
             this.label278.Text = "Plyr Comp 2 Stats Title";
             // 
@@ -8818,9 +9076,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp2StatAuto1P1
             // 
-            this.ChkPlyrComp2StatAuto1P1.AutoSize = true;
             this.ChkPlyrComp2StatAuto1P1.Location = new System.Drawing.Point(482, 146);
             this.ChkPlyrComp2StatAuto1P1.Name = "ChkPlyrComp2StatAuto1P1";
+            this.ChkPlyrComp2StatAuto1P1.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp2StatAuto1P1.TabIndex = 438;
             this.ChkPlyrComp2StatAuto1P1.Text = "Plyr Comp 2 Stat Auto 1 P1";
             this.ChkPlyrComp2StatAuto1P1.UseVisualStyleBackColor = true;
@@ -8829,9 +9087,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp2StatAuto1P2
             // 
-            this.ChkPlyrComp2StatAuto1P2.AutoSize = true;
             this.ChkPlyrComp2StatAuto1P2.Location = new System.Drawing.Point(8, 188);
             this.ChkPlyrComp2StatAuto1P2.Name = "ChkPlyrComp2StatAuto1P2";
+            this.ChkPlyrComp2StatAuto1P2.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp2StatAuto1P2.TabIndex = 439;
             this.ChkPlyrComp2StatAuto1P2.Text = "Plyr Comp 2 Stat Auto 1 P2";
             this.ChkPlyrComp2StatAuto1P2.UseVisualStyleBackColor = true;
@@ -8840,9 +9098,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp2StatAuto2P1
             // 
-            this.ChkPlyrComp2StatAuto2P1.AutoSize = true;
-            this.ChkPlyrComp2StatAuto2P1.Location = new System.Drawing.Point(166, 188);
+            this.ChkPlyrComp2StatAuto2P1.Location = new System.Drawing.Point(196, 188);
             this.ChkPlyrComp2StatAuto2P1.Name = "ChkPlyrComp2StatAuto2P1";
+            this.ChkPlyrComp2StatAuto2P1.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp2StatAuto2P1.TabIndex = 440;
             this.ChkPlyrComp2StatAuto2P1.Text = "Plyr Comp 2 Stat Auto 2 P1";
             this.ChkPlyrComp2StatAuto2P1.UseVisualStyleBackColor = true;
@@ -8851,9 +9109,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp2StatAuto2P2
             // 
-            this.ChkPlyrComp2StatAuto2P2.AutoSize = true;
-            this.ChkPlyrComp2StatAuto2P2.Location = new System.Drawing.Point(324, 188);
+            this.ChkPlyrComp2StatAuto2P2.Location = new System.Drawing.Point(384, 188);
             this.ChkPlyrComp2StatAuto2P2.Name = "ChkPlyrComp2StatAuto2P2";
+            this.ChkPlyrComp2StatAuto2P2.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp2StatAuto2P2.TabIndex = 441;
             this.ChkPlyrComp2StatAuto2P2.Text = "Plyr Comp 2 Stat Auto 2 P2";
             this.ChkPlyrComp2StatAuto2P2.UseVisualStyleBackColor = true;
@@ -8862,9 +9120,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp2StatAuto3P1
             // 
-            this.ChkPlyrComp2StatAuto3P1.AutoSize = true;
-            this.ChkPlyrComp2StatAuto3P1.Location = new System.Drawing.Point(482, 188);
+            this.ChkPlyrComp2StatAuto3P1.Location = new System.Drawing.Point(572, 188);
             this.ChkPlyrComp2StatAuto3P1.Name = "ChkPlyrComp2StatAuto3P1";
+            this.ChkPlyrComp2StatAuto3P1.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp2StatAuto3P1.TabIndex = 442;
             this.ChkPlyrComp2StatAuto3P1.Text = "Plyr Comp 2 Stat Auto 3 P1";
             this.ChkPlyrComp2StatAuto3P1.UseVisualStyleBackColor = true;
@@ -8873,9 +9131,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp2StatAuto3P2
             // 
-            this.ChkPlyrComp2StatAuto3P2.AutoSize = true;
             this.ChkPlyrComp2StatAuto3P2.Location = new System.Drawing.Point(8, 214);
             this.ChkPlyrComp2StatAuto3P2.Name = "ChkPlyrComp2StatAuto3P2";
+            this.ChkPlyrComp2StatAuto3P2.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp2StatAuto3P2.TabIndex = 443;
             this.ChkPlyrComp2StatAuto3P2.Text = "Plyr Comp 2 Stat Auto 3 P2";
             this.ChkPlyrComp2StatAuto3P2.UseVisualStyleBackColor = true;
@@ -8884,9 +9142,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp2StatAuto4P1
             // 
-            this.ChkPlyrComp2StatAuto4P1.AutoSize = true;
-            this.ChkPlyrComp2StatAuto4P1.Location = new System.Drawing.Point(166, 214);
+            this.ChkPlyrComp2StatAuto4P1.Location = new System.Drawing.Point(196, 214);
             this.ChkPlyrComp2StatAuto4P1.Name = "ChkPlyrComp2StatAuto4P1";
+            this.ChkPlyrComp2StatAuto4P1.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp2StatAuto4P1.TabIndex = 444;
             this.ChkPlyrComp2StatAuto4P1.Text = "Plyr Comp 2 Stat Auto 4 P1";
             this.ChkPlyrComp2StatAuto4P1.UseVisualStyleBackColor = true;
@@ -8895,9 +9153,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp2StatAuto4P2
             // 
-            this.ChkPlyrComp2StatAuto4P2.AutoSize = true;
-            this.ChkPlyrComp2StatAuto4P2.Location = new System.Drawing.Point(324, 214);
+            this.ChkPlyrComp2StatAuto4P2.Location = new System.Drawing.Point(384, 214);
             this.ChkPlyrComp2StatAuto4P2.Name = "ChkPlyrComp2StatAuto4P2";
+            this.ChkPlyrComp2StatAuto4P2.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp2StatAuto4P2.TabIndex = 445;
             this.ChkPlyrComp2StatAuto4P2.Text = "Plyr Comp 2 Stat Auto 4 P2";
             this.ChkPlyrComp2StatAuto4P2.UseVisualStyleBackColor = true;
@@ -8906,7 +9164,7 @@ namespace BasketballClient
             // 
             // BtnPlyrComp2Stats3On
             // 
-            this.BtnPlyrComp2Stats3On.Location = new System.Drawing.Point(482, 214);
+            this.BtnPlyrComp2Stats3On.Location = new System.Drawing.Point(572, 214);
             this.BtnPlyrComp2Stats3On.Name = "BtnPlyrComp2Stats3On";
             this.BtnPlyrComp2Stats3On.Size = new System.Drawing.Size(120, 26);
             this.BtnPlyrComp2Stats3On.TabIndex = 446;
@@ -8916,7 +9174,7 @@ namespace BasketballClient
             // 
             // BtnPlyrComp2Stats4On
             // 
-            this.BtnPlyrComp2Stats4On.Location = new System.Drawing.Point(610, 214);
+            this.BtnPlyrComp2Stats4On.Location = new System.Drawing.Point(8, 246);
             this.BtnPlyrComp2Stats4On.Name = "BtnPlyrComp2Stats4On";
             this.BtnPlyrComp2Stats4On.Size = new System.Drawing.Size(120, 26);
             this.BtnPlyrComp2Stats4On.TabIndex = 447;
@@ -8926,7 +9184,7 @@ namespace BasketballClient
             // 
             // BtnPlyrComp2StatsOff
             // 
-            this.BtnPlyrComp2StatsOff.Location = new System.Drawing.Point(8, 246);
+            this.BtnPlyrComp2StatsOff.Location = new System.Drawing.Point(136, 246);
             this.BtnPlyrComp2StatsOff.Name = "BtnPlyrComp2StatsOff";
             this.BtnPlyrComp2StatsOff.Size = new System.Drawing.Size(120, 26);
             this.BtnPlyrComp2StatsOff.TabIndex = 448;
@@ -8936,7 +9194,7 @@ namespace BasketballClient
             // 
             // BtnPlyrComp2UpdateDFStats
             // 
-            this.BtnPlyrComp2UpdateDFStats.Location = new System.Drawing.Point(136, 246);
+            this.BtnPlyrComp2UpdateDFStats.Location = new System.Drawing.Point(264, 246);
             this.BtnPlyrComp2UpdateDFStats.Name = "BtnPlyrComp2UpdateDFStats";
             this.BtnPlyrComp2UpdateDFStats.Size = new System.Drawing.Size(120, 26);
             this.BtnPlyrComp2UpdateDFStats.TabIndex = 449;
@@ -8990,7 +9248,7 @@ namespace BasketballClient
             this.GrpPlyrComp2Stats.Controls.Add(this.BtnPlyrComp2UpdateDFStats);
             this.GrpPlyrComp2Stats.Location = new System.Drawing.Point(8, 6);
             this.GrpPlyrComp2Stats.Name = "GrpPlyrComp2Stats";
-            this.GrpPlyrComp2Stats.Size = new System.Drawing.Size(742, 282);
+            this.GrpPlyrComp2Stats.Size = new System.Drawing.Size(764, 282);
             this.GrpPlyrComp2Stats.Text = "Plyr Comp 2 Stats";
             // 
             // TbpgPlyrComp2Info
@@ -9000,7 +9258,7 @@ namespace BasketballClient
             this.TbpgPlyrComp2Info.Location = new System.Drawing.Point(4, 22);
             this.TbpgPlyrComp2Info.Name = "TbpgPlyrComp2Info";
             this.TbpgPlyrComp2Info.Padding = new System.Windows.Forms.Padding(3);
-            this.TbpgPlyrComp2Info.Size = new System.Drawing.Size(762, 298);
+            this.TbpgPlyrComp2Info.Size = new System.Drawing.Size(784, 298);
             this.TbpgPlyrComp2Info.TabIndex = 0;
             this.TbpgPlyrComp2Info.Text = "Plyr Comp 2 Info";
             this.TbpgPlyrComp2Info.UseVisualStyleBackColor = true;
@@ -9012,7 +9270,7 @@ namespace BasketballClient
             this.TbpgPlyrComp2Stats.Location = new System.Drawing.Point(4, 22);
             this.TbpgPlyrComp2Stats.Name = "TbpgPlyrComp2Stats";
             this.TbpgPlyrComp2Stats.Padding = new System.Windows.Forms.Padding(3);
-            this.TbpgPlyrComp2Stats.Size = new System.Drawing.Size(762, 298);
+            this.TbpgPlyrComp2Stats.Size = new System.Drawing.Size(784, 298);
             this.TbpgPlyrComp2Stats.TabIndex = 1;
             this.TbpgPlyrComp2Stats.Text = "Plyr Comp 2 Stats";
             this.TbpgPlyrComp2Stats.UseVisualStyleBackColor = true;
@@ -9023,7 +9281,7 @@ namespace BasketballClient
             this.TabsPlyrComp2.Controls.Add(this.TbpgPlyrComp2Stats);
             this.TabsPlyrComp2.Location = new System.Drawing.Point(8, 354);
             this.TabsPlyrComp2.Name = "TabsPlyrComp2";
-            this.TabsPlyrComp2.Size = new System.Drawing.Size(770, 324);
+            this.TabsPlyrComp2.Size = new System.Drawing.Size(792, 324);
             this.TabsPlyrComp2.TabIndex = 450;
             // 
             // GrdPlyrComp3
@@ -9056,8 +9314,9 @@ namespace BasketballClient
             // 
             // label279
             // 
-            this.label279.AutoSize = true;
+            this.label279.AutoEllipsis = true;
             this.label279.Location = new System.Drawing.Point(8, 18);
+            this.label279.Size = new System.Drawing.Size(150, 15);
             this.label279.Name = "label279";
             this.label279.Text = "Plyr Comp 3 Img 1";
             // 
@@ -9072,8 +9331,9 @@ namespace BasketballClient
             // 
             // label280
             // 
-            this.label280.AutoSize = true;
+            this.label280.AutoEllipsis = true;
             this.label280.Location = new System.Drawing.Point(166, 18);
+            this.label280.Size = new System.Drawing.Size(150, 15);
             this.label280.Name = "label280";
             this.label280.Text = "Plyr Comp 3 Name 1";
             // 
@@ -9087,8 +9347,9 @@ namespace BasketballClient
             // 
             // label281
             // 
-            this.label281.AutoSize = true;
+            this.label281.AutoEllipsis = true;
             this.label281.Location = new System.Drawing.Point(324, 18);
+            this.label281.Size = new System.Drawing.Size(150, 15);
             this.label281.Name = "label281";
             this.label281.Text = "Plyr Comp 3 Num 1";
             // 
@@ -9104,8 +9365,9 @@ namespace BasketballClient
             // 
             // label6
             // 
-            this.label6.AutoSize = true;
+            this.label6.AutoEllipsis = true;
             this.label6.Location = new System.Drawing.Point(482, 18);
+            this.label6.Size = new System.Drawing.Size(150, 15);
             this.label6.Name = "label6";
             this.label6.Text = "Plyr Comp 3 Pos 1";
             // 
@@ -9119,8 +9381,9 @@ namespace BasketballClient
             // 
             // label10
             // 
-            this.label10.AutoSize = true;
+            this.label10.AutoEllipsis = true;
             this.label10.Location = new System.Drawing.Point(640, 18);
+            this.label10.Size = new System.Drawing.Size(150, 15);
             this.label10.Name = "label10";
             this.label10.Text = "Plyr Comp 3 Team 1";
             // 
@@ -9151,8 +9414,9 @@ namespace BasketballClient
             // 
             // label36
             // 
-            this.label36.AutoSize = true;
+            this.label36.AutoEllipsis = true;
             this.label36.Location = new System.Drawing.Point(8, 18);
+            this.label36.Size = new System.Drawing.Size(150, 15);
             this.label36.Name = "label36";
             this.label36.Text = "Plyr Comp 3 Img 2";
             // 
@@ -9167,8 +9431,9 @@ namespace BasketballClient
             // 
             // label47
             // 
-            this.label47.AutoSize = true;
+            this.label47.AutoEllipsis = true;
             this.label47.Location = new System.Drawing.Point(166, 18);
+            this.label47.Size = new System.Drawing.Size(150, 15);
             this.label47.Name = "label47";
             this.label47.Text = "Plyr Comp 3 Name 2";
             // 
@@ -9182,8 +9447,9 @@ namespace BasketballClient
             // 
             // label39
             // 
-            this.label39.AutoSize = true;
+            this.label39.AutoEllipsis = true;
             this.label39.Location = new System.Drawing.Point(324, 18);
+            this.label39.Size = new System.Drawing.Size(150, 15);
             this.label39.Name = "label39";
             this.label39.Text = "Plyr Comp 3 Num 2";
             // 
@@ -9199,8 +9465,9 @@ namespace BasketballClient
             // 
             // label38
             // 
-            this.label38.AutoSize = true;
+            this.label38.AutoEllipsis = true;
             this.label38.Location = new System.Drawing.Point(482, 18);
+            this.label38.Size = new System.Drawing.Size(150, 15);
             this.label38.Name = "label38";
             this.label38.Text = "Plyr Comp 3 Pos 2";
             // 
@@ -9214,8 +9481,9 @@ namespace BasketballClient
             // 
             // label37
             // 
-            this.label37.AutoSize = true;
+            this.label37.AutoEllipsis = true;
             this.label37.Location = new System.Drawing.Point(640, 18);
+            this.label37.Size = new System.Drawing.Size(150, 15);
             this.label37.Name = "label37";
             this.label37.Text = "Plyr Comp 3 Team 2";
             // 
@@ -9246,8 +9514,9 @@ namespace BasketballClient
             // 
             // label40
             // 
-            this.label40.AutoSize = true;
+            this.label40.AutoEllipsis = true;
             this.label40.Location = new System.Drawing.Point(8, 18);
+            this.label40.Size = new System.Drawing.Size(150, 15);
             this.label40.Name = "label40";
             this.label40.Text = "Plyr Comp 3 Img 3";
             // 
@@ -9262,8 +9531,9 @@ namespace BasketballClient
             // 
             // label41
             // 
-            this.label41.AutoSize = true;
+            this.label41.AutoEllipsis = true;
             this.label41.Location = new System.Drawing.Point(166, 18);
+            this.label41.Size = new System.Drawing.Size(150, 15);
             this.label41.Name = "label41";
             this.label41.Text = "Plyr Comp 3 Name 3";
             // 
@@ -9277,8 +9547,9 @@ namespace BasketballClient
             // 
             // label42
             // 
-            this.label42.AutoSize = true;
+            this.label42.AutoEllipsis = true;
             this.label42.Location = new System.Drawing.Point(324, 18);
+            this.label42.Size = new System.Drawing.Size(150, 15);
             this.label42.Name = "label42";
             this.label42.Text = "Plyr Comp 3 Num 3";
             // 
@@ -9294,8 +9565,9 @@ namespace BasketballClient
             // 
             // label43
             // 
-            this.label43.AutoSize = true;
+            this.label43.AutoEllipsis = true;
             this.label43.Location = new System.Drawing.Point(482, 18);
+            this.label43.Size = new System.Drawing.Size(150, 15);
             this.label43.Name = "label43";
             this.label43.Text = "Plyr Comp 3 Pos 3";
             // 
@@ -9309,8 +9581,9 @@ namespace BasketballClient
             // 
             // label46
             // 
-            this.label46.AutoSize = true;
+            this.label46.AutoEllipsis = true;
             this.label46.Location = new System.Drawing.Point(640, 18);
+            this.label46.Size = new System.Drawing.Size(150, 15);
             this.label46.Name = "label46";
             this.label46.Text = "Plyr Comp 3 Team 3";
             // 
@@ -9341,8 +9614,9 @@ namespace BasketballClient
             // 
             // label45
             // 
-            this.label45.AutoSize = true;
+            this.label45.AutoEllipsis = true;
             this.label45.Location = new System.Drawing.Point(8, 18);
+            this.label45.Size = new System.Drawing.Size(150, 15);
             this.label45.Name = "label45";
             this.label45.Text = "Plyr Comp 3 Info Sponsor";
             // 
@@ -9358,8 +9632,9 @@ namespace BasketballClient
             // 
             // label51
             // 
-            this.label51.AutoSize = true;
+            this.label51.AutoEllipsis = true;
             this.label51.Location = new System.Drawing.Point(166, 18);
+            this.label51.Size = new System.Drawing.Size(150, 15);
             this.label51.Name = "label51";
             this.label51.Text = "Plyr Comp 3 Info 1";
             // 
@@ -9374,8 +9649,9 @@ namespace BasketballClient
             // 
             // label49
             // 
-            this.label49.AutoSize = true;
+            this.label49.AutoEllipsis = true;
             this.label49.Location = new System.Drawing.Point(324, 18);
+            this.label49.Size = new System.Drawing.Size(150, 15);
             this.label49.Name = "label49";
             this.label49.Text = "Plyr Comp 3 Info 2";
             // 
@@ -9390,8 +9666,9 @@ namespace BasketballClient
             // 
             // label50
             // 
-            this.label50.AutoSize = true;
+            this.label50.AutoEllipsis = true;
             this.label50.Location = new System.Drawing.Point(482, 18);
+            this.label50.Size = new System.Drawing.Size(150, 15);
             this.label50.Name = "label50";
             this.label50.Text = "Plyr Comp 3 Info 3";
             // 
@@ -9406,8 +9683,9 @@ namespace BasketballClient
             // 
             // label48
             // 
-            this.label48.AutoSize = true;
+            this.label48.AutoEllipsis = true;
             this.label48.Location = new System.Drawing.Point(8, 61);
+            this.label48.Size = new System.Drawing.Size(150, 15);
             this.label48.Name = "label48";
             this.label48.Text = "Plyr Comp 3 Info 4";
             // 
@@ -9422,8 +9700,9 @@ namespace BasketballClient
             // 
             // label283
             // 
-            this.label283.AutoSize = true;
+            this.label283.AutoEllipsis = true;
             this.label283.Location = new System.Drawing.Point(166, 61);
+            this.label283.Size = new System.Drawing.Size(150, 15);
             this.label283.Name = "label283";
             this.label283.Text = "Plyr Comp 3 Info Subtitle";
             // 
@@ -9438,8 +9717,9 @@ namespace BasketballClient
             // 
             // label59
             // 
-            this.label59.AutoSize = true;
+            this.label59.AutoEllipsis = true;
             this.label59.Location = new System.Drawing.Point(324, 61);
+            this.label59.Size = new System.Drawing.Size(150, 15);
             this.label59.Name = "label59";
             this.label59.Text = "Plyr Comp 3 Info Title";
             // 
@@ -9508,8 +9788,9 @@ namespace BasketballClient
             // 
             // label58
             // 
-            this.label58.AutoSize = true;
+            this.label58.AutoEllipsis = true;
             this.label58.Location = new System.Drawing.Point(8, 18);
+            this.label58.Size = new System.Drawing.Size(150, 15);
             this.label58.Name = "label58";
             this.label58.Text = "Plyr Comp 3 Stat 1";
             // 
@@ -9524,8 +9805,9 @@ namespace BasketballClient
             // 
             // label52
             // 
-            this.label52.AutoSize = true;
+            this.label52.AutoEllipsis = true;
             this.label52.Location = new System.Drawing.Point(166, 18);
+            this.label52.Size = new System.Drawing.Size(150, 15);
             this.label52.Name = "label52";
             this.label52.Text = "Plyr Comp 3 Stat 2";
             // 
@@ -9540,8 +9822,9 @@ namespace BasketballClient
             // 
             // label286
             // 
-            this.label286.AutoSize = true;
+            this.label286.AutoEllipsis = true;
             this.label286.Location = new System.Drawing.Point(324, 18);
+            this.label286.Size = new System.Drawing.Size(150, 15);
             this.label286.Name = "label286";
             this.label286.Text = "Plyr Comp 3 Stat 3";
             // 
@@ -9556,8 +9839,9 @@ namespace BasketballClient
             // 
             // label287
             // 
-            this.label287.AutoSize = true;
+            this.label287.AutoEllipsis = true;
             this.label287.Location = new System.Drawing.Point(482, 18);
+            this.label287.Size = new System.Drawing.Size(150, 15);
             this.label287.Name = "label287";
             this.label287.Text = "Plyr Comp 3 Stat 4";
             // 
@@ -9572,8 +9856,9 @@ namespace BasketballClient
             // 
             // label284
             // 
-            this.label284.AutoSize = true;
+            this.label284.AutoEllipsis = true;
             this.label284.Location = new System.Drawing.Point(8, 61);
+            this.label284.Size = new System.Drawing.Size(150, 15);
             this.label284.Name = "label284";
             this.label284.Text = "Plyr Comp 3 Stats Sponsor";
             // 
@@ -9589,8 +9874,9 @@ namespace BasketballClient
             // 
             // label285
             // 
-            this.label285.AutoSize = true;
+            this.label285.AutoEllipsis = true;
             this.label285.Location = new System.Drawing.Point(166, 61);
+            this.label285.Size = new System.Drawing.Size(150, 15);
             this.label285.Name = "label285";
             this.label285.Text = "Plyr Comp 3 Stat 1 P1";
             // 
@@ -9605,8 +9891,9 @@ namespace BasketballClient
             // 
             // label288
             // 
-            this.label288.AutoSize = true;
+            this.label288.AutoEllipsis = true;
             this.label288.Location = new System.Drawing.Point(324, 61);
+            this.label288.Size = new System.Drawing.Size(150, 15);
             this.label288.Name = "label288";
             this.label288.Text = "Plyr Comp 3 Stat 1 P2";
             // 
@@ -9621,8 +9908,9 @@ namespace BasketballClient
             // 
             // label289
             // 
-            this.label289.AutoSize = true;
+            this.label289.AutoEllipsis = true;
             this.label289.Location = new System.Drawing.Point(482, 61);
+            this.label289.Size = new System.Drawing.Size(150, 15);
             this.label289.Name = "label289";
             this.label289.Text = "Plyr Comp 3 Stat 1 P3";
             // 
@@ -9637,8 +9925,9 @@ namespace BasketballClient
             // 
             // label290
             // 
-            this.label290.AutoSize = true;
+            this.label290.AutoEllipsis = true;
             this.label290.Location = new System.Drawing.Point(8, 104);
+            this.label290.Size = new System.Drawing.Size(150, 15);
             this.label290.Name = "label290";
             this.label290.Text = "Plyr Comp 3 Stat 2 P1";
             // 
@@ -9653,8 +9942,9 @@ namespace BasketballClient
             // 
             // label292
             // 
-            this.label292.AutoSize = true;
+            this.label292.AutoEllipsis = true;
             this.label292.Location = new System.Drawing.Point(166, 104);
+            this.label292.Size = new System.Drawing.Size(150, 15);
             this.label292.Name = "label292";
             this.label292.Text = "Plyr Comp 3 Stat 2 P2";
             // 
@@ -9669,8 +9959,9 @@ namespace BasketballClient
             // 
             // label291
             // 
-            this.label291.AutoSize = true;
+            this.label291.AutoEllipsis = true;
             this.label291.Location = new System.Drawing.Point(324, 104);
+            this.label291.Size = new System.Drawing.Size(150, 15);
             this.label291.Name = "label291";
             this.label291.Text = "Plyr Comp 3 Stat 2 P3";
             // 
@@ -9685,8 +9976,9 @@ namespace BasketballClient
             // 
             // label293
             // 
-            this.label293.AutoSize = true;
+            this.label293.AutoEllipsis = true;
             this.label293.Location = new System.Drawing.Point(482, 104);
+            this.label293.Size = new System.Drawing.Size(150, 15);
             this.label293.Name = "label293";
             this.label293.Text = "Plyr Comp 3 Stat 3 P1";
             // 
@@ -9701,8 +9993,9 @@ namespace BasketballClient
             // 
             // label300
             // 
-            this.label300.AutoSize = true;
+            this.label300.AutoEllipsis = true;
             this.label300.Location = new System.Drawing.Point(8, 146);
+            this.label300.Size = new System.Drawing.Size(150, 15);
             this.label300.Name = "label300";
             this.label300.Text = "Plyr Comp 3 Stat 3 P2";
             // 
@@ -9717,8 +10010,9 @@ namespace BasketballClient
             // 
             // label294
             // 
-            this.label294.AutoSize = true;
+            this.label294.AutoEllipsis = true;
             this.label294.Location = new System.Drawing.Point(166, 146);
+            this.label294.Size = new System.Drawing.Size(150, 15);
             this.label294.Name = "label294";
             this.label294.Text = "Plyr Comp 3 Stat 3 P3";
             // 
@@ -9733,8 +10027,9 @@ namespace BasketballClient
             // 
             // label295
             // 
-            this.label295.AutoSize = true;
+            this.label295.AutoEllipsis = true;
             this.label295.Location = new System.Drawing.Point(324, 146);
+            this.label295.Size = new System.Drawing.Size(150, 15);
             this.label295.Name = "label295";
             this.label295.Text = "Plyr Comp 3 Stat 4 P1";
             // 
@@ -9749,8 +10044,9 @@ namespace BasketballClient
             // 
             // label296
             // 
-            this.label296.AutoSize = true;
+            this.label296.AutoEllipsis = true;
             this.label296.Location = new System.Drawing.Point(482, 146);
+            this.label296.Size = new System.Drawing.Size(150, 15);
             this.label296.Name = "label296";
             this.label296.Text = "Plyr Comp 3 Stat 4 P2";
             // 
@@ -9765,8 +10061,9 @@ namespace BasketballClient
             // 
             // label297
             // 
-            this.label297.AutoSize = true;
+            this.label297.AutoEllipsis = true;
             this.label297.Location = new System.Drawing.Point(8, 188);
+            this.label297.Size = new System.Drawing.Size(150, 15);
             this.label297.Name = "label297";
             this.label297.Text = "Plyr Comp 3 Stat 4 P3";
             // 
@@ -9781,8 +10078,9 @@ namespace BasketballClient
             // 
             // label298
             // 
-            this.label298.AutoSize = true;
+            this.label298.AutoEllipsis = true;
             this.label298.Location = new System.Drawing.Point(166, 188);
+            this.label298.Size = new System.Drawing.Size(150, 15);
             this.label298.Name = "label298";
             this.label298.Text = "Plyr Comp 3 Stats Subtitle";
             // 
@@ -9797,8 +10095,9 @@ namespace BasketballClient
             // 
             // label299
             // 
-            this.label299.AutoSize = true;
+            this.label299.AutoEllipsis = true;
             this.label299.Location = new System.Drawing.Point(324, 188);
+            this.label299.Size = new System.Drawing.Size(150, 15);
             this.label299.Name = "label299";
             this.label299.Text = "Plyr Comp 3 Stats Title";
             // 
@@ -9813,9 +10112,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp3StatAuto1P1
             // 
-            this.ChkPlyrComp3StatAuto1P1.AutoSize = true;
             this.ChkPlyrComp3StatAuto1P1.Location = new System.Drawing.Point(482, 188);
             this.ChkPlyrComp3StatAuto1P1.Name = "ChkPlyrComp3StatAuto1P1";
+            this.ChkPlyrComp3StatAuto1P1.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp3StatAuto1P1.TabIndex = 496;
             this.ChkPlyrComp3StatAuto1P1.Text = "Plyr Comp 3 Stat Auto 1 P1";
             this.ChkPlyrComp3StatAuto1P1.UseVisualStyleBackColor = true;
@@ -9824,9 +10123,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp3StatAuto1P2
             // 
-            this.ChkPlyrComp3StatAuto1P2.AutoSize = true;
             this.ChkPlyrComp3StatAuto1P2.Location = new System.Drawing.Point(8, 230);
             this.ChkPlyrComp3StatAuto1P2.Name = "ChkPlyrComp3StatAuto1P2";
+            this.ChkPlyrComp3StatAuto1P2.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp3StatAuto1P2.TabIndex = 497;
             this.ChkPlyrComp3StatAuto1P2.Text = "Plyr Comp 3 Stat Auto 1 P2";
             this.ChkPlyrComp3StatAuto1P2.UseVisualStyleBackColor = true;
@@ -9835,9 +10134,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp3StatAuto1P3
             // 
-            this.ChkPlyrComp3StatAuto1P3.AutoSize = true;
-            this.ChkPlyrComp3StatAuto1P3.Location = new System.Drawing.Point(166, 230);
+            this.ChkPlyrComp3StatAuto1P3.Location = new System.Drawing.Point(196, 230);
             this.ChkPlyrComp3StatAuto1P3.Name = "ChkPlyrComp3StatAuto1P3";
+            this.ChkPlyrComp3StatAuto1P3.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp3StatAuto1P3.TabIndex = 498;
             this.ChkPlyrComp3StatAuto1P3.Text = "Plyr Comp 3 Stat Auto 1 P3";
             this.ChkPlyrComp3StatAuto1P3.UseVisualStyleBackColor = true;
@@ -9846,9 +10145,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp3StatAuto2P1
             // 
-            this.ChkPlyrComp3StatAuto2P1.AutoSize = true;
-            this.ChkPlyrComp3StatAuto2P1.Location = new System.Drawing.Point(324, 230);
+            this.ChkPlyrComp3StatAuto2P1.Location = new System.Drawing.Point(384, 230);
             this.ChkPlyrComp3StatAuto2P1.Name = "ChkPlyrComp3StatAuto2P1";
+            this.ChkPlyrComp3StatAuto2P1.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp3StatAuto2P1.TabIndex = 499;
             this.ChkPlyrComp3StatAuto2P1.Text = "Plyr Comp 3 Stat Auto 2 P1";
             this.ChkPlyrComp3StatAuto2P1.UseVisualStyleBackColor = true;
@@ -9857,9 +10156,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp3StatAuto2P2
             // 
-            this.ChkPlyrComp3StatAuto2P2.AutoSize = true;
-            this.ChkPlyrComp3StatAuto2P2.Location = new System.Drawing.Point(482, 230);
+            this.ChkPlyrComp3StatAuto2P2.Location = new System.Drawing.Point(572, 230);
             this.ChkPlyrComp3StatAuto2P2.Name = "ChkPlyrComp3StatAuto2P2";
+            this.ChkPlyrComp3StatAuto2P2.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp3StatAuto2P2.TabIndex = 500;
             this.ChkPlyrComp3StatAuto2P2.Text = "Plyr Comp 3 Stat Auto 2 P2";
             this.ChkPlyrComp3StatAuto2P2.UseVisualStyleBackColor = true;
@@ -9868,9 +10167,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp3StatAuto2P3
             // 
-            this.ChkPlyrComp3StatAuto2P3.AutoSize = true;
             this.ChkPlyrComp3StatAuto2P3.Location = new System.Drawing.Point(8, 256);
             this.ChkPlyrComp3StatAuto2P3.Name = "ChkPlyrComp3StatAuto2P3";
+            this.ChkPlyrComp3StatAuto2P3.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp3StatAuto2P3.TabIndex = 501;
             this.ChkPlyrComp3StatAuto2P3.Text = "Plyr Comp 3 Stat Auto 2 P3";
             this.ChkPlyrComp3StatAuto2P3.UseVisualStyleBackColor = true;
@@ -9879,9 +10178,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp3StatAuto3P1
             // 
-            this.ChkPlyrComp3StatAuto3P1.AutoSize = true;
-            this.ChkPlyrComp3StatAuto3P1.Location = new System.Drawing.Point(166, 256);
+            this.ChkPlyrComp3StatAuto3P1.Location = new System.Drawing.Point(196, 256);
             this.ChkPlyrComp3StatAuto3P1.Name = "ChkPlyrComp3StatAuto3P1";
+            this.ChkPlyrComp3StatAuto3P1.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp3StatAuto3P1.TabIndex = 502;
             this.ChkPlyrComp3StatAuto3P1.Text = "Plyr Comp 3 Stat Auto 3 P1";
             this.ChkPlyrComp3StatAuto3P1.UseVisualStyleBackColor = true;
@@ -9890,9 +10189,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp3StatAuto3P2
             // 
-            this.ChkPlyrComp3StatAuto3P2.AutoSize = true;
-            this.ChkPlyrComp3StatAuto3P2.Location = new System.Drawing.Point(324, 256);
+            this.ChkPlyrComp3StatAuto3P2.Location = new System.Drawing.Point(384, 256);
             this.ChkPlyrComp3StatAuto3P2.Name = "ChkPlyrComp3StatAuto3P2";
+            this.ChkPlyrComp3StatAuto3P2.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp3StatAuto3P2.TabIndex = 503;
             this.ChkPlyrComp3StatAuto3P2.Text = "Plyr Comp 3 Stat Auto 3 P2";
             this.ChkPlyrComp3StatAuto3P2.UseVisualStyleBackColor = true;
@@ -9901,9 +10200,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp3StatAuto3P3
             // 
-            this.ChkPlyrComp3StatAuto3P3.AutoSize = true;
-            this.ChkPlyrComp3StatAuto3P3.Location = new System.Drawing.Point(482, 256);
+            this.ChkPlyrComp3StatAuto3P3.Location = new System.Drawing.Point(572, 256);
             this.ChkPlyrComp3StatAuto3P3.Name = "ChkPlyrComp3StatAuto3P3";
+            this.ChkPlyrComp3StatAuto3P3.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp3StatAuto3P3.TabIndex = 504;
             this.ChkPlyrComp3StatAuto3P3.Text = "Plyr Comp 3 Stat Auto 3 P3";
             this.ChkPlyrComp3StatAuto3P3.UseVisualStyleBackColor = true;
@@ -9912,9 +10211,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp3StatAuto4P1
             // 
-            this.ChkPlyrComp3StatAuto4P1.AutoSize = true;
             this.ChkPlyrComp3StatAuto4P1.Location = new System.Drawing.Point(8, 282);
             this.ChkPlyrComp3StatAuto4P1.Name = "ChkPlyrComp3StatAuto4P1";
+            this.ChkPlyrComp3StatAuto4P1.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp3StatAuto4P1.TabIndex = 505;
             this.ChkPlyrComp3StatAuto4P1.Text = "Plyr Comp 3 Stat Auto 4 P1";
             this.ChkPlyrComp3StatAuto4P1.UseVisualStyleBackColor = true;
@@ -9923,9 +10222,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp3StatAuto4P2
             // 
-            this.ChkPlyrComp3StatAuto4P2.AutoSize = true;
-            this.ChkPlyrComp3StatAuto4P2.Location = new System.Drawing.Point(166, 282);
+            this.ChkPlyrComp3StatAuto4P2.Location = new System.Drawing.Point(196, 282);
             this.ChkPlyrComp3StatAuto4P2.Name = "ChkPlyrComp3StatAuto4P2";
+            this.ChkPlyrComp3StatAuto4P2.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp3StatAuto4P2.TabIndex = 506;
             this.ChkPlyrComp3StatAuto4P2.Text = "Plyr Comp 3 Stat Auto 4 P2";
             this.ChkPlyrComp3StatAuto4P2.UseVisualStyleBackColor = true;
@@ -9934,9 +10233,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp3StatAuto4P3
             // 
-            this.ChkPlyrComp3StatAuto4P3.AutoSize = true;
-            this.ChkPlyrComp3StatAuto4P3.Location = new System.Drawing.Point(324, 282);
+            this.ChkPlyrComp3StatAuto4P3.Location = new System.Drawing.Point(384, 282);
             this.ChkPlyrComp3StatAuto4P3.Name = "ChkPlyrComp3StatAuto4P3";
+            this.ChkPlyrComp3StatAuto4P3.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp3StatAuto4P3.TabIndex = 507;
             this.ChkPlyrComp3StatAuto4P3.Text = "Plyr Comp 3 Stat Auto 4 P3";
             this.ChkPlyrComp3StatAuto4P3.UseVisualStyleBackColor = true;
@@ -9945,7 +10244,7 @@ namespace BasketballClient
             // 
             // BtnPlyrComp3Stats3On
             // 
-            this.BtnPlyrComp3Stats3On.Location = new System.Drawing.Point(482, 282);
+            this.BtnPlyrComp3Stats3On.Location = new System.Drawing.Point(572, 282);
             this.BtnPlyrComp3Stats3On.Name = "BtnPlyrComp3Stats3On";
             this.BtnPlyrComp3Stats3On.Size = new System.Drawing.Size(120, 26);
             this.BtnPlyrComp3Stats3On.TabIndex = 508;
@@ -9955,7 +10254,7 @@ namespace BasketballClient
             // 
             // BtnPlyrComp3Stats4On
             // 
-            this.BtnPlyrComp3Stats4On.Location = new System.Drawing.Point(610, 282);
+            this.BtnPlyrComp3Stats4On.Location = new System.Drawing.Point(8, 314);
             this.BtnPlyrComp3Stats4On.Name = "BtnPlyrComp3Stats4On";
             this.BtnPlyrComp3Stats4On.Size = new System.Drawing.Size(120, 26);
             this.BtnPlyrComp3Stats4On.TabIndex = 509;
@@ -9965,7 +10264,7 @@ namespace BasketballClient
             // 
             // BtnPlyrComp3StatsOff
             // 
-            this.BtnPlyrComp3StatsOff.Location = new System.Drawing.Point(8, 314);
+            this.BtnPlyrComp3StatsOff.Location = new System.Drawing.Point(136, 314);
             this.BtnPlyrComp3StatsOff.Name = "BtnPlyrComp3StatsOff";
             this.BtnPlyrComp3StatsOff.Size = new System.Drawing.Size(120, 26);
             this.BtnPlyrComp3StatsOff.TabIndex = 510;
@@ -9975,7 +10274,7 @@ namespace BasketballClient
             // 
             // BtnPlyrComp3UpdateDFStats
             // 
-            this.BtnPlyrComp3UpdateDFStats.Location = new System.Drawing.Point(136, 314);
+            this.BtnPlyrComp3UpdateDFStats.Location = new System.Drawing.Point(264, 314);
             this.BtnPlyrComp3UpdateDFStats.Name = "BtnPlyrComp3UpdateDFStats";
             this.BtnPlyrComp3UpdateDFStats.Size = new System.Drawing.Size(120, 26);
             this.BtnPlyrComp3UpdateDFStats.TabIndex = 511;
@@ -10041,7 +10340,7 @@ namespace BasketballClient
             this.GrpPlyrComp3Stats.Controls.Add(this.BtnPlyrComp3UpdateDFStats);
             this.GrpPlyrComp3Stats.Location = new System.Drawing.Point(8, 6);
             this.GrpPlyrComp3Stats.Name = "GrpPlyrComp3Stats";
-            this.GrpPlyrComp3Stats.Size = new System.Drawing.Size(742, 350);
+            this.GrpPlyrComp3Stats.Size = new System.Drawing.Size(764, 350);
             this.GrpPlyrComp3Stats.Text = "Plyr Comp 3 Stats";
             // 
             // TbpgPlyrComp3Info
@@ -10051,7 +10350,7 @@ namespace BasketballClient
             this.TbpgPlyrComp3Info.Location = new System.Drawing.Point(4, 22);
             this.TbpgPlyrComp3Info.Name = "TbpgPlyrComp3Info";
             this.TbpgPlyrComp3Info.Padding = new System.Windows.Forms.Padding(3);
-            this.TbpgPlyrComp3Info.Size = new System.Drawing.Size(762, 366);
+            this.TbpgPlyrComp3Info.Size = new System.Drawing.Size(784, 366);
             this.TbpgPlyrComp3Info.TabIndex = 0;
             this.TbpgPlyrComp3Info.Text = "Plyr Comp 3 Info";
             this.TbpgPlyrComp3Info.UseVisualStyleBackColor = true;
@@ -10063,7 +10362,7 @@ namespace BasketballClient
             this.TbpgPlyrComp3Stats.Location = new System.Drawing.Point(4, 22);
             this.TbpgPlyrComp3Stats.Name = "TbpgPlyrComp3Stats";
             this.TbpgPlyrComp3Stats.Padding = new System.Windows.Forms.Padding(3);
-            this.TbpgPlyrComp3Stats.Size = new System.Drawing.Size(762, 366);
+            this.TbpgPlyrComp3Stats.Size = new System.Drawing.Size(784, 366);
             this.TbpgPlyrComp3Stats.TabIndex = 1;
             this.TbpgPlyrComp3Stats.Text = "Plyr Comp 3 Stats";
             this.TbpgPlyrComp3Stats.UseVisualStyleBackColor = true;
@@ -10074,7 +10373,7 @@ namespace BasketballClient
             this.TabsPlyrComp3.Controls.Add(this.TbpgPlyrComp3Stats);
             this.TabsPlyrComp3.Location = new System.Drawing.Point(8, 425);
             this.TabsPlyrComp3.Name = "TabsPlyrComp3";
-            this.TabsPlyrComp3.Size = new System.Drawing.Size(770, 392);
+            this.TabsPlyrComp3.Size = new System.Drawing.Size(792, 392);
             this.TabsPlyrComp3.TabIndex = 512;
             // 
             // GrdPlyrComp4
@@ -10107,8 +10406,9 @@ namespace BasketballClient
             // 
             // label302
             // 
-            this.label302.AutoSize = true;
+            this.label302.AutoEllipsis = true;
             this.label302.Location = new System.Drawing.Point(8, 18);
+            this.label302.Size = new System.Drawing.Size(150, 15);
             this.label302.Name = "label302";
             this.label302.Text = "Plyr Comp 4 Img 1";
             // 
@@ -10123,8 +10423,9 @@ namespace BasketballClient
             // 
             // label303
             // 
-            this.label303.AutoSize = true;
+            this.label303.AutoEllipsis = true;
             this.label303.Location = new System.Drawing.Point(166, 18);
+            this.label303.Size = new System.Drawing.Size(150, 15);
             this.label303.Name = "label303";
             this.label303.Text = "Plyr Comp 4 Name 1";
             // 
@@ -10138,8 +10439,9 @@ namespace BasketballClient
             // 
             // label304
             // 
-            this.label304.AutoSize = true;
+            this.label304.AutoEllipsis = true;
             this.label304.Location = new System.Drawing.Point(324, 18);
+            this.label304.Size = new System.Drawing.Size(150, 15);
             this.label304.Name = "label304";
             this.label304.Text = "Plyr Comp 4 Num 1";
             // 
@@ -10155,8 +10457,9 @@ namespace BasketballClient
             // 
             // label305
             // 
-            this.label305.AutoSize = true;
+            this.label305.AutoEllipsis = true;
             this.label305.Location = new System.Drawing.Point(482, 18);
+            this.label305.Size = new System.Drawing.Size(150, 15);
             this.label305.Name = "label305";
             this.label305.Text = "Plyr Comp 4 Pos 1";
             // 
@@ -10170,8 +10473,9 @@ namespace BasketballClient
             // 
             // label306
             // 
-            this.label306.AutoSize = true;
+            this.label306.AutoEllipsis = true;
             this.label306.Location = new System.Drawing.Point(640, 18);
+            this.label306.Size = new System.Drawing.Size(150, 15);
             this.label306.Name = "label306";
             this.label306.Text = "Plyr Comp 4 Team 1";
             // 
@@ -10202,8 +10506,9 @@ namespace BasketballClient
             // 
             // label307
             // 
-            this.label307.AutoSize = true;
+            this.label307.AutoEllipsis = true;
             this.label307.Location = new System.Drawing.Point(8, 18);
+            this.label307.Size = new System.Drawing.Size(150, 15);
             this.label307.Name = "label307";
             this.label307.Text = "Plyr Comp 4 Img 2";
             // 
@@ -10218,8 +10523,9 @@ namespace BasketballClient
             // 
             // label308
             // 
-            this.label308.AutoSize = true;
+            this.label308.AutoEllipsis = true;
             this.label308.Location = new System.Drawing.Point(166, 18);
+            this.label308.Size = new System.Drawing.Size(150, 15);
             this.label308.Name = "label308";
             this.label308.Text = "Plyr Comp 4 Name 2";
             // 
@@ -10233,8 +10539,9 @@ namespace BasketballClient
             // 
             // label301
             // 
-            this.label301.AutoSize = true;
+            this.label301.AutoEllipsis = true;
             this.label301.Location = new System.Drawing.Point(324, 18);
+            this.label301.Size = new System.Drawing.Size(150, 15);
             this.label301.Name = "label301";
             this.label301.Text = "Plyr Comp 4 Num 2";
             // 
@@ -10250,8 +10557,9 @@ namespace BasketballClient
             // 
             // label310
             // 
-            this.label310.AutoSize = true;
+            this.label310.AutoEllipsis = true;
             this.label310.Location = new System.Drawing.Point(482, 18);
+            this.label310.Size = new System.Drawing.Size(150, 15);
             this.label310.Name = "label310";
             this.label310.Text = "Plyr Comp 4 Pos 2";
             // 
@@ -10265,8 +10573,9 @@ namespace BasketballClient
             // 
             // label312
             // 
-            this.label312.AutoSize = true;
+            this.label312.AutoEllipsis = true;
             this.label312.Location = new System.Drawing.Point(640, 18);
+            this.label312.Size = new System.Drawing.Size(150, 15);
             this.label312.Name = "label312";
             this.label312.Text = "Plyr Comp 4 Team 2";
             // 
@@ -10297,8 +10606,9 @@ namespace BasketballClient
             // 
             // label282
             // 
-            this.label282.AutoSize = true;
+            this.label282.AutoEllipsis = true;
             this.label282.Location = new System.Drawing.Point(8, 18);
+            this.label282.Size = new System.Drawing.Size(150, 15);
             this.label282.Name = "label282";
             this.label282.Text = "Plyr Comp 4 Img 3";
             // 
@@ -10313,8 +10623,9 @@ namespace BasketballClient
             // 
             // label313
             // 
-            this.label313.AutoSize = true;
+            this.label313.AutoEllipsis = true;
             this.label313.Location = new System.Drawing.Point(166, 18);
+            this.label313.Size = new System.Drawing.Size(150, 15);
             this.label313.Name = "label313";
             this.label313.Text = "Plyr Comp 4 Name 3";
             // 
@@ -10328,8 +10639,9 @@ namespace BasketballClient
             // 
             // label314
             // 
-            this.label314.AutoSize = true;
+            this.label314.AutoEllipsis = true;
             this.label314.Location = new System.Drawing.Point(324, 18);
+            this.label314.Size = new System.Drawing.Size(150, 15);
             this.label314.Name = "label314";
             this.label314.Text = "Plyr Comp 4 Num 3";
             // 
@@ -10345,8 +10657,9 @@ namespace BasketballClient
             // 
             // label315
             // 
-            this.label315.AutoSize = true;
+            this.label315.AutoEllipsis = true;
             this.label315.Location = new System.Drawing.Point(482, 18);
+            this.label315.Size = new System.Drawing.Size(150, 15);
             this.label315.Name = "label315";
             this.label315.Text = "Plyr Comp 4 Pos 3";
             // 
@@ -10360,8 +10673,9 @@ namespace BasketballClient
             // 
             // label316
             // 
-            this.label316.AutoSize = true;
+            this.label316.AutoEllipsis = true;
             this.label316.Location = new System.Drawing.Point(640, 18);
+            this.label316.Size = new System.Drawing.Size(150, 15);
             this.label316.Name = "label316";
             this.label316.Text = "Plyr Comp 4 Team 3";
             // 
@@ -10392,8 +10706,9 @@ namespace BasketballClient
             // 
             // label317
             // 
-            this.label317.AutoSize = true;
+            this.label317.AutoEllipsis = true;
             this.label317.Location = new System.Drawing.Point(8, 18);
+            this.label317.Size = new System.Drawing.Size(150, 15);
             this.label317.Name = "label317";
             this.label317.Text = "Plyr Comp 4 Img 4";
             // 
@@ -10408,8 +10723,9 @@ namespace BasketballClient
             // 
             // label318
             // 
-            this.label318.AutoSize = true;
+            this.label318.AutoEllipsis = true;
             this.label318.Location = new System.Drawing.Point(166, 18);
+            this.label318.Size = new System.Drawing.Size(150, 15);
             this.label318.Name = "label318";
             this.label318.Text = "Plyr Comp 4 Name 4";
             // 
@@ -10423,8 +10739,9 @@ namespace BasketballClient
             // 
             // label319
             // 
-            this.label319.AutoSize = true;
+            this.label319.AutoEllipsis = true;
             this.label319.Location = new System.Drawing.Point(324, 18);
+            this.label319.Size = new System.Drawing.Size(150, 15);
             this.label319.Name = "label319";
             this.label319.Text = "Plyr Comp 4 Num 4";
             // 
@@ -10440,8 +10757,9 @@ namespace BasketballClient
             // 
             // label320
             // 
-            this.label320.AutoSize = true;
+            this.label320.AutoEllipsis = true;
             this.label320.Location = new System.Drawing.Point(482, 18);
+            this.label320.Size = new System.Drawing.Size(150, 15);
             this.label320.Name = "label320";
             this.label320.Text = "Plyr Comp 4 Pos 4";
             // 
@@ -10455,8 +10773,9 @@ namespace BasketballClient
             // 
             // label321
             // 
-            this.label321.AutoSize = true;
+            this.label321.AutoEllipsis = true;
             this.label321.Location = new System.Drawing.Point(640, 18);
+            this.label321.Size = new System.Drawing.Size(150, 15);
             this.label321.Name = "label321";
             this.label321.Text = "Plyr Comp 4 Team 4";
             // 
@@ -10487,8 +10806,9 @@ namespace BasketballClient
             // 
             // label322
             // 
-            this.label322.AutoSize = true;
+            this.label322.AutoEllipsis = true;
             this.label322.Location = new System.Drawing.Point(8, 18);
+            this.label322.Size = new System.Drawing.Size(150, 15);
             this.label322.Name = "label322";
             this.label322.Text = "Plyr Comp 4 Info Sponsor";
             // 
@@ -10504,8 +10824,9 @@ namespace BasketballClient
             // 
             // label323
             // 
-            this.label323.AutoSize = true;
+            this.label323.AutoEllipsis = true;
             this.label323.Location = new System.Drawing.Point(166, 18);
+            this.label323.Size = new System.Drawing.Size(150, 15);
             this.label323.Name = "label323";
             this.label323.Text = "Plyr Comp 4 Info 1";
             // 
@@ -10520,8 +10841,9 @@ namespace BasketballClient
             // 
             // label324
             // 
-            this.label324.AutoSize = true;
+            this.label324.AutoEllipsis = true;
             this.label324.Location = new System.Drawing.Point(324, 18);
+            this.label324.Size = new System.Drawing.Size(150, 15);
             this.label324.Name = "label324";
             this.label324.Text = "Plyr Comp 4 Info 2";
             // 
@@ -10536,8 +10858,9 @@ namespace BasketballClient
             // 
             // label325
             // 
-            this.label325.AutoSize = true;
+            this.label325.AutoEllipsis = true;
             this.label325.Location = new System.Drawing.Point(482, 18);
+            this.label325.Size = new System.Drawing.Size(150, 15);
             this.label325.Name = "label325";
             this.label325.Text = "Plyr Comp 4 Info 3";
             // 
@@ -10552,8 +10875,9 @@ namespace BasketballClient
             // 
             // label326
             // 
-            this.label326.AutoSize = true;
+            this.label326.AutoEllipsis = true;
             this.label326.Location = new System.Drawing.Point(8, 61);
+            this.label326.Size = new System.Drawing.Size(150, 15);
             this.label326.Name = "label326";
             this.label326.Text = "Plyr Comp 4 Info 4";
             // 
@@ -10568,8 +10892,9 @@ namespace BasketballClient
             // 
             // label327
             // 
-            this.label327.AutoSize = true;
+            this.label327.AutoEllipsis = true;
             this.label327.Location = new System.Drawing.Point(166, 61);
+            this.label327.Size = new System.Drawing.Size(150, 15);
             this.label327.Name = "label327";
             this.label327.Text = "Plyr Comp 4 Info Subtitle";
             // 
@@ -10584,8 +10909,9 @@ namespace BasketballClient
             // 
             // label328
             // 
-            this.label328.AutoSize = true;
+            this.label328.AutoEllipsis = true;
             this.label328.Location = new System.Drawing.Point(324, 61);
+            this.label328.Size = new System.Drawing.Size(150, 15);
             this.label328.Name = "label328";
             this.label328.Text = "Plyr Comp 4 Info Title";
             // 
@@ -10654,8 +10980,9 @@ namespace BasketballClient
             // 
             // label343
             // 
-            this.label343.AutoSize = true;
+            this.label343.AutoEllipsis = true;
             this.label343.Location = new System.Drawing.Point(8, 18);
+            this.label343.Size = new System.Drawing.Size(150, 15);
             this.label343.Name = "label343";
             this.label343.Text = "Plyr Comp 4 Stat 1";
             // 
@@ -10670,8 +10997,9 @@ namespace BasketballClient
             // 
             // label345
             // 
-            this.label345.AutoSize = true;
+            this.label345.AutoEllipsis = true;
             this.label345.Location = new System.Drawing.Point(166, 18);
+            this.label345.Size = new System.Drawing.Size(150, 15);
             this.label345.Name = "label345";
             this.label345.Text = "Plyr Comp 4 Stat 2";
             // 
@@ -10686,8 +11014,9 @@ namespace BasketballClient
             // 
             // label346
             // 
-            this.label346.AutoSize = true;
+            this.label346.AutoEllipsis = true;
             this.label346.Location = new System.Drawing.Point(324, 18);
+            this.label346.Size = new System.Drawing.Size(150, 15);
             this.label346.Name = "label346";
             this.label346.Text = "Plyr Comp 4 Stat 3";
             // 
@@ -10702,8 +11031,9 @@ namespace BasketballClient
             // 
             // label347
             // 
-            this.label347.AutoSize = true;
+            this.label347.AutoEllipsis = true;
             this.label347.Location = new System.Drawing.Point(482, 18);
+            this.label347.Size = new System.Drawing.Size(150, 15);
             this.label347.Name = "label347";
             this.label347.Text = "Plyr Comp 4 Stat 4";
             // 
@@ -10718,8 +11048,9 @@ namespace BasketballClient
             // 
             // label348
             // 
-            this.label348.AutoSize = true;
+            this.label348.AutoEllipsis = true;
             this.label348.Location = new System.Drawing.Point(8, 61);
+            this.label348.Size = new System.Drawing.Size(150, 15);
             this.label348.Name = "label348";
             this.label348.Text = "Plyr Comp 4 Stats Sponsor";
             // 
@@ -10735,8 +11066,9 @@ namespace BasketballClient
             // 
             // label349
             // 
-            this.label349.AutoSize = true;
+            this.label349.AutoEllipsis = true;
             this.label349.Location = new System.Drawing.Point(166, 61);
+            this.label349.Size = new System.Drawing.Size(150, 15);
             this.label349.Name = "label349";
             this.label349.Text = "Plyr Comp 4 Stat 1 P1";
             // 
@@ -10751,8 +11083,9 @@ namespace BasketballClient
             // 
             // label350
             // 
-            this.label350.AutoSize = true;
+            this.label350.AutoEllipsis = true;
             this.label350.Location = new System.Drawing.Point(324, 61);
+            this.label350.Size = new System.Drawing.Size(150, 15);
             this.label350.Name = "label350";
             this.label350.Text = "Plyr Comp 4 Stat 1 P2";
             // 
@@ -10767,8 +11100,9 @@ namespace BasketballClient
             // 
             // label351
             // 
-            this.label351.AutoSize = true;
+            this.label351.AutoEllipsis = true;
             this.label351.Location = new System.Drawing.Point(482, 61);
+            this.label351.Size = new System.Drawing.Size(150, 15);
             this.label351.Name = "label351";
             this.label351.Text = "Plyr Comp 4 Stat 1 P3";
             // 
@@ -10783,8 +11117,9 @@ namespace BasketballClient
             // 
             // label352
             // 
-            this.label352.AutoSize = true;
+            this.label352.AutoEllipsis = true;
             this.label352.Location = new System.Drawing.Point(8, 104);
+            this.label352.Size = new System.Drawing.Size(150, 15);
             this.label352.Name = "label352";
             this.label352.Text = "Plyr Comp 4 Stat 1 P4";
             // 
@@ -10799,8 +11134,9 @@ namespace BasketballClient
             // 
             // label329
             // 
-            this.label329.AutoSize = true;
+            this.label329.AutoEllipsis = true;
             this.label329.Location = new System.Drawing.Point(166, 104);
+            this.label329.Size = new System.Drawing.Size(150, 15);
             this.label329.Name = "label329";
             this.label329.Text = "Plyr Comp 4 Stat 2 P1";
             // 
@@ -10815,8 +11151,9 @@ namespace BasketballClient
             // 
             // label309
             // 
-            this.label309.AutoSize = true;
+            this.label309.AutoEllipsis = true;
             this.label309.Location = new System.Drawing.Point(324, 104);
+            this.label309.Size = new System.Drawing.Size(150, 15);
             this.label309.Name = "label309";
             this.label309.Text = "Plyr Comp 4 Stat 2 P2";
             // 
@@ -10831,8 +11168,9 @@ namespace BasketballClient
             // 
             // label311
             // 
-            this.label311.AutoSize = true;
+            this.label311.AutoEllipsis = true;
             this.label311.Location = new System.Drawing.Point(482, 104);
+            this.label311.Size = new System.Drawing.Size(150, 15);
             this.label311.Name = "label311";
             this.label311.Text = "Plyr Comp 4 Stat 2 P3";
             // 
@@ -10847,8 +11185,9 @@ namespace BasketballClient
             // 
             // label337
             // 
-            this.label337.AutoSize = true;
+            this.label337.AutoEllipsis = true;
             this.label337.Location = new System.Drawing.Point(8, 146);
+            this.label337.Size = new System.Drawing.Size(150, 15);
             this.label337.Name = "label337";
             this.label337.Text = "Plyr Comp 4 Stat 2 P4";
             // 
@@ -10863,8 +11202,9 @@ namespace BasketballClient
             // 
             // label336
             // 
-            this.label336.AutoSize = true;
+            this.label336.AutoEllipsis = true;
             this.label336.Location = new System.Drawing.Point(166, 146);
+            this.label336.Size = new System.Drawing.Size(150, 15);
             this.label336.Name = "label336";
             this.label336.Text = "Plyr Comp 4 Stat 3 P1";
             // 
@@ -10879,8 +11219,9 @@ namespace BasketballClient
             // 
             // label332
             // 
-            this.label332.AutoSize = true;
+            this.label332.AutoEllipsis = true;
             this.label332.Location = new System.Drawing.Point(324, 146);
+            this.label332.Size = new System.Drawing.Size(150, 15);
             this.label332.Name = "label332";
             this.label332.Text = "Plyr Comp 4 Stat 3 P2";
             // 
@@ -10895,8 +11236,9 @@ namespace BasketballClient
             // 
             // label331
             // 
-            this.label331.AutoSize = true;
+            this.label331.AutoEllipsis = true;
             this.label331.Location = new System.Drawing.Point(482, 146);
+            this.label331.Size = new System.Drawing.Size(150, 15);
             this.label331.Name = "label331";
             this.label331.Text = "Plyr Comp 4 Stat 3 P3";
             // 
@@ -10911,8 +11253,9 @@ namespace BasketballClient
             // 
             // label330
             // 
-            this.label330.AutoSize = true;
+            this.label330.AutoEllipsis = true;
             this.label330.Location = new System.Drawing.Point(8, 188);
+            this.label330.Size = new System.Drawing.Size(150, 15);
             this.label330.Name = "label330";
             this.label330.Text = "Plyr Comp 4 Stat 3 P4";
             // 
@@ -10927,8 +11270,9 @@ namespace BasketballClient
             // 
             // label335
             // 
-            this.label335.AutoSize = true;
+            this.label335.AutoEllipsis = true;
             this.label335.Location = new System.Drawing.Point(166, 188);
+            this.label335.Size = new System.Drawing.Size(150, 15);
             this.label335.Name = "label335";
             this.label335.Text = "Plyr Comp 4 Stat 4 P1";
             // 
@@ -10943,8 +11287,9 @@ namespace BasketballClient
             // 
             // label339
             // 
-            this.label339.AutoSize = true;
+            this.label339.AutoEllipsis = true;
             this.label339.Location = new System.Drawing.Point(324, 188);
+            this.label339.Size = new System.Drawing.Size(150, 15);
             this.label339.Name = "label339";
             this.label339.Text = "Plyr Comp 4 Stat 4 P2";
             // 
@@ -10959,8 +11304,9 @@ namespace BasketballClient
             // 
             // label338
             // 
-            this.label338.AutoSize = true;
+            this.label338.AutoEllipsis = true;
             this.label338.Location = new System.Drawing.Point(482, 188);
+            this.label338.Size = new System.Drawing.Size(150, 15);
             this.label338.Name = "label338";
             this.label338.Text = "Plyr Comp 4 Stat 4 P3";
             // 
@@ -10975,8 +11321,9 @@ namespace BasketballClient
             // 
             // label334
             // 
-            this.label334.AutoSize = true;
+            this.label334.AutoEllipsis = true;
             this.label334.Location = new System.Drawing.Point(8, 230);
+            this.label334.Size = new System.Drawing.Size(150, 15);
             this.label334.Name = "label334";
             this.label334.Text = "Plyr Comp 4 Stat 4 P4";
             // 
@@ -10991,8 +11338,9 @@ namespace BasketballClient
             // 
             // label333
             // 
-            this.label333.AutoSize = true;
+            this.label333.AutoEllipsis = true;
             this.label333.Location = new System.Drawing.Point(166, 230);
+            this.label333.Size = new System.Drawing.Size(150, 15);
             this.label333.Name = "label333";
             this.label333.Text = "Plyr Comp 4 Stats Subtitle";
             // 
@@ -11007,8 +11355,9 @@ namespace BasketballClient
             // 
             // label340
             // 
-            this.label340.AutoSize = true;
+            this.label340.AutoEllipsis = true;
             this.label340.Location = new System.Drawing.Point(324, 230);
+            this.label340.Size = new System.Drawing.Size(150, 15);
             this.label340.Name = "label340";
             this.label340.Text = "Plyr Comp 4 Stats Title";
             // 
@@ -11023,9 +11372,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp4StatAuto1P1
             // 
-            this.ChkPlyrComp4StatAuto1P1.AutoSize = true;
             this.ChkPlyrComp4StatAuto1P1.Location = new System.Drawing.Point(482, 230);
             this.ChkPlyrComp4StatAuto1P1.Name = "ChkPlyrComp4StatAuto1P1";
+            this.ChkPlyrComp4StatAuto1P1.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp4StatAuto1P1.TabIndex = 567;
             this.ChkPlyrComp4StatAuto1P1.Text = "Plyr Comp 4 Stat Auto 1 P1";
             this.ChkPlyrComp4StatAuto1P1.UseVisualStyleBackColor = true;
@@ -11034,9 +11383,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp4StatAuto1P2
             // 
-            this.ChkPlyrComp4StatAuto1P2.AutoSize = true;
             this.ChkPlyrComp4StatAuto1P2.Location = new System.Drawing.Point(8, 272);
             this.ChkPlyrComp4StatAuto1P2.Name = "ChkPlyrComp4StatAuto1P2";
+            this.ChkPlyrComp4StatAuto1P2.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp4StatAuto1P2.TabIndex = 568;
             this.ChkPlyrComp4StatAuto1P2.Text = "Plyr Comp 4 Stat Auto 1 P2";
             this.ChkPlyrComp4StatAuto1P2.UseVisualStyleBackColor = true;
@@ -11045,9 +11394,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp4StatAuto1P3
             // 
-            this.ChkPlyrComp4StatAuto1P3.AutoSize = true;
-            this.ChkPlyrComp4StatAuto1P3.Location = new System.Drawing.Point(166, 272);
+            this.ChkPlyrComp4StatAuto1P3.Location = new System.Drawing.Point(196, 272);
             this.ChkPlyrComp4StatAuto1P3.Name = "ChkPlyrComp4StatAuto1P3";
+            this.ChkPlyrComp4StatAuto1P3.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp4StatAuto1P3.TabIndex = 569;
             this.ChkPlyrComp4StatAuto1P3.Text = "Plyr Comp 4 Stat Auto 1 P3";
             this.ChkPlyrComp4StatAuto1P3.UseVisualStyleBackColor = true;
@@ -11056,9 +11405,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp4StatAuto1P4
             // 
-            this.ChkPlyrComp4StatAuto1P4.AutoSize = true;
-            this.ChkPlyrComp4StatAuto1P4.Location = new System.Drawing.Point(324, 272);
+            this.ChkPlyrComp4StatAuto1P4.Location = new System.Drawing.Point(384, 272);
             this.ChkPlyrComp4StatAuto1P4.Name = "ChkPlyrComp4StatAuto1P4";
+            this.ChkPlyrComp4StatAuto1P4.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp4StatAuto1P4.TabIndex = 570;
             this.ChkPlyrComp4StatAuto1P4.Text = "Plyr Comp 4 Stat Auto 1 P4";
             this.ChkPlyrComp4StatAuto1P4.UseVisualStyleBackColor = true;
@@ -11067,9 +11416,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp4StatAuto2P1
             // 
-            this.ChkPlyrComp4StatAuto2P1.AutoSize = true;
-            this.ChkPlyrComp4StatAuto2P1.Location = new System.Drawing.Point(482, 272);
+            this.ChkPlyrComp4StatAuto2P1.Location = new System.Drawing.Point(572, 272);
             this.ChkPlyrComp4StatAuto2P1.Name = "ChkPlyrComp4StatAuto2P1";
+            this.ChkPlyrComp4StatAuto2P1.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp4StatAuto2P1.TabIndex = 571;
             this.ChkPlyrComp4StatAuto2P1.Text = "Plyr Comp 4 Stat Auto 2 P1";
             this.ChkPlyrComp4StatAuto2P1.UseVisualStyleBackColor = true;
@@ -11078,9 +11427,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp4StatAuto2P2
             // 
-            this.ChkPlyrComp4StatAuto2P2.AutoSize = true;
             this.ChkPlyrComp4StatAuto2P2.Location = new System.Drawing.Point(8, 298);
             this.ChkPlyrComp4StatAuto2P2.Name = "ChkPlyrComp4StatAuto2P2";
+            this.ChkPlyrComp4StatAuto2P2.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp4StatAuto2P2.TabIndex = 572;
             this.ChkPlyrComp4StatAuto2P2.Text = "Plyr Comp 4 Stat Auto 2 P2";
             this.ChkPlyrComp4StatAuto2P2.UseVisualStyleBackColor = true;
@@ -11089,9 +11438,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp4StatAuto2P3
             // 
-            this.ChkPlyrComp4StatAuto2P3.AutoSize = true;
-            this.ChkPlyrComp4StatAuto2P3.Location = new System.Drawing.Point(166, 298);
+            this.ChkPlyrComp4StatAuto2P3.Location = new System.Drawing.Point(196, 298);
             this.ChkPlyrComp4StatAuto2P3.Name = "ChkPlyrComp4StatAuto2P3";
+            this.ChkPlyrComp4StatAuto2P3.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp4StatAuto2P3.TabIndex = 573;
             this.ChkPlyrComp4StatAuto2P3.Text = "Plyr Comp 4 Stat Auto 2 P3";
             this.ChkPlyrComp4StatAuto2P3.UseVisualStyleBackColor = true;
@@ -11100,9 +11449,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp4StatAuto2P4
             // 
-            this.ChkPlyrComp4StatAuto2P4.AutoSize = true;
-            this.ChkPlyrComp4StatAuto2P4.Location = new System.Drawing.Point(324, 298);
+            this.ChkPlyrComp4StatAuto2P4.Location = new System.Drawing.Point(384, 298);
             this.ChkPlyrComp4StatAuto2P4.Name = "ChkPlyrComp4StatAuto2P4";
+            this.ChkPlyrComp4StatAuto2P4.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp4StatAuto2P4.TabIndex = 574;
             this.ChkPlyrComp4StatAuto2P4.Text = "Plyr Comp 4 Stat Auto 2 P4";
             this.ChkPlyrComp4StatAuto2P4.UseVisualStyleBackColor = true;
@@ -11111,9 +11460,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp4StatAuto3P1
             // 
-            this.ChkPlyrComp4StatAuto3P1.AutoSize = true;
-            this.ChkPlyrComp4StatAuto3P1.Location = new System.Drawing.Point(482, 298);
+            this.ChkPlyrComp4StatAuto3P1.Location = new System.Drawing.Point(572, 298);
             this.ChkPlyrComp4StatAuto3P1.Name = "ChkPlyrComp4StatAuto3P1";
+            this.ChkPlyrComp4StatAuto3P1.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp4StatAuto3P1.TabIndex = 575;
             this.ChkPlyrComp4StatAuto3P1.Text = "Plyr Comp 4 Stat Auto 3 P1";
             this.ChkPlyrComp4StatAuto3P1.UseVisualStyleBackColor = true;
@@ -11122,9 +11471,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp4StatAuto3P2
             // 
-            this.ChkPlyrComp4StatAuto3P2.AutoSize = true;
             this.ChkPlyrComp4StatAuto3P2.Location = new System.Drawing.Point(8, 324);
             this.ChkPlyrComp4StatAuto3P2.Name = "ChkPlyrComp4StatAuto3P2";
+            this.ChkPlyrComp4StatAuto3P2.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp4StatAuto3P2.TabIndex = 576;
             this.ChkPlyrComp4StatAuto3P2.Text = "Plyr Comp 4 Stat Auto 3 P2";
             this.ChkPlyrComp4StatAuto3P2.UseVisualStyleBackColor = true;
@@ -11133,9 +11482,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp4StatAuto3P3
             // 
-            this.ChkPlyrComp4StatAuto3P3.AutoSize = true;
-            this.ChkPlyrComp4StatAuto3P3.Location = new System.Drawing.Point(166, 324);
+            this.ChkPlyrComp4StatAuto3P3.Location = new System.Drawing.Point(196, 324);
             this.ChkPlyrComp4StatAuto3P3.Name = "ChkPlyrComp4StatAuto3P3";
+            this.ChkPlyrComp4StatAuto3P3.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp4StatAuto3P3.TabIndex = 577;
             this.ChkPlyrComp4StatAuto3P3.Text = "Plyr Comp 4 Stat Auto 3 P3";
             this.ChkPlyrComp4StatAuto3P3.UseVisualStyleBackColor = true;
@@ -11144,9 +11493,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp4StatAuto3P4
             // 
-            this.ChkPlyrComp4StatAuto3P4.AutoSize = true;
-            this.ChkPlyrComp4StatAuto3P4.Location = new System.Drawing.Point(324, 324);
+            this.ChkPlyrComp4StatAuto3P4.Location = new System.Drawing.Point(384, 324);
             this.ChkPlyrComp4StatAuto3P4.Name = "ChkPlyrComp4StatAuto3P4";
+            this.ChkPlyrComp4StatAuto3P4.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp4StatAuto3P4.TabIndex = 578;
             this.ChkPlyrComp4StatAuto3P4.Text = "Plyr Comp 4 Stat Auto 3 P4";
             this.ChkPlyrComp4StatAuto3P4.UseVisualStyleBackColor = true;
@@ -11155,9 +11504,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp4StatAuto4P1
             // 
-            this.ChkPlyrComp4StatAuto4P1.AutoSize = true;
-            this.ChkPlyrComp4StatAuto4P1.Location = new System.Drawing.Point(482, 324);
+            this.ChkPlyrComp4StatAuto4P1.Location = new System.Drawing.Point(572, 324);
             this.ChkPlyrComp4StatAuto4P1.Name = "ChkPlyrComp4StatAuto4P1";
+            this.ChkPlyrComp4StatAuto4P1.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp4StatAuto4P1.TabIndex = 579;
             this.ChkPlyrComp4StatAuto4P1.Text = "Plyr Comp 4 Stat Auto 4 P1";
             this.ChkPlyrComp4StatAuto4P1.UseVisualStyleBackColor = true;
@@ -11166,9 +11515,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp4StatAuto4P2
             // 
-            this.ChkPlyrComp4StatAuto4P2.AutoSize = true;
             this.ChkPlyrComp4StatAuto4P2.Location = new System.Drawing.Point(8, 350);
             this.ChkPlyrComp4StatAuto4P2.Name = "ChkPlyrComp4StatAuto4P2";
+            this.ChkPlyrComp4StatAuto4P2.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp4StatAuto4P2.TabIndex = 580;
             this.ChkPlyrComp4StatAuto4P2.Text = "Plyr Comp 4 Stat Auto 4 P2";
             this.ChkPlyrComp4StatAuto4P2.UseVisualStyleBackColor = true;
@@ -11177,9 +11526,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp4StatAuto4P3
             // 
-            this.ChkPlyrComp4StatAuto4P3.AutoSize = true;
-            this.ChkPlyrComp4StatAuto4P3.Location = new System.Drawing.Point(166, 350);
+            this.ChkPlyrComp4StatAuto4P3.Location = new System.Drawing.Point(196, 350);
             this.ChkPlyrComp4StatAuto4P3.Name = "ChkPlyrComp4StatAuto4P3";
+            this.ChkPlyrComp4StatAuto4P3.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp4StatAuto4P3.TabIndex = 581;
             this.ChkPlyrComp4StatAuto4P3.Text = "Plyr Comp 4 Stat Auto 4 P3";
             this.ChkPlyrComp4StatAuto4P3.UseVisualStyleBackColor = true;
@@ -11188,9 +11537,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp4StatAuto4P4
             // 
-            this.ChkPlyrComp4StatAuto4P4.AutoSize = true;
-            this.ChkPlyrComp4StatAuto4P4.Location = new System.Drawing.Point(324, 350);
+            this.ChkPlyrComp4StatAuto4P4.Location = new System.Drawing.Point(384, 350);
             this.ChkPlyrComp4StatAuto4P4.Name = "ChkPlyrComp4StatAuto4P4";
+            this.ChkPlyrComp4StatAuto4P4.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp4StatAuto4P4.TabIndex = 582;
             this.ChkPlyrComp4StatAuto4P4.Text = "Plyr Comp 4 Stat Auto 4 P4";
             this.ChkPlyrComp4StatAuto4P4.UseVisualStyleBackColor = true;
@@ -11199,7 +11548,7 @@ namespace BasketballClient
             // 
             // BtnPlyrComp4Stats3On
             // 
-            this.BtnPlyrComp4Stats3On.Location = new System.Drawing.Point(482, 350);
+            this.BtnPlyrComp4Stats3On.Location = new System.Drawing.Point(572, 350);
             this.BtnPlyrComp4Stats3On.Name = "BtnPlyrComp4Stats3On";
             this.BtnPlyrComp4Stats3On.Size = new System.Drawing.Size(120, 26);
             this.BtnPlyrComp4Stats3On.TabIndex = 583;
@@ -11209,7 +11558,7 @@ namespace BasketballClient
             // 
             // BtnPlyrComp4Stats4On
             // 
-            this.BtnPlyrComp4Stats4On.Location = new System.Drawing.Point(610, 350);
+            this.BtnPlyrComp4Stats4On.Location = new System.Drawing.Point(8, 382);
             this.BtnPlyrComp4Stats4On.Name = "BtnPlyrComp4Stats4On";
             this.BtnPlyrComp4Stats4On.Size = new System.Drawing.Size(120, 26);
             this.BtnPlyrComp4Stats4On.TabIndex = 584;
@@ -11219,7 +11568,7 @@ namespace BasketballClient
             // 
             // BtnPlyrComp4StatsOff
             // 
-            this.BtnPlyrComp4StatsOff.Location = new System.Drawing.Point(8, 382);
+            this.BtnPlyrComp4StatsOff.Location = new System.Drawing.Point(136, 382);
             this.BtnPlyrComp4StatsOff.Name = "BtnPlyrComp4StatsOff";
             this.BtnPlyrComp4StatsOff.Size = new System.Drawing.Size(120, 26);
             this.BtnPlyrComp4StatsOff.TabIndex = 585;
@@ -11229,7 +11578,7 @@ namespace BasketballClient
             // 
             // BtnPlyrComp4UpdateDFStats
             // 
-            this.BtnPlyrComp4UpdateDFStats.Location = new System.Drawing.Point(136, 382);
+            this.BtnPlyrComp4UpdateDFStats.Location = new System.Drawing.Point(264, 382);
             this.BtnPlyrComp4UpdateDFStats.Name = "BtnPlyrComp4UpdateDFStats";
             this.BtnPlyrComp4UpdateDFStats.Size = new System.Drawing.Size(120, 26);
             this.BtnPlyrComp4UpdateDFStats.TabIndex = 586;
@@ -11307,7 +11656,7 @@ namespace BasketballClient
             this.GrpPlyrComp4Stats.Controls.Add(this.BtnPlyrComp4UpdateDFStats);
             this.GrpPlyrComp4Stats.Location = new System.Drawing.Point(8, 6);
             this.GrpPlyrComp4Stats.Name = "GrpPlyrComp4Stats";
-            this.GrpPlyrComp4Stats.Size = new System.Drawing.Size(742, 418);
+            this.GrpPlyrComp4Stats.Size = new System.Drawing.Size(764, 418);
             this.GrpPlyrComp4Stats.Text = "Plyr Comp 4 Stats";
             // 
             // TbpgPlyrComp4Info
@@ -11317,7 +11666,7 @@ namespace BasketballClient
             this.TbpgPlyrComp4Info.Location = new System.Drawing.Point(4, 22);
             this.TbpgPlyrComp4Info.Name = "TbpgPlyrComp4Info";
             this.TbpgPlyrComp4Info.Padding = new System.Windows.Forms.Padding(3);
-            this.TbpgPlyrComp4Info.Size = new System.Drawing.Size(762, 434);
+            this.TbpgPlyrComp4Info.Size = new System.Drawing.Size(784, 434);
             this.TbpgPlyrComp4Info.TabIndex = 0;
             this.TbpgPlyrComp4Info.Text = "Plyr Comp 4 Info";
             this.TbpgPlyrComp4Info.UseVisualStyleBackColor = true;
@@ -11329,7 +11678,7 @@ namespace BasketballClient
             this.TbpgPlyrComp4Stats.Location = new System.Drawing.Point(4, 22);
             this.TbpgPlyrComp4Stats.Name = "TbpgPlyrComp4Stats";
             this.TbpgPlyrComp4Stats.Padding = new System.Windows.Forms.Padding(3);
-            this.TbpgPlyrComp4Stats.Size = new System.Drawing.Size(762, 434);
+            this.TbpgPlyrComp4Stats.Size = new System.Drawing.Size(784, 434);
             this.TbpgPlyrComp4Stats.TabIndex = 1;
             this.TbpgPlyrComp4Stats.Text = "Plyr Comp 4 Stats";
             this.TbpgPlyrComp4Stats.UseVisualStyleBackColor = true;
@@ -11340,7 +11689,7 @@ namespace BasketballClient
             this.TabsPlyrComp4.Controls.Add(this.TbpgPlyrComp4Stats);
             this.TabsPlyrComp4.Location = new System.Drawing.Point(8, 496);
             this.TabsPlyrComp4.Name = "TabsPlyrComp4";
-            this.TabsPlyrComp4.Size = new System.Drawing.Size(770, 460);
+            this.TabsPlyrComp4.Size = new System.Drawing.Size(792, 460);
             this.TabsPlyrComp4.TabIndex = 587;
             // 
             // GrdPlyrComp5
@@ -11373,8 +11722,9 @@ namespace BasketballClient
             // 
             // label341
             // 
-            this.label341.AutoSize = true;
+            this.label341.AutoEllipsis = true;
             this.label341.Location = new System.Drawing.Point(8, 18);
+            this.label341.Size = new System.Drawing.Size(150, 15);
             this.label341.Name = "label341";
             this.label341.Text = "Plyr Comp 5 Img 1";
             // 
@@ -11389,8 +11739,9 @@ namespace BasketballClient
             // 
             // label342
             // 
-            this.label342.AutoSize = true;
+            this.label342.AutoEllipsis = true;
             this.label342.Location = new System.Drawing.Point(166, 18);
+            this.label342.Size = new System.Drawing.Size(150, 15);
             this.label342.Name = "label342";
             this.label342.Text = "Plyr Comp 5 Name 1";
             // 
@@ -11404,8 +11755,9 @@ namespace BasketballClient
             // 
             // label344
             // 
-            this.label344.AutoSize = true;
+            this.label344.AutoEllipsis = true;
             this.label344.Location = new System.Drawing.Point(324, 18);
+            this.label344.Size = new System.Drawing.Size(150, 15);
             this.label344.Name = "label344";
             this.label344.Text = "Plyr Comp 5 Num 1";
             // 
@@ -11421,8 +11773,9 @@ namespace BasketballClient
             // 
             // label355
             // 
-            this.label355.AutoSize = true;
+            this.label355.AutoEllipsis = true;
             this.label355.Location = new System.Drawing.Point(482, 18);
+            this.label355.Size = new System.Drawing.Size(150, 15);
             this.label355.Name = "label355";
             this.label355.Text = "Plyr Comp 5 Pos 1";
             // 
@@ -11436,8 +11789,9 @@ namespace BasketballClient
             // 
             // label356
             // 
-            this.label356.AutoSize = true;
+            this.label356.AutoEllipsis = true;
             this.label356.Location = new System.Drawing.Point(640, 18);
+            this.label356.Size = new System.Drawing.Size(150, 15);
             this.label356.Name = "label356";
             this.label356.Text = "Plyr Comp 5 Team 1";
             // 
@@ -11468,8 +11822,9 @@ namespace BasketballClient
             // 
             // label354
             // 
-            this.label354.AutoSize = true;
+            this.label354.AutoEllipsis = true;
             this.label354.Location = new System.Drawing.Point(8, 18);
+            this.label354.Size = new System.Drawing.Size(150, 15);
             this.label354.Name = "label354";
             this.label354.Text = "Plyr Comp 5 Img 2";
             // 
@@ -11484,8 +11839,9 @@ namespace BasketballClient
             // 
             // label353
             // 
-            this.label353.AutoSize = true;
+            this.label353.AutoEllipsis = true;
             this.label353.Location = new System.Drawing.Point(166, 18);
+            this.label353.Size = new System.Drawing.Size(150, 15);
             this.label353.Name = "label353";
             this.label353.Text = "Plyr Comp 5 Name 2";
             // 
@@ -11499,8 +11855,9 @@ namespace BasketballClient
             // 
             // label357
             // 
-            this.label357.AutoSize = true;
+            this.label357.AutoEllipsis = true;
             this.label357.Location = new System.Drawing.Point(324, 18);
+            this.label357.Size = new System.Drawing.Size(150, 15);
             this.label357.Name = "label357";
             this.label357.Text = "Plyr Comp 5 Num 2";
             // 
@@ -11516,8 +11873,9 @@ namespace BasketballClient
             // 
             // label358
             // 
-            this.label358.AutoSize = true;
+            this.label358.AutoEllipsis = true;
             this.label358.Location = new System.Drawing.Point(482, 18);
+            this.label358.Size = new System.Drawing.Size(150, 15);
             this.label358.Name = "label358";
             this.label358.Text = "Plyr Comp 5 Pos 2";
             // 
@@ -11531,8 +11889,9 @@ namespace BasketballClient
             // 
             // label359
             // 
-            this.label359.AutoSize = true;
+            this.label359.AutoEllipsis = true;
             this.label359.Location = new System.Drawing.Point(640, 18);
+            this.label359.Size = new System.Drawing.Size(150, 15);
             this.label359.Name = "label359";
             this.label359.Text = "Plyr Comp 5 Team 2";
             // 
@@ -11563,8 +11922,9 @@ namespace BasketballClient
             // 
             // label361
             // 
-            this.label361.AutoSize = true;
+            this.label361.AutoEllipsis = true;
             this.label361.Location = new System.Drawing.Point(8, 18);
+            this.label361.Size = new System.Drawing.Size(150, 15);
             this.label361.Name = "label361";
             this.label361.Text = "Plyr Comp 5 Img 3";
             // 
@@ -11579,8 +11939,9 @@ namespace BasketballClient
             // 
             // label360
             // 
-            this.label360.AutoSize = true;
+            this.label360.AutoEllipsis = true;
             this.label360.Location = new System.Drawing.Point(166, 18);
+            this.label360.Size = new System.Drawing.Size(150, 15);
             this.label360.Name = "label360";
             this.label360.Text = "Plyr Comp 5 Name 3";
             // 
@@ -11594,8 +11955,9 @@ namespace BasketballClient
             // 
             // label362
             // 
-            this.label362.AutoSize = true;
+            this.label362.AutoEllipsis = true;
             this.label362.Location = new System.Drawing.Point(324, 18);
+            this.label362.Size = new System.Drawing.Size(150, 15);
             this.label362.Name = "label362";
             this.label362.Text = "Plyr Comp 5 Num 3";
             // 
@@ -11611,8 +11973,9 @@ namespace BasketballClient
             // 
             // label363
             // 
-            this.label363.AutoSize = true;
+            this.label363.AutoEllipsis = true;
             this.label363.Location = new System.Drawing.Point(482, 18);
+            this.label363.Size = new System.Drawing.Size(150, 15);
             this.label363.Name = "label363";
             this.label363.Text = "Plyr Comp 5 Pos 3";
             // 
@@ -11626,8 +11989,9 @@ namespace BasketballClient
             // 
             // label379
             // 
-            this.label379.AutoSize = true;
+            this.label379.AutoEllipsis = true;
             this.label379.Location = new System.Drawing.Point(640, 18);
+            this.label379.Size = new System.Drawing.Size(150, 15);
             this.label379.Name = "label379";
             this.label379.Text = "Plyr Comp 5 Team 3";
             // 
@@ -11658,8 +12022,9 @@ namespace BasketballClient
             // 
             // label380
             // 
-            this.label380.AutoSize = true;
+            this.label380.AutoEllipsis = true;
             this.label380.Location = new System.Drawing.Point(8, 18);
+            this.label380.Size = new System.Drawing.Size(150, 15);
             this.label380.Name = "label380";
             this.label380.Text = "Plyr Comp 5 Img 4";
             // 
@@ -11674,8 +12039,9 @@ namespace BasketballClient
             // 
             // label381
             // 
-            this.label381.AutoSize = true;
+            this.label381.AutoEllipsis = true;
             this.label381.Location = new System.Drawing.Point(166, 18);
+            this.label381.Size = new System.Drawing.Size(150, 15);
             this.label381.Name = "label381";
             this.label381.Text = "Plyr Comp 5 Name 4";
             // 
@@ -11689,8 +12055,9 @@ namespace BasketballClient
             // 
             // label382
             // 
-            this.label382.AutoSize = true;
+            this.label382.AutoEllipsis = true;
             this.label382.Location = new System.Drawing.Point(324, 18);
+            this.label382.Size = new System.Drawing.Size(150, 15);
             this.label382.Name = "label382";
             this.label382.Text = "Plyr Comp 5 Num 4";
             // 
@@ -11706,8 +12073,9 @@ namespace BasketballClient
             // 
             // label383
             // 
-            this.label383.AutoSize = true;
+            this.label383.AutoEllipsis = true;
             this.label383.Location = new System.Drawing.Point(482, 18);
+            this.label383.Size = new System.Drawing.Size(150, 15);
             this.label383.Name = "label383";
             this.label383.Text = "Plyr Comp 5 Pos 4";
             // 
@@ -11721,8 +12089,9 @@ namespace BasketballClient
             // 
             // label378
             // 
-            this.label378.AutoSize = true;
+            this.label378.AutoEllipsis = true;
             this.label378.Location = new System.Drawing.Point(640, 18);
+            this.label378.Size = new System.Drawing.Size(150, 15);
             this.label378.Name = "label378";
             this.label378.Text = "Plyr Comp 5 Team 4";
             // 
@@ -11753,8 +12122,9 @@ namespace BasketballClient
             // 
             // label377
             // 
-            this.label377.AutoSize = true;
+            this.label377.AutoEllipsis = true;
             this.label377.Location = new System.Drawing.Point(8, 18);
+            this.label377.Size = new System.Drawing.Size(150, 15);
             this.label377.Name = "label377";
             this.label377.Text = "Plyr Comp 5 Img 5";
             // 
@@ -11769,8 +12139,9 @@ namespace BasketballClient
             // 
             // label376
             // 
-            this.label376.AutoSize = true;
+            this.label376.AutoEllipsis = true;
             this.label376.Location = new System.Drawing.Point(166, 18);
+            this.label376.Size = new System.Drawing.Size(150, 15);
             this.label376.Name = "label376";
             this.label376.Text = "Plyr Comp 5 Name 5";
             // 
@@ -11784,8 +12155,9 @@ namespace BasketballClient
             // 
             // label364
             // 
-            this.label364.AutoSize = true;
+            this.label364.AutoEllipsis = true;
             this.label364.Location = new System.Drawing.Point(324, 18);
+            this.label364.Size = new System.Drawing.Size(150, 15);
             this.label364.Name = "label364";
             this.label364.Text = "Plyr Comp 5 Num 5";
             // 
@@ -11801,8 +12173,9 @@ namespace BasketballClient
             // 
             // label365
             // 
-            this.label365.AutoSize = true;
+            this.label365.AutoEllipsis = true;
             this.label365.Location = new System.Drawing.Point(482, 18);
+            this.label365.Size = new System.Drawing.Size(150, 15);
             this.label365.Name = "label365";
             this.label365.Text = "Plyr Comp 5 Pos 5";
             // 
@@ -11816,8 +12189,9 @@ namespace BasketballClient
             // 
             // label366
             // 
-            this.label366.AutoSize = true;
+            this.label366.AutoEllipsis = true;
             this.label366.Location = new System.Drawing.Point(640, 18);
+            this.label366.Size = new System.Drawing.Size(150, 15);
             this.label366.Name = "label366";
             this.label366.Text = "Plyr Comp 5 Team 5";
             // 
@@ -11848,8 +12222,9 @@ namespace BasketballClient
             // 
             // label367
             // 
-            this.label367.AutoSize = true;
+            this.label367.AutoEllipsis = true;
             this.label367.Location = new System.Drawing.Point(8, 18);
+            this.label367.Size = new System.Drawing.Size(150, 15);
             this.label367.Name = "label367";
             this.label367.Text = "Plyr Comp 5 Info Sponsor";
             // 
@@ -11865,8 +12240,9 @@ namespace BasketballClient
             // 
             // label368
             // 
-            this.label368.AutoSize = true;
+            this.label368.AutoEllipsis = true;
             this.label368.Location = new System.Drawing.Point(166, 18);
+            this.label368.Size = new System.Drawing.Size(150, 15);
             this.label368.Name = "label368";
             this.label368.Text = "Plyr Comp 5 Info 1";
             // 
@@ -11881,8 +12257,9 @@ namespace BasketballClient
             // 
             // label369
             // 
-            this.label369.AutoSize = true;
+            this.label369.AutoEllipsis = true;
             this.label369.Location = new System.Drawing.Point(324, 18);
+            this.label369.Size = new System.Drawing.Size(150, 15);
             this.label369.Name = "label369";
             this.label369.Text = "Plyr Comp 5 Info 2";
             // 
@@ -11897,8 +12274,9 @@ namespace BasketballClient
             // 
             // label370
             // 
-            this.label370.AutoSize = true;
+            this.label370.AutoEllipsis = true;
             this.label370.Location = new System.Drawing.Point(482, 18);
+            this.label370.Size = new System.Drawing.Size(150, 15);
             this.label370.Name = "label370";
             this.label370.Text = "Plyr Comp 5 Info 3";
             // 
@@ -11913,8 +12291,9 @@ namespace BasketballClient
             // 
             // label371
             // 
-            this.label371.AutoSize = true;
+            this.label371.AutoEllipsis = true;
             this.label371.Location = new System.Drawing.Point(8, 61);
+            this.label371.Size = new System.Drawing.Size(150, 15);
             this.label371.Name = "label371";
             this.label371.Text = "Plyr Comp 5 Info 4";
             // 
@@ -11929,8 +12308,9 @@ namespace BasketballClient
             // 
             // label372
             // 
-            this.label372.AutoSize = true;
+            this.label372.AutoEllipsis = true;
             this.label372.Location = new System.Drawing.Point(166, 61);
+            this.label372.Size = new System.Drawing.Size(150, 15);
             this.label372.Name = "label372";
             this.label372.Text = "Plyr Comp 5 Info 5";
             // 
@@ -11945,8 +12325,9 @@ namespace BasketballClient
             // 
             // label373
             // 
-            this.label373.AutoSize = true;
+            this.label373.AutoEllipsis = true;
             this.label373.Location = new System.Drawing.Point(324, 61);
+            this.label373.Size = new System.Drawing.Size(150, 15);
             this.label373.Name = "label373";
             this.label373.Text = "Plyr Comp 5 Info Subtitle";
             // 
@@ -11961,8 +12342,9 @@ namespace BasketballClient
             // 
             // label374
             // 
-            this.label374.AutoSize = true;
+            this.label374.AutoEllipsis = true;
             this.label374.Location = new System.Drawing.Point(482, 61);
+            this.label374.Size = new System.Drawing.Size(150, 15);
             this.label374.Name = "label374";
             this.label374.Text = "Plyr Comp 5 Info Title";
             // 
@@ -12044,8 +12426,9 @@ namespace BasketballClient
             // 
             // label375
             // 
-            this.label375.AutoSize = true;
+            this.label375.AutoEllipsis = true;
             this.label375.Location = new System.Drawing.Point(8, 18);
+            this.label375.Size = new System.Drawing.Size(150, 15);
             this.label375.Name = "label375";
             this.label375.Text = "Plyr Comp 5 Stat 1";
             // 
@@ -12060,8 +12443,9 @@ namespace BasketballClient
             // 
             // label384
             // 
-            this.label384.AutoSize = true;
+            this.label384.AutoEllipsis = true;
             this.label384.Location = new System.Drawing.Point(166, 18);
+            this.label384.Size = new System.Drawing.Size(150, 15);
             this.label384.Name = "label384";
             this.label384.Text = "Plyr Comp 5 Stat 2";
             // 
@@ -12076,8 +12460,9 @@ namespace BasketballClient
             // 
             // label385
             // 
-            this.label385.AutoSize = true;
+            this.label385.AutoEllipsis = true;
             this.label385.Location = new System.Drawing.Point(324, 18);
+            this.label385.Size = new System.Drawing.Size(150, 15);
             this.label385.Name = "label385";
             this.label385.Text = "Plyr Comp 5 Stat 3";
             // 
@@ -12092,8 +12477,9 @@ namespace BasketballClient
             // 
             // label387
             // 
-            this.label387.AutoSize = true;
+            this.label387.AutoEllipsis = true;
             this.label387.Location = new System.Drawing.Point(482, 18);
+            this.label387.Size = new System.Drawing.Size(150, 15);
             this.label387.Name = "label387";
             this.label387.Text = "Plyr Comp 5 Stat 4";
             // 
@@ -12108,8 +12494,9 @@ namespace BasketballClient
             // 
             // label388
             // 
-            this.label388.AutoSize = true;
+            this.label388.AutoEllipsis = true;
             this.label388.Location = new System.Drawing.Point(8, 61);
+            this.label388.Size = new System.Drawing.Size(150, 15);
             this.label388.Name = "label388";
             this.label388.Text = "Plyr Comp 5 Stat 5";
             // 
@@ -12124,8 +12511,9 @@ namespace BasketballClient
             // 
             // label386
             // 
-            this.label386.AutoSize = true;
+            this.label386.AutoEllipsis = true;
             this.label386.Location = new System.Drawing.Point(166, 61);
+            this.label386.Size = new System.Drawing.Size(150, 15);
             this.label386.Name = "label386";
             this.label386.Text = "Plyr Comp 5 Stats Sponsor";
             // 
@@ -12141,8 +12529,9 @@ namespace BasketballClient
             // 
             // label389
             // 
-            this.label389.AutoSize = true;
+            this.label389.AutoEllipsis = true;
             this.label389.Location = new System.Drawing.Point(324, 61);
+            this.label389.Size = new System.Drawing.Size(150, 15);
             this.label389.Name = "label389";
             this.label389.Text = "Plyr Comp 5 Stat 1 P1";
             // 
@@ -12157,8 +12546,9 @@ namespace BasketballClient
             // 
             // label390
             // 
-            this.label390.AutoSize = true;
+            this.label390.AutoEllipsis = true;
             this.label390.Location = new System.Drawing.Point(482, 61);
+            this.label390.Size = new System.Drawing.Size(150, 15);
             this.label390.Name = "label390";
             this.label390.Text = "Plyr Comp 5 Stat 1 P2";
             // 
@@ -12173,8 +12563,9 @@ namespace BasketballClient
             // 
             // label392
             // 
-            this.label392.AutoSize = true;
+            this.label392.AutoEllipsis = true;
             this.label392.Location = new System.Drawing.Point(8, 104);
+            this.label392.Size = new System.Drawing.Size(150, 15);
             this.label392.Name = "label392";
             this.label392.Text = "Plyr Comp 5 Stat 1 P3";
             // 
@@ -12189,8 +12580,9 @@ namespace BasketballClient
             // 
             // label391
             // 
-            this.label391.AutoSize = true;
+            this.label391.AutoEllipsis = true;
             this.label391.Location = new System.Drawing.Point(166, 104);
+            this.label391.Size = new System.Drawing.Size(150, 15);
             this.label391.Name = "label391";
             this.label391.Text = "Plyr Comp 5 Stat 1 P4";
             // 
@@ -12205,8 +12597,9 @@ namespace BasketballClient
             // 
             // label395
             // 
-            this.label395.AutoSize = true;
+            this.label395.AutoEllipsis = true;
             this.label395.Location = new System.Drawing.Point(324, 104);
+            this.label395.Size = new System.Drawing.Size(150, 15);
             this.label395.Name = "label395";
             this.label395.Text = "Plyr Comp 5 Stat 1 P5";
             // 
@@ -12221,8 +12614,9 @@ namespace BasketballClient
             // 
             // label393
             // 
-            this.label393.AutoSize = true;
+            this.label393.AutoEllipsis = true;
             this.label393.Location = new System.Drawing.Point(482, 104);
+            this.label393.Size = new System.Drawing.Size(150, 15);
             this.label393.Name = "label393";
             this.label393.Text = "Plyr Comp 5 Stat 2 P1";
             // 
@@ -12237,8 +12631,9 @@ namespace BasketballClient
             // 
             // label394
             // 
-            this.label394.AutoSize = true;
+            this.label394.AutoEllipsis = true;
             this.label394.Location = new System.Drawing.Point(8, 146);
+            this.label394.Size = new System.Drawing.Size(150, 15);
             this.label394.Name = "label394";
             this.label394.Text = "Plyr Comp 5 Stat 2 P2";
             // 
@@ -12253,8 +12648,9 @@ namespace BasketballClient
             // 
             // label399
             // 
-            this.label399.AutoSize = true;
+            this.label399.AutoEllipsis = true;
             this.label399.Location = new System.Drawing.Point(166, 146);
+            this.label399.Size = new System.Drawing.Size(150, 15);
             this.label399.Name = "label399";
             this.label399.Text = "Plyr Comp 5 Stat 2 P3";
             // 
@@ -12269,8 +12665,9 @@ namespace BasketballClient
             // 
             // label396
             // 
-            this.label396.AutoSize = true;
+            this.label396.AutoEllipsis = true;
             this.label396.Location = new System.Drawing.Point(324, 146);
+            this.label396.Size = new System.Drawing.Size(150, 15);
             this.label396.Name = "label396";
             this.label396.Text = "Plyr Comp 5 Stat 2 P4";
             // 
@@ -12285,8 +12682,9 @@ namespace BasketballClient
             // 
             // label397
             // 
-            this.label397.AutoSize = true;
+            this.label397.AutoEllipsis = true;
             this.label397.Location = new System.Drawing.Point(482, 146);
+            this.label397.Size = new System.Drawing.Size(150, 15);
             this.label397.Name = "label397";
             this.label397.Text = "Plyr Comp 5 Stat 2 P5";
             // 
@@ -12301,8 +12699,9 @@ namespace BasketballClient
             // 
             // label398
             // 
-            this.label398.AutoSize = true;
+            this.label398.AutoEllipsis = true;
             this.label398.Location = new System.Drawing.Point(8, 188);
+            this.label398.Size = new System.Drawing.Size(150, 15);
             this.label398.Name = "label398";
             this.label398.Text = "Plyr Comp 5 Stat 3 P1";
             // 
@@ -12317,8 +12716,9 @@ namespace BasketballClient
             // 
             // label400
             // 
-            this.label400.AutoSize = true;
+            this.label400.AutoEllipsis = true;
             this.label400.Location = new System.Drawing.Point(166, 188);
+            this.label400.Size = new System.Drawing.Size(150, 15);
             this.label400.Name = "label400";
             this.label400.Text = "Plyr Comp 5 Stat 3 P2";
             // 
@@ -12333,8 +12733,9 @@ namespace BasketballClient
             // 
             // label401
             // 
-            this.label401.AutoSize = true;
+            this.label401.AutoEllipsis = true;
             this.label401.Location = new System.Drawing.Point(324, 188);
+            this.label401.Size = new System.Drawing.Size(150, 15);
             this.label401.Name = "label401";
             this.label401.Text = "Plyr Comp 5 Stat 3 P3";
             // 
@@ -12349,8 +12750,9 @@ namespace BasketballClient
             // 
             // label402
             // 
-            this.label402.AutoSize = true;
+            this.label402.AutoEllipsis = true;
             this.label402.Location = new System.Drawing.Point(482, 188);
+            this.label402.Size = new System.Drawing.Size(150, 15);
             this.label402.Name = "label402";
             this.label402.Text = "Plyr Comp 5 Stat 3 P4";
             // 
@@ -12365,8 +12767,9 @@ namespace BasketballClient
             // 
             // label403
             // 
-            this.label403.AutoSize = true;
+            this.label403.AutoEllipsis = true;
             this.label403.Location = new System.Drawing.Point(8, 230);
+            this.label403.Size = new System.Drawing.Size(150, 15);
             this.label403.Name = "label403";
             this.label403.Text = "Plyr Comp 5 Stat 3 P5";
             // 
@@ -12381,8 +12784,9 @@ namespace BasketballClient
             // 
             // label404
             // 
-            this.label404.AutoSize = true;
+            this.label404.AutoEllipsis = true;
             this.label404.Location = new System.Drawing.Point(166, 230);
+            this.label404.Size = new System.Drawing.Size(150, 15);
             this.label404.Name = "label404";
             this.label404.Text = "Plyr Comp 5 Stat 4 P1";
             // 
@@ -12496,9 +12900,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp5StatAuto1P1
             // 
-            this.ChkPlyrComp5StatAuto1P1.AutoSize = true;
             this.ChkPlyrComp5StatAuto1P1.Location = new System.Drawing.Point(166, 356);
             this.ChkPlyrComp5StatAuto1P1.Name = "ChkPlyrComp5StatAuto1P1";
+            this.ChkPlyrComp5StatAuto1P1.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp5StatAuto1P1.TabIndex = 659;
             this.ChkPlyrComp5StatAuto1P1.Text = "Plyr Comp 5 Stat Auto 1 P1";
             this.ChkPlyrComp5StatAuto1P1.UseVisualStyleBackColor = true;
@@ -12507,9 +12911,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp5StatAuto1P2
             // 
-            this.ChkPlyrComp5StatAuto1P2.AutoSize = true;
-            this.ChkPlyrComp5StatAuto1P2.Location = new System.Drawing.Point(324, 356);
+            this.ChkPlyrComp5StatAuto1P2.Location = new System.Drawing.Point(354, 356);
             this.ChkPlyrComp5StatAuto1P2.Name = "ChkPlyrComp5StatAuto1P2";
+            this.ChkPlyrComp5StatAuto1P2.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp5StatAuto1P2.TabIndex = 660;
             this.ChkPlyrComp5StatAuto1P2.Text = "Plyr Comp 5 Stat Auto 1 P2";
             this.ChkPlyrComp5StatAuto1P2.UseVisualStyleBackColor = true;
@@ -12518,9 +12922,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp5StatAuto1P3
             // 
-            this.ChkPlyrComp5StatAuto1P3.AutoSize = true;
-            this.ChkPlyrComp5StatAuto1P3.Location = new System.Drawing.Point(482, 356);
+            this.ChkPlyrComp5StatAuto1P3.Location = new System.Drawing.Point(542, 356);
             this.ChkPlyrComp5StatAuto1P3.Name = "ChkPlyrComp5StatAuto1P3";
+            this.ChkPlyrComp5StatAuto1P3.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp5StatAuto1P3.TabIndex = 661;
             this.ChkPlyrComp5StatAuto1P3.Text = "Plyr Comp 5 Stat Auto 1 P3";
             this.ChkPlyrComp5StatAuto1P3.UseVisualStyleBackColor = true;
@@ -12529,9 +12933,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp5StatAuto1P4
             // 
-            this.ChkPlyrComp5StatAuto1P4.AutoSize = true;
             this.ChkPlyrComp5StatAuto1P4.Location = new System.Drawing.Point(8, 398);
             this.ChkPlyrComp5StatAuto1P4.Name = "ChkPlyrComp5StatAuto1P4";
+            this.ChkPlyrComp5StatAuto1P4.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp5StatAuto1P4.TabIndex = 662;
             this.ChkPlyrComp5StatAuto1P4.Text = "Plyr Comp 5 Stat Auto 1 P4";
             this.ChkPlyrComp5StatAuto1P4.UseVisualStyleBackColor = true;
@@ -12540,9 +12944,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp5StatAuto1P5
             // 
-            this.ChkPlyrComp5StatAuto1P5.AutoSize = true;
-            this.ChkPlyrComp5StatAuto1P5.Location = new System.Drawing.Point(166, 398);
+            this.ChkPlyrComp5StatAuto1P5.Location = new System.Drawing.Point(196, 398);
             this.ChkPlyrComp5StatAuto1P5.Name = "ChkPlyrComp5StatAuto1P5";
+            this.ChkPlyrComp5StatAuto1P5.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp5StatAuto1P5.TabIndex = 663;
             this.ChkPlyrComp5StatAuto1P5.Text = "Plyr Comp 5 Stat Auto 1 P5";
             this.ChkPlyrComp5StatAuto1P5.UseVisualStyleBackColor = true;
@@ -12551,9 +12955,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp5StatAuto2P1
             // 
-            this.ChkPlyrComp5StatAuto2P1.AutoSize = true;
-            this.ChkPlyrComp5StatAuto2P1.Location = new System.Drawing.Point(324, 398);
+            this.ChkPlyrComp5StatAuto2P1.Location = new System.Drawing.Point(384, 398);
             this.ChkPlyrComp5StatAuto2P1.Name = "ChkPlyrComp5StatAuto2P1";
+            this.ChkPlyrComp5StatAuto2P1.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp5StatAuto2P1.TabIndex = 664;
             this.ChkPlyrComp5StatAuto2P1.Text = "Plyr Comp 5 Stat Auto 2 P1";
             this.ChkPlyrComp5StatAuto2P1.UseVisualStyleBackColor = true;
@@ -12562,9 +12966,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp5StatAuto2P2
             // 
-            this.ChkPlyrComp5StatAuto2P2.AutoSize = true;
-            this.ChkPlyrComp5StatAuto2P2.Location = new System.Drawing.Point(482, 398);
+            this.ChkPlyrComp5StatAuto2P2.Location = new System.Drawing.Point(572, 398);
             this.ChkPlyrComp5StatAuto2P2.Name = "ChkPlyrComp5StatAuto2P2";
+            this.ChkPlyrComp5StatAuto2P2.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp5StatAuto2P2.TabIndex = 665;
             this.ChkPlyrComp5StatAuto2P2.Text = "Plyr Comp 5 Stat Auto 2 P2";
             this.ChkPlyrComp5StatAuto2P2.UseVisualStyleBackColor = true;
@@ -12573,9 +12977,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp5StatAuto2P3
             // 
-            this.ChkPlyrComp5StatAuto2P3.AutoSize = true;
             this.ChkPlyrComp5StatAuto2P3.Location = new System.Drawing.Point(8, 424);
             this.ChkPlyrComp5StatAuto2P3.Name = "ChkPlyrComp5StatAuto2P3";
+            this.ChkPlyrComp5StatAuto2P3.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp5StatAuto2P3.TabIndex = 666;
             this.ChkPlyrComp5StatAuto2P3.Text = "Plyr Comp 5 Stat Auto 2 P3";
             this.ChkPlyrComp5StatAuto2P3.UseVisualStyleBackColor = true;
@@ -12584,9 +12988,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp5StatAuto2P4
             // 
-            this.ChkPlyrComp5StatAuto2P4.AutoSize = true;
-            this.ChkPlyrComp5StatAuto2P4.Location = new System.Drawing.Point(166, 424);
+            this.ChkPlyrComp5StatAuto2P4.Location = new System.Drawing.Point(196, 424);
             this.ChkPlyrComp5StatAuto2P4.Name = "ChkPlyrComp5StatAuto2P4";
+            this.ChkPlyrComp5StatAuto2P4.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp5StatAuto2P4.TabIndex = 667;
             this.ChkPlyrComp5StatAuto2P4.Text = "Plyr Comp 5 Stat Auto 2 P4";
             this.ChkPlyrComp5StatAuto2P4.UseVisualStyleBackColor = true;
@@ -12595,9 +12999,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp5StatAuto2P5
             // 
-            this.ChkPlyrComp5StatAuto2P5.AutoSize = true;
-            this.ChkPlyrComp5StatAuto2P5.Location = new System.Drawing.Point(324, 424);
+            this.ChkPlyrComp5StatAuto2P5.Location = new System.Drawing.Point(384, 424);
             this.ChkPlyrComp5StatAuto2P5.Name = "ChkPlyrComp5StatAuto2P5";
+            this.ChkPlyrComp5StatAuto2P5.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp5StatAuto2P5.TabIndex = 668;
             this.ChkPlyrComp5StatAuto2P5.Text = "Plyr Comp 5 Stat Auto 2 P5";
             this.ChkPlyrComp5StatAuto2P5.UseVisualStyleBackColor = true;
@@ -12606,9 +13010,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp5StatAuto3P1
             // 
-            this.ChkPlyrComp5StatAuto3P1.AutoSize = true;
-            this.ChkPlyrComp5StatAuto3P1.Location = new System.Drawing.Point(482, 424);
+            this.ChkPlyrComp5StatAuto3P1.Location = new System.Drawing.Point(572, 424);
             this.ChkPlyrComp5StatAuto3P1.Name = "ChkPlyrComp5StatAuto3P1";
+            this.ChkPlyrComp5StatAuto3P1.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp5StatAuto3P1.TabIndex = 669;
             this.ChkPlyrComp5StatAuto3P1.Text = "Plyr Comp 5 Stat Auto 3 P1";
             this.ChkPlyrComp5StatAuto3P1.UseVisualStyleBackColor = true;
@@ -12617,9 +13021,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp5StatAuto3P2
             // 
-            this.ChkPlyrComp5StatAuto3P2.AutoSize = true;
             this.ChkPlyrComp5StatAuto3P2.Location = new System.Drawing.Point(8, 450);
             this.ChkPlyrComp5StatAuto3P2.Name = "ChkPlyrComp5StatAuto3P2";
+            this.ChkPlyrComp5StatAuto3P2.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp5StatAuto3P2.TabIndex = 670;
             this.ChkPlyrComp5StatAuto3P2.Text = "Plyr Comp 5 Stat Auto 3 P2";
             this.ChkPlyrComp5StatAuto3P2.UseVisualStyleBackColor = true;
@@ -12628,9 +13032,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp5StatAuto3P3
             // 
-            this.ChkPlyrComp5StatAuto3P3.AutoSize = true;
-            this.ChkPlyrComp5StatAuto3P3.Location = new System.Drawing.Point(166, 450);
+            this.ChkPlyrComp5StatAuto3P3.Location = new System.Drawing.Point(196, 450);
             this.ChkPlyrComp5StatAuto3P3.Name = "ChkPlyrComp5StatAuto3P3";
+            this.ChkPlyrComp5StatAuto3P3.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp5StatAuto3P3.TabIndex = 671;
             this.ChkPlyrComp5StatAuto3P3.Text = "Plyr Comp 5 Stat Auto 3 P3";
             this.ChkPlyrComp5StatAuto3P3.UseVisualStyleBackColor = true;
@@ -12639,9 +13043,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp5StatAuto3P4
             // 
-            this.ChkPlyrComp5StatAuto3P4.AutoSize = true;
-            this.ChkPlyrComp5StatAuto3P4.Location = new System.Drawing.Point(324, 450);
+            this.ChkPlyrComp5StatAuto3P4.Location = new System.Drawing.Point(384, 450);
             this.ChkPlyrComp5StatAuto3P4.Name = "ChkPlyrComp5StatAuto3P4";
+            this.ChkPlyrComp5StatAuto3P4.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp5StatAuto3P4.TabIndex = 672;
             this.ChkPlyrComp5StatAuto3P4.Text = "Plyr Comp 5 Stat Auto 3 P4";
             this.ChkPlyrComp5StatAuto3P4.UseVisualStyleBackColor = true;
@@ -12650,9 +13054,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp5StatAuto3P5
             // 
-            this.ChkPlyrComp5StatAuto3P5.AutoSize = true;
-            this.ChkPlyrComp5StatAuto3P5.Location = new System.Drawing.Point(482, 450);
+            this.ChkPlyrComp5StatAuto3P5.Location = new System.Drawing.Point(572, 450);
             this.ChkPlyrComp5StatAuto3P5.Name = "ChkPlyrComp5StatAuto3P5";
+            this.ChkPlyrComp5StatAuto3P5.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp5StatAuto3P5.TabIndex = 673;
             this.ChkPlyrComp5StatAuto3P5.Text = "Plyr Comp 5 Stat Auto 3 P5";
             this.ChkPlyrComp5StatAuto3P5.UseVisualStyleBackColor = true;
@@ -12661,9 +13065,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp5StatAuto4P1
             // 
-            this.ChkPlyrComp5StatAuto4P1.AutoSize = true;
             this.ChkPlyrComp5StatAuto4P1.Location = new System.Drawing.Point(8, 476);
             this.ChkPlyrComp5StatAuto4P1.Name = "ChkPlyrComp5StatAuto4P1";
+            this.ChkPlyrComp5StatAuto4P1.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp5StatAuto4P1.TabIndex = 674;
             this.ChkPlyrComp5StatAuto4P1.Text = "Plyr Comp 5 Stat Auto 4 P1";
             this.ChkPlyrComp5StatAuto4P1.UseVisualStyleBackColor = true;
@@ -12672,9 +13076,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp5StatAuto4P2
             // 
-            this.ChkPlyrComp5StatAuto4P2.AutoSize = true;
-            this.ChkPlyrComp5StatAuto4P2.Location = new System.Drawing.Point(166, 476);
+            this.ChkPlyrComp5StatAuto4P2.Location = new System.Drawing.Point(196, 476);
             this.ChkPlyrComp5StatAuto4P2.Name = "ChkPlyrComp5StatAuto4P2";
+            this.ChkPlyrComp5StatAuto4P2.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp5StatAuto4P2.TabIndex = 675;
             this.ChkPlyrComp5StatAuto4P2.Text = "Plyr Comp 5 Stat Auto 4 P2";
             this.ChkPlyrComp5StatAuto4P2.UseVisualStyleBackColor = true;
@@ -12683,9 +13087,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp5StatAuto4P3
             // 
-            this.ChkPlyrComp5StatAuto4P3.AutoSize = true;
-            this.ChkPlyrComp5StatAuto4P3.Location = new System.Drawing.Point(324, 476);
+            this.ChkPlyrComp5StatAuto4P3.Location = new System.Drawing.Point(384, 476);
             this.ChkPlyrComp5StatAuto4P3.Name = "ChkPlyrComp5StatAuto4P3";
+            this.ChkPlyrComp5StatAuto4P3.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp5StatAuto4P3.TabIndex = 676;
             this.ChkPlyrComp5StatAuto4P3.Text = "Plyr Comp 5 Stat Auto 4 P3";
             this.ChkPlyrComp5StatAuto4P3.UseVisualStyleBackColor = true;
@@ -12694,9 +13098,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp5StatAuto4P4
             // 
-            this.ChkPlyrComp5StatAuto4P4.AutoSize = true;
-            this.ChkPlyrComp5StatAuto4P4.Location = new System.Drawing.Point(482, 476);
+            this.ChkPlyrComp5StatAuto4P4.Location = new System.Drawing.Point(572, 476);
             this.ChkPlyrComp5StatAuto4P4.Name = "ChkPlyrComp5StatAuto4P4";
+            this.ChkPlyrComp5StatAuto4P4.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp5StatAuto4P4.TabIndex = 677;
             this.ChkPlyrComp5StatAuto4P4.Text = "Plyr Comp 5 Stat Auto 4 P4";
             this.ChkPlyrComp5StatAuto4P4.UseVisualStyleBackColor = true;
@@ -12705,9 +13109,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp5StatAuto4P5
             // 
-            this.ChkPlyrComp5StatAuto4P5.AutoSize = true;
             this.ChkPlyrComp5StatAuto4P5.Location = new System.Drawing.Point(8, 502);
             this.ChkPlyrComp5StatAuto4P5.Name = "ChkPlyrComp5StatAuto4P5";
+            this.ChkPlyrComp5StatAuto4P5.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp5StatAuto4P5.TabIndex = 678;
             this.ChkPlyrComp5StatAuto4P5.Text = "Plyr Comp 5 Stat Auto 4 P5";
             this.ChkPlyrComp5StatAuto4P5.UseVisualStyleBackColor = true;
@@ -12716,9 +13120,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp5StatAuto5P1
             // 
-            this.ChkPlyrComp5StatAuto5P1.AutoSize = true;
-            this.ChkPlyrComp5StatAuto5P1.Location = new System.Drawing.Point(166, 502);
+            this.ChkPlyrComp5StatAuto5P1.Location = new System.Drawing.Point(196, 502);
             this.ChkPlyrComp5StatAuto5P1.Name = "ChkPlyrComp5StatAuto5P1";
+            this.ChkPlyrComp5StatAuto5P1.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp5StatAuto5P1.TabIndex = 679;
             this.ChkPlyrComp5StatAuto5P1.Text = "Plyr Comp 5 Stat Auto 5 P1";
             this.ChkPlyrComp5StatAuto5P1.UseVisualStyleBackColor = true;
@@ -12727,9 +13131,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp5StatAuto5P2
             // 
-            this.ChkPlyrComp5StatAuto5P2.AutoSize = true;
-            this.ChkPlyrComp5StatAuto5P2.Location = new System.Drawing.Point(324, 502);
+            this.ChkPlyrComp5StatAuto5P2.Location = new System.Drawing.Point(384, 502);
             this.ChkPlyrComp5StatAuto5P2.Name = "ChkPlyrComp5StatAuto5P2";
+            this.ChkPlyrComp5StatAuto5P2.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp5StatAuto5P2.TabIndex = 680;
             this.ChkPlyrComp5StatAuto5P2.Text = "Plyr Comp 5 Stat Auto 5 P2";
             this.ChkPlyrComp5StatAuto5P2.UseVisualStyleBackColor = true;
@@ -12738,9 +13142,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp5StatAuto5P3
             // 
-            this.ChkPlyrComp5StatAuto5P3.AutoSize = true;
-            this.ChkPlyrComp5StatAuto5P3.Location = new System.Drawing.Point(482, 502);
+            this.ChkPlyrComp5StatAuto5P3.Location = new System.Drawing.Point(572, 502);
             this.ChkPlyrComp5StatAuto5P3.Name = "ChkPlyrComp5StatAuto5P3";
+            this.ChkPlyrComp5StatAuto5P3.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp5StatAuto5P3.TabIndex = 681;
             this.ChkPlyrComp5StatAuto5P3.Text = "Plyr Comp 5 Stat Auto 5 P3";
             this.ChkPlyrComp5StatAuto5P3.UseVisualStyleBackColor = true;
@@ -12749,9 +13153,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp5StatAuto5P4
             // 
-            this.ChkPlyrComp5StatAuto5P4.AutoSize = true;
             this.ChkPlyrComp5StatAuto5P4.Location = new System.Drawing.Point(8, 528);
             this.ChkPlyrComp5StatAuto5P4.Name = "ChkPlyrComp5StatAuto5P4";
+            this.ChkPlyrComp5StatAuto5P4.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp5StatAuto5P4.TabIndex = 682;
             this.ChkPlyrComp5StatAuto5P4.Text = "Plyr Comp 5 Stat Auto 5 P4";
             this.ChkPlyrComp5StatAuto5P4.UseVisualStyleBackColor = true;
@@ -12760,9 +13164,9 @@ namespace BasketballClient
             // 
             // ChkPlyrComp5StatAuto5P5
             // 
-            this.ChkPlyrComp5StatAuto5P5.AutoSize = true;
-            this.ChkPlyrComp5StatAuto5P5.Location = new System.Drawing.Point(166, 528);
+            this.ChkPlyrComp5StatAuto5P5.Location = new System.Drawing.Point(196, 528);
             this.ChkPlyrComp5StatAuto5P5.Name = "ChkPlyrComp5StatAuto5P5";
+            this.ChkPlyrComp5StatAuto5P5.Size = new System.Drawing.Size(180, 20);
             this.ChkPlyrComp5StatAuto5P5.TabIndex = 683;
             this.ChkPlyrComp5StatAuto5P5.Text = "Plyr Comp 5 Stat Auto 5 P5";
             this.ChkPlyrComp5StatAuto5P5.UseVisualStyleBackColor = true;
@@ -12771,7 +13175,7 @@ namespace BasketballClient
             // 
             // BtnPlyrComp5Stats3On
             // 
-            this.BtnPlyrComp5Stats3On.Location = new System.Drawing.Point(324, 528);
+            this.BtnPlyrComp5Stats3On.Location = new System.Drawing.Point(384, 528);
             this.BtnPlyrComp5Stats3On.Name = "BtnPlyrComp5Stats3On";
             this.BtnPlyrComp5Stats3On.Size = new System.Drawing.Size(120, 26);
             this.BtnPlyrComp5Stats3On.TabIndex = 684;
@@ -12781,7 +13185,7 @@ namespace BasketballClient
             // 
             // BtnPlyrComp5Stats4On
             // 
-            this.BtnPlyrComp5Stats4On.Location = new System.Drawing.Point(452, 528);
+            this.BtnPlyrComp5Stats4On.Location = new System.Drawing.Point(512, 528);
             this.BtnPlyrComp5Stats4On.Name = "BtnPlyrComp5Stats4On";
             this.BtnPlyrComp5Stats4On.Size = new System.Drawing.Size(120, 26);
             this.BtnPlyrComp5Stats4On.TabIndex = 685;
@@ -12791,7 +13195,7 @@ namespace BasketballClient
             // 
             // BtnPlyrComp5Stats5On
             // 
-            this.BtnPlyrComp5Stats5On.Location = new System.Drawing.Point(580, 528);
+            this.BtnPlyrComp5Stats5On.Location = new System.Drawing.Point(640, 528);
             this.BtnPlyrComp5Stats5On.Name = "BtnPlyrComp5Stats5On";
             this.BtnPlyrComp5Stats5On.Size = new System.Drawing.Size(120, 26);
             this.BtnPlyrComp5Stats5On.TabIndex = 686;
@@ -12908,7 +13312,7 @@ namespace BasketballClient
             this.GrpPlyrComp5Stats.Controls.Add(this.BtnPlyrComp5UpdateDFStats);
             this.GrpPlyrComp5Stats.Location = new System.Drawing.Point(8, 6);
             this.GrpPlyrComp5Stats.Name = "GrpPlyrComp5Stats";
-            this.GrpPlyrComp5Stats.Size = new System.Drawing.Size(712, 596);
+            this.GrpPlyrComp5Stats.Size = new System.Drawing.Size(772, 596);
             this.GrpPlyrComp5Stats.Text = "Plyr Comp 5 Stats";
             // 
             // TbpgPlyrComp5Info
@@ -14200,9 +14604,9 @@ namespace BasketballClient
             // 
             // RdoStatsFSNone
             // 
-            this.RdoStatsFSNone.AutoSize = true;
             this.RdoStatsFSNone.Location = new System.Drawing.Point(324, 104);
             this.RdoStatsFSNone.Name = "RdoStatsFSNone";
+            this.RdoStatsFSNone.Size = new System.Drawing.Size(150, 20);
             this.RdoStatsFSNone.TabIndex = 797;
             this.RdoStatsFSNone.Text = "Stats FS None";
             this.RdoStatsFSNone.UseVisualStyleBackColor = true;
@@ -14210,9 +14614,9 @@ namespace BasketballClient
             // 
             // RdoStatsFSPlayers
             // 
-            this.RdoStatsFSPlayers.AutoSize = true;
-            this.RdoStatsFSPlayers.Location = new System.Drawing.Point(462, 104);
+            this.RdoStatsFSPlayers.Location = new System.Drawing.Point(482, 104);
             this.RdoStatsFSPlayers.Name = "RdoStatsFSPlayers";
+            this.RdoStatsFSPlayers.Size = new System.Drawing.Size(150, 20);
             this.RdoStatsFSPlayers.TabIndex = 798;
             this.RdoStatsFSPlayers.Text = "Stats FS Players";
             this.RdoStatsFSPlayers.UseVisualStyleBackColor = true;
@@ -14220,9 +14624,9 @@ namespace BasketballClient
             // 
             // RdoStatsFSTeams
             // 
-            this.RdoStatsFSTeams.AutoSize = true;
-            this.RdoStatsFSTeams.Location = new System.Drawing.Point(600, 104);
+            this.RdoStatsFSTeams.Location = new System.Drawing.Point(640, 104);
             this.RdoStatsFSTeams.Name = "RdoStatsFSTeams";
+            this.RdoStatsFSTeams.Size = new System.Drawing.Size(150, 20);
             this.RdoStatsFSTeams.TabIndex = 799;
             this.RdoStatsFSTeams.Text = "Stats FS Teams";
             this.RdoStatsFSTeams.UseVisualStyleBackColor = true;
@@ -14688,27 +15092,27 @@ namespace BasketballClient
             // 
             // RdoSponsorsFbOthers
             // 
-            this.RdoSponsorsFbOthers.AutoSize = true;
             this.RdoSponsorsFbOthers.Location = new System.Drawing.Point(8, 18);
             this.RdoSponsorsFbOthers.Name = "RdoSponsorsFbOthers";
+            this.RdoSponsorsFbOthers.Size = new System.Drawing.Size(150, 20);
             this.RdoSponsorsFbOthers.TabIndex = 830;
             this.RdoSponsorsFbOthers.Text = "Sponsors Fb Others";
             this.RdoSponsorsFbOthers.UseVisualStyleBackColor = true;
             // 
             // RdoSponsorsFbScene
             // 
-            this.RdoSponsorsFbScene.AutoSize = true;
-            this.RdoSponsorsFbScene.Location = new System.Drawing.Point(146, 18);
+            this.RdoSponsorsFbScene.Location = new System.Drawing.Point(166, 18);
             this.RdoSponsorsFbScene.Name = "RdoSponsorsFbScene";
+            this.RdoSponsorsFbScene.Size = new System.Drawing.Size(150, 20);
             this.RdoSponsorsFbScene.TabIndex = 831;
             this.RdoSponsorsFbScene.Text = "Sponsors Fb Scene";
             this.RdoSponsorsFbScene.UseVisualStyleBackColor = true;
             // 
             // RdoSponsorsFbScorebug
             // 
-            this.RdoSponsorsFbScorebug.AutoSize = true;
-            this.RdoSponsorsFbScorebug.Location = new System.Drawing.Point(284, 18);
+            this.RdoSponsorsFbScorebug.Location = new System.Drawing.Point(324, 18);
             this.RdoSponsorsFbScorebug.Name = "RdoSponsorsFbScorebug";
+            this.RdoSponsorsFbScorebug.Size = new System.Drawing.Size(150, 20);
             this.RdoSponsorsFbScorebug.TabIndex = 832;
             this.RdoSponsorsFbScorebug.Text = "Sponsors Fb Scorebug";
             this.RdoSponsorsFbScorebug.UseVisualStyleBackColor = true;
@@ -14720,7 +15124,7 @@ namespace BasketballClient
             this.GrpSponsorsFB.Controls.Add(this.RdoSponsorsFbScorebug);
             this.GrpSponsorsFB.Location = new System.Drawing.Point(8, 212);
             this.GrpSponsorsFB.Name = "GrpSponsorsFB";
-            this.GrpSponsorsFB.Size = new System.Drawing.Size(426, 48);
+            this.GrpSponsorsFB.Size = new System.Drawing.Size(486, 48);
             this.GrpSponsorsFB.Text = "Sponsors FB";
             // 
             // UpdSponsorsLyrOffset
@@ -14734,27 +15138,27 @@ namespace BasketballClient
             // 
             // RdoSponsorsLyrOthers
             // 
-            this.RdoSponsorsLyrOthers.AutoSize = true;
             this.RdoSponsorsLyrOthers.Location = new System.Drawing.Point(86, 18);
             this.RdoSponsorsLyrOthers.Name = "RdoSponsorsLyrOthers";
+            this.RdoSponsorsLyrOthers.Size = new System.Drawing.Size(150, 20);
             this.RdoSponsorsLyrOthers.TabIndex = 834;
             this.RdoSponsorsLyrOthers.Text = "Sponsors Lyr Others";
             this.RdoSponsorsLyrOthers.UseVisualStyleBackColor = true;
             // 
             // RdoSponsorsLyrScene
             // 
-            this.RdoSponsorsLyrScene.AutoSize = true;
-            this.RdoSponsorsLyrScene.Location = new System.Drawing.Point(224, 18);
+            this.RdoSponsorsLyrScene.Location = new System.Drawing.Point(244, 18);
             this.RdoSponsorsLyrScene.Name = "RdoSponsorsLyrScene";
+            this.RdoSponsorsLyrScene.Size = new System.Drawing.Size(150, 20);
             this.RdoSponsorsLyrScene.TabIndex = 835;
             this.RdoSponsorsLyrScene.Text = "Sponsors Lyr Scene";
             this.RdoSponsorsLyrScene.UseVisualStyleBackColor = true;
             // 
             // RdoSponsorsLyrScorebug
             // 
-            this.RdoSponsorsLyrScorebug.AutoSize = true;
-            this.RdoSponsorsLyrScorebug.Location = new System.Drawing.Point(362, 18);
+            this.RdoSponsorsLyrScorebug.Location = new System.Drawing.Point(402, 18);
             this.RdoSponsorsLyrScorebug.Name = "RdoSponsorsLyrScorebug";
+            this.RdoSponsorsLyrScorebug.Size = new System.Drawing.Size(150, 20);
             this.RdoSponsorsLyrScorebug.TabIndex = 836;
             this.RdoSponsorsLyrScorebug.Text = "Sponsors Lyr Scorebug";
             this.RdoSponsorsLyrScorebug.UseVisualStyleBackColor = true;
@@ -14767,7 +15171,7 @@ namespace BasketballClient
             this.GrpSponsorsLayer.Controls.Add(this.RdoSponsorsLyrScorebug);
             this.GrpSponsorsLayer.Location = new System.Drawing.Point(8, 266);
             this.GrpSponsorsLayer.Name = "GrpSponsorsLayer";
-            this.GrpSponsorsLayer.Size = new System.Drawing.Size(504, 64);
+            this.GrpSponsorsLayer.Size = new System.Drawing.Size(564, 64);
             this.GrpSponsorsLayer.Text = "Sponsors Layer";
             // 
             // CboSponsors1
