@@ -167,6 +167,7 @@ namespace BasketballClient
             this.TbxDatafeedFtpPassword.Location = new System.Drawing.Point(200, 208);
             this.TbxDatafeedFtpPassword.Name = "TbxDatafeedFtpPassword";
             this.TbxDatafeedFtpPassword.Size = new System.Drawing.Size(260, 20);
+            this.TbxDatafeedFtpPassword.UseSystemPasswordChar = true;
             this.TbxDatafeedFtpPassword.TabIndex = 7;
             // 
             // LblDatafeedFtpGameFile

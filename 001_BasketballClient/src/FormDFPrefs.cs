@@ -4,7 +4,8 @@ using System.Windows.Forms;
 namespace BasketballClient
 {
     /// <summary>
-    /// The datafeed preferences: local game and season files, or the game file over FTP, and the update intervals.
+    /// The datafeed preferences: local game and season files, or the game file over FTP, and the update
+    /// intervals.
     /// </summary>
     public partial class FormDFPrefs : Form
     {

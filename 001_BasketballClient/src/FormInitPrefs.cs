@@ -4,7 +4,8 @@ using System.Windows.Forms;
 namespace BasketballClient
 {
     /// <summary>
-    /// First-run preferences: the graphics server address and port, the league and the leagues folder, which Globals.WriteInitPreferences saves.
+    /// First-run preferences: the graphics server address and port, the league and the leagues folder,
+    /// which Globals.WriteInitPreferences saves.
     /// </summary>
     public partial class FormInitPrefs : Form
     {

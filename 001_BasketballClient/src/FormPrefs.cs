@@ -4,7 +4,8 @@ using System.Windows.Forms;
 namespace BasketballClient
 {
     /// <summary>
-    /// The league preferences: clock and shot clock lengths and behaviour, timeouts and the leagues folder. The caller saves them.
+    /// The league preferences: clock and shot clock lengths and behaviour, timeouts and the leagues
+    /// folder. The caller saves them.
     /// </summary>
     public partial class FormPrefs : Form
     {

@@ -4,7 +4,8 @@ using System.Windows.Forms;
 namespace BasketballClient
 {
     /// <summary>
-    /// Shown at every start: the operator confirms the league, the graphics server address and whether to work offline. OK points Globals.LeaguePath at the league folder.
+    /// Shown at every start: the operator confirms the league, the graphics server address and whether
+    /// to work offline. OK points Globals.LeaguePath at the league folder.
     /// </summary>
     public partial class FormStartUp : Form
     {
