@@ -35,13 +35,22 @@ namespace Xceed.Grid
     {
         private readonly List<Column> m_columns = new List<Column>();
         private readonly GridControl m_grid;
+        private List<Column> m_ordered;
 
         internal ColumnList(GridControl grid) { m_grid = grid; }
 
         public int Count { get { return m_columns.Count; } }
 
         /// <summary>The columns in their visible order.</summary>
-        public Column this[int index] { get { return m_columns.OrderBy(c => c.VisibleIndex).ElementAt(index); } }
+        public Column this[int index]
+        {
+            get
+            {
+                if (m_ordered == null)
+                    m_ordered = m_columns.OrderBy(c => c.VisibleIndex).ToList();
+                return m_ordered[index];
+            }
+        }
 
         /// <summary>The column of the given field name, or null.</summary>
         public Column this[string fieldName]
@@ -53,6 +62,13 @@ namespace Xceed.Grid
         {
             column.m_grid = m_grid;
             m_columns.Add(column);
+            OrderChanged();
+        }
+
+        /// <summary>A column was added or moved: the visible order is taken again.</summary>
+        internal void OrderChanged()
+        {
+            m_ordered = null;
             m_grid.Invalidate();
         }
     }
@@ -100,8 +116,7 @@ namespace Xceed.Grid
 
         internal void RemoveRow(DataRow row)
         {
-            if (m_grid.EditingCell != null && m_grid.EditingCell.ParentRow == row)
-                m_grid.EndCellEdit(false);
+            row.EndCellEditInRow(false);
             m_rows.Remove(row);
             row.m_bInList = false;
             m_grid.SelectedRows.Remove(row);

@@ -68,7 +68,18 @@ namespace Xceed.Grid
         public string FieldName { get; private set; }
         public string Title { get; set; }
         public int Width { get; set; } = 100;
-        public int VisibleIndex { get; set; }
+        private int m_nVisibleIndex;
+
+        public int VisibleIndex
+        {
+            get { return m_nVisibleIndex; }
+            set
+            {
+                m_nVisibleIndex = value;
+                if (m_grid != null)
+                    m_grid.Columns.OrderChanged();
+            }
+        }
         public bool CanBeSorted { get; set; }
         public int MinWidth { get; set; }
         public int MaxWidth { get; set; }
@@ -156,7 +167,7 @@ namespace Xceed.Grid
 
         internal Cell CloneEmpty()
         {
-            Cell cell = (Cell)Activator.CreateInstance(GetType() == typeof(InsertionCell) || GetType() == typeof(ColumnManagerCell) ? typeof(DataCell) : GetType());
+            Cell cell = new DataCell();
             cell.FieldName = FieldName;
             cell.ReadOnly = base.ReadOnly;
             return cell;
@@ -235,6 +246,21 @@ namespace Xceed.Grid
 
         internal virtual void OnCellValueChanged(Cell cell) { }
 
+        /// <summary>Closes the grid's cell editor when it is open on a cell of this row.</summary>
+        internal void EndCellEditInRow(bool commit)
+        {
+            if (Grid != null && Grid.EditingCell != null && Grid.EditingCell.ParentRow == this)
+                Grid.EndCellEdit(commit);
+        }
+
+        /// <summary>Ends the row's edit state, here and in the grid.</summary>
+        internal void StopEditing()
+        {
+            m_bEditing = false;
+            if (Grid != null && Grid.EditingRow == this)
+                Grid.EditingRow = null;
+        }
+
         internal Dictionary<Cell, object> m_original;
 
         internal void BeginRowEdit()
@@ -301,8 +327,7 @@ namespace Xceed.Grid
                     Grid.EditingRow.EndEdit();
                 return;
             }
-            if (Grid != null && Grid.EditingCell != null && Grid.EditingCell.ParentRow == this)
-                Grid.EndCellEdit(true);
+            EndCellEditInRow(true);
             if (!m_bEditing)
                 return;
             CancelEventArgs e = new CancelEventArgs();
@@ -313,12 +338,10 @@ namespace Xceed.Grid
                 CancelEdit();
                 return;
             }
-            m_bEditing = false;
+            StopEditing();
             m_original = null;
             if (Grid != null && !m_bInList)
                 Grid.DataRows.Append(this);
-            if (Grid != null && Grid.EditingRow == this)
-                Grid.EditingRow = null;
             if (EventSource.EditEnded != null)
                 EventSource.EditEnded(this, EventArgs.Empty);
         }
@@ -331,14 +354,11 @@ namespace Xceed.Grid
                     Grid.EditingRow.CancelEdit();
                 return;
             }
-            if (Grid != null && Grid.EditingCell != null && Grid.EditingCell.ParentRow == this)
-                Grid.EndCellEdit(false);
+            EndCellEditInRow(false);
             if (!m_bEditing)
                 return;
-            m_bEditing = false;
+            StopEditing();
             RestoreOriginal();
-            if (Grid != null && Grid.EditingRow == this)
-                Grid.EditingRow = null;
             if (EventSource.EditCanceled != null)
                 EventSource.EditCanceled(this, EventArgs.Empty);
         }
@@ -387,8 +407,7 @@ namespace Xceed.Grid
         /// </summary>
         public override void EndEdit()
         {
-            if (Grid != null && Grid.EditingCell != null && Grid.EditingCell.ParentRow == this)
-                Grid.EndCellEdit(true);
+            EndCellEditInRow(true);
             if (!m_bEditing)
                 return;
             bool bTyped = false;
@@ -407,9 +426,7 @@ namespace Xceed.Grid
                 CancelEdit();
                 return;
             }
-            m_bEditing = false;
-            if (Grid != null && Grid.EditingRow == this)
-                Grid.EditingRow = null;
+            StopEditing();
             if (Grid == null)
                 return;
             DataRow row = Grid.DataRows.AddNew();
@@ -427,11 +444,8 @@ namespace Xceed.Grid
 
         public override void CancelEdit()
         {
-            if (Grid != null && Grid.EditingCell != null && Grid.EditingCell.ParentRow == this)
-                Grid.EndCellEdit(false);
-            m_bEditing = false;
-            if (Grid != null && Grid.EditingRow == this)
-                Grid.EditingRow = null;
+            EndCellEditInRow(false);
+            StopEditing();
             Clear();
         }
 

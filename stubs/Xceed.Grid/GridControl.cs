@@ -3,6 +3,7 @@
 // that is not read-only takes typing in a text box (or the column's CellEditor), ended with Enter
 // (commit) or Escape (cancel).
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -131,33 +132,31 @@ namespace Xceed.Grid
 
         private int HeaderTop { get { return RowHeight; } }
 
-        private int HeaderRowsHeight
+        /// <summary>The header rows that take a line, in order: all but the text rows.</summary>
+        private List<Row> ShownHeaderRows
         {
             get
             {
-                int nHeight = 0;
+                List<Row> lstRows = new List<Row>();
                 for (int i = 0; i < m_headerRows.Count; i++)
-                    nHeight += m_headerRows[i] is TextRow ? 0 : RowHeight;
-                return nHeight;
+                {
+                    if (!(m_headerRows[i] is TextRow))
+                        lstRows.Add(m_headerRows[i]);
+                }
+                return lstRows;
             }
         }
 
-        private int DataTop { get { return HeaderTop + HeaderRowsHeight; } }
+        private int DataTop { get { return HeaderTop + ShownHeaderRows.Count * RowHeight; } }
 
         private int VisibleDataRows { get { return Math.Max(1, (ClientSize.Height - DataTop) / RowHeight); } }
 
         internal Rectangle GetRowBounds(Row row)
         {
             int nWidth = ClientSize.Width - m_scroll.Width;
-            int y = HeaderTop;
-            for (int i = 0; i < m_headerRows.Count; i++)
-            {
-                if (m_headerRows[i] is TextRow)
-                    continue;
-                if (m_headerRows[i] == row)
-                    return new Rectangle(0, y, nWidth, RowHeight);
-                y += RowHeight;
-            }
+            int nHeader = ShownHeaderRows.IndexOf(row);
+            if (nHeader >= 0)
+                return new Rectangle(0, HeaderTop + nHeader * RowHeight, nWidth, RowHeight);
             DataRow dataRow = row as DataRow;
             if (dataRow != null && dataRow.Index >= 0)
                 return new Rectangle(0, DataTop + (dataRow.Index - m_scroll.Value) * RowHeight, nWidth, RowHeight);
@@ -293,17 +292,10 @@ namespace Xceed.Grid
 
         private Row RowAt(int y)
         {
-            int nTop = HeaderTop;
-            for (int i = 0; i < m_headerRows.Count; i++)
-            {
-                if (m_headerRows[i] is TextRow)
-                    continue;
-                if (y >= nTop && y < nTop + RowHeight)
-                    return m_headerRows[i];
-                nTop += RowHeight;
-            }
-            if (y < DataTop)
+            if (y < HeaderTop)
                 return null;
+            if (y < DataTop)
+                return ShownHeaderRows[(y - HeaderTop) / RowHeight];
             int nIndex = m_scroll.Value + (y - DataTop) / RowHeight;
             return nIndex < m_dataRows.Count ? m_dataRows[nIndex] : null;
         }
@@ -383,11 +375,9 @@ namespace Xceed.Grid
                 x += ColumnWidth(i);
             }
             int y = HeaderTop;
-            for (int i = 0; i < m_headerRows.Count; i++)
+            foreach (Row header in ShownHeaderRows)
             {
-                CellRow row = m_headerRows[i] as CellRow;
-                if (m_headerRows[i] is TextRow)
-                    continue;
+                CellRow row = header as CellRow;
                 if (row != null)
                     DrawRow(g, row, y, Color.LightYellow);
                 y += RowHeight;
