@@ -33,6 +33,8 @@ namespace MineRia
     public static class ErrorLog
     {
         private static readonly object s_lock = new object();
+        private static readonly int s_nProcessId = Process.GetCurrentProcess().Id;
+        private static string s_strLogFolder;
 
         /// <summary>
         /// True to put the process id in the log file name, so that several running copies
@@ -44,10 +46,13 @@ namespace MineRia
         {
             get
             {
+                // The folder is found once; the name follows the day.
+                if (s_strLogFolder == null)
+                    s_strLogFolder = Path.Combine(Utilities.BaseCommonAppPath(), "logs");
                 string strName = DateTime.Today.ToString("MM-dd-yyyy");
                 if (LogFileUsePID)
-                    strName += "_" + Process.GetCurrentProcess().Id;
-                return Path.Combine(Path.Combine(Utilities.BaseCommonAppPath(), "logs"), strName + ".log");
+                    strName += "_" + s_nProcessId;
+                return Path.Combine(s_strLogFolder, strName + ".log");
             }
         }
 
