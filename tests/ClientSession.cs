@@ -302,14 +302,28 @@ namespace Tests
         /// <summary>Waits, pumping the UI, until the mock has seen the call.</summary>
         public void Sent(System.Linq.Expressions.Expression<Action<IBasketballRemote>> call)
         {
-            Pump(() => { try { Xpr.Verify(call); return true; } catch (MockException) { return false; } }, 5000);
-            Xpr.Verify(call);
+            Eventually(() => Xpr.Verify(call));
         }
 
         public void SentSet(Action<IBasketballRemote> set)
         {
-            Pump(() => { try { Xpr.VerifySet(set); return true; } catch (MockException) { return false; } }, 5000);
-            Xpr.VerifySet(set);
+            Eventually(() => Xpr.VerifySet(set));
+        }
+
+        private static void Eventually(Action verify)
+        {
+            Pump(() => { try { verify(); return true; } catch (MockException) { return false; } }, 5000);
+            verify();
+        }
+
+        /// <summary>A loopback port that nothing listens on.</summary>
+        public static int FreePort()
+        {
+            System.Net.Sockets.TcpListener probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
         }
 
         public static void Pump(Func<bool> until, int timeoutMs)

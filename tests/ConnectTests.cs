@@ -1,6 +1,4 @@
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using BasketballClient;
 using Xunit;
 
@@ -11,10 +9,7 @@ namespace Tests
         [Fact]
         public void WithNoServerTheOperatorCanWorkOffline()
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            int port = ClientSession.FreePort();
             string league = ClientSession.NewLeague("NoServer");
             ClientSession.WriteInitSettings(league, port);
             using (ClientSession app = ClientSession.Start(league, f => f.GetType().Name == "FormStartUp" ? ClientSession.ClickOK(f) : ClientSession.Answer(f, "Yes"), false))
@@ -28,10 +23,7 @@ namespace Tests
         [Fact]
         public void StartConnectsToTheServerAndSendsTheScore()
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            int port = ClientSession.FreePort();
             StringWriter calls = new StringWriter();
             XPr served = BasketballServer.Program.Serve(port, calls);
 

@@ -1,7 +1,5 @@
 using System;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Runtime.Remoting;
 using System.Runtime.Remoting.Channels;
 using System.Runtime.Remoting.Channels.Tcp;
@@ -70,10 +68,7 @@ namespace Tests
         [Fact]
         public void GetRemoteServerReachesAServedObject()
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            int port = ClientSession.FreePort();
 
             TcpServerChannel channel = new TcpServerChannel("echo" + port, port);
             ChannelServices.RegisterChannel(channel, false);
