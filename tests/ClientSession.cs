@@ -86,7 +86,7 @@ namespace Tests
             {
                 session.Form = new FormMain();
                 session.Form.Show();
-                Pump(() => session.Form.Controls.Find("TabsMain", true).OfType<TabControl>().First().TabCount > 1, 20000);
+                Pump(() => session.Form.IsDisposed || session.Form.Controls.Find("TabsMain", true).OfType<TabControl>().First().TabCount > 1, 20000);
             }
             if (mock)
             {

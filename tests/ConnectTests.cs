@@ -21,6 +21,21 @@ namespace Tests
         }
 
         [Fact]
+        public void RefusingToWorkOfflineClosesAndKeepsTheSavedNames()
+        {
+            int port = ClientSession.FreePort();
+            string league = ClientSession.NewLeague("Refuse");
+            ClientSession.WriteInitSettings(league, port);
+            string names = ClientSession.LeaguesFolder + league + "/NameKeys.txt";
+            File.WriteAllText(names, "Kim Refused\n");
+            using (ClientSession app = ClientSession.Start(league, f => f.GetType().Name == "FormStartUp" ? ClientSession.ClickOK(f) : ClientSession.Answer(f, "No"), false))
+            {
+                Assert.True(app.Form.IsDisposed);
+            }
+            Assert.Equal("Kim Refused\n", File.ReadAllText(names));
+        }
+
+        [Fact]
         public void StartConnectsToTheServerAndSendsTheScore()
         {
             int port = ClientSession.FreePort();

@@ -463,8 +463,12 @@ namespace BasketballClient
 
       // Stop efficiently
       termTitles();
-      termNameKeys(); termPlayerKeys(); termLineUps(); termTeamStats(); termGameSummary(); termOtherGameScores();
-      termTeamInfo(); termPlayerInfo(); termPlayerComp(); termStatsFS(); termGenBoard(); termSponsors();
+      // The tabs' lists are saved only when init() brought the tabs back and loaded them.
+      if (TabsMain.TabCount > 1)
+      {
+        termNameKeys(); termPlayerKeys(); termLineUps(); termTeamStats(); termGameSummary(); termOtherGameScores();
+        termTeamInfo(); termPlayerInfo(); termPlayerComp(); termStatsFS(); termGenBoard(); termSponsors();
+      }
 
       // These are copied into Globals here because FormClosed runs afterwards and saves them with
       // WritePreferences. Moving the save ahead of this would lose the operator's last clock
