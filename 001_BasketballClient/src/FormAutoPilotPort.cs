@@ -16,8 +16,8 @@ namespace BasketballClient
         private void FormAutoPilotPort_Load(object sender, EventArgs e)
         {
             TbxAutoPilotPortName.Text = Globals.AutoPilotPortName;
-            UpdAutoPilotBaudRate.Value = Math.Max(UpdAutoPilotBaudRate.Minimum, Math.Min(UpdAutoPilotBaudRate.Maximum, Globals.AutoPilotBaudRate));
-            UpdAutoPilotDataBits.Value = Math.Max(UpdAutoPilotDataBits.Minimum, Math.Min(UpdAutoPilotDataBits.Maximum, Globals.AutoPilotDataBits));
+            Utils.SetWithinRange(UpdAutoPilotBaudRate, Globals.AutoPilotBaudRate);
+            Utils.SetWithinRange(UpdAutoPilotDataBits, Globals.AutoPilotDataBits);
             CboAutoPilotParity.SelectedItem = Utils.GetParity(Globals.AutoPilotParity);
             CboAutoPilotStopBits.SelectedItem = Utils.GetStopBits(Globals.AutoPilotStopBits);
         }

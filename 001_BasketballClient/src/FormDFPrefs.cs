@@ -19,15 +19,15 @@ namespace BasketballClient
             TbxDatafeedGameFile.Text = Globals.DatafeedGameFile;
             TbxDatafeedVSeasonFile.Text = Globals.DatafeedVSeasonFile;
             TbxDatafeedHSeasonFile.Text = Globals.DatafeedHSeasonFile;
-            UpdDatafeedUpdateInterval.Value = Math.Max(UpdDatafeedUpdateInterval.Minimum, Math.Min(UpdDatafeedUpdateInterval.Maximum, (decimal)Globals.DatafeedUpdateInterval));
+            Utils.SetWithinRange(UpdDatafeedUpdateInterval, (decimal)Globals.DatafeedUpdateInterval);
             ChkDatafeedUseFtp.Checked = Globals.DatafeedUseFtp;
             TbxDatafeedFtpUrl.Text = Globals.DatafeedFtpUrl;
             TbxDatafeedFtpUserid.Text = Globals.DatafeedFtpUserid;
             TbxDatafeedFtpPassword.Text = Globals.DatafeedFtpPassword;
             TbxDatafeedFtpGameFile.Text = Globals.DatafeedFtpGameFile;
             TbxDatafeedFtpSeasonFile.Text = Globals.DatafeedFtpSeasonFile;
-            UpdDatafeedFtpUpdateInterval.Value = Math.Max(UpdDatafeedFtpUpdateInterval.Minimum, Math.Min(UpdDatafeedFtpUpdateInterval.Maximum, (decimal)Globals.DatafeedFtpUpdateInterval));
-            UpdDatafeedWorkTimeout.Value = Math.Max(UpdDatafeedWorkTimeout.Minimum, Math.Min(UpdDatafeedWorkTimeout.Maximum, Globals.DatafeedWorkTimeout));
+            Utils.SetWithinRange(UpdDatafeedFtpUpdateInterval, (decimal)Globals.DatafeedFtpUpdateInterval);
+            Utils.SetWithinRange(UpdDatafeedWorkTimeout, Globals.DatafeedWorkTimeout);
         }
 
         private void buttonOK_Click(object sender, EventArgs e)

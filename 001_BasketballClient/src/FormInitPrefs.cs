@@ -17,7 +17,7 @@ namespace BasketballClient
         private void FormInitPrefs_Load(object sender, EventArgs e)
         {
             TbxIPaddress.Text = Globals.IPaddress;
-            UpdPort.Value = Math.Max(UpdPort.Minimum, Math.Min(UpdPort.Maximum, Globals.Port));
+            Utils.SetWithinRange(UpdPort, Globals.Port);
             TbxLeague.Text = Globals.League;
             TbxLeaguesFolder.Text = Globals.LeaguesFolder;
         }

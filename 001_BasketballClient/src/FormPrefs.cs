@@ -16,18 +16,18 @@ namespace BasketballClient
 
         private void FormPrefs_Load(object sender, EventArgs e)
         {
-            UpdPeriodDuration.Value = Math.Max(UpdPeriodDuration.Minimum, Math.Min(UpdPeriodDuration.Maximum, Globals.PeriodDuration));
-            UpdOvertimePeriodDuration.Value = Math.Max(UpdOvertimePeriodDuration.Minimum, Math.Min(UpdOvertimePeriodDuration.Maximum, Globals.OvertimePeriodDuration));
-            UpdRegulationPeriods.Value = Math.Max(UpdRegulationPeriods.Minimum, Math.Min(UpdRegulationPeriods.Maximum, Globals.RegulationPeriods));
-            UpdMaxTimeouts.Value = Math.Max(UpdMaxTimeouts.Minimum, Math.Min(UpdMaxTimeouts.Maximum, Globals.MaxTimeouts));
+            Utils.SetWithinRange(UpdPeriodDuration, Globals.PeriodDuration);
+            Utils.SetWithinRange(UpdOvertimePeriodDuration, Globals.OvertimePeriodDuration);
+            Utils.SetWithinRange(UpdRegulationPeriods, Globals.RegulationPeriods);
+            Utils.SetWithinRange(UpdMaxTimeouts, Globals.MaxTimeouts);
             ChkClockShow10ths.Checked = Globals.ClockShow10ths;
             ChkClockShowMins2Digits.Checked = Globals.ClockShowMins2Digits;
-            UpdShotClockDuration.Value = Math.Max(UpdShotClockDuration.Minimum, Math.Min(UpdShotClockDuration.Maximum, Globals.ShotClockDuration));
-            UpdShotClockReset1.Value = Math.Max(UpdShotClockReset1.Minimum, Math.Min(UpdShotClockReset1.Maximum, Globals.ShotClockReset1));
-            UpdShotClockReset2.Value = Math.Max(UpdShotClockReset2.Minimum, Math.Min(UpdShotClockReset2.Maximum, Globals.ShotClockReset2));
+            Utils.SetWithinRange(UpdShotClockDuration, Globals.ShotClockDuration);
+            Utils.SetWithinRange(UpdShotClockReset1, Globals.ShotClockReset1);
+            Utils.SetWithinRange(UpdShotClockReset2, Globals.ShotClockReset2);
             ChkShotClockUsePrefix.Checked = Globals.ShotClockUsePrefix;
             TbxShotClockPrefix.Text = Globals.ShotClockPrefix;
-            UpdShotClockShow10sOn.Value = Math.Max(UpdShotClockShow10sOn.Minimum, Math.Min(UpdShotClockShow10sOn.Maximum, (decimal)Globals.ShotClockShow10sOn));
+            Utils.SetWithinRange(UpdShotClockShow10sOn, (decimal)Globals.ShotClockShow10sOn);
             ChkStopClockOnTimeout.Checked = Globals.StopClockOnTimeout;
             ChkStopShotClockOnTimeout.Checked = Globals.StopShotClockOnTimeout;
             ChkHideShotClockOnTimeout.Checked = Globals.HideShotClockOnTimeout;
