@@ -40,7 +40,7 @@ namespace Tests
         {
             int port = ClientSession.FreePort();
             StringWriter calls = new StringWriter();
-            XPr served = BasketballServer.Program.Serve(port, calls);
+            BasketballServer.GraphicsServer served = BasketballServer.Program.Serve(port, null, calls);
 
             string league = ClientSession.NewLeague("Connect");
             ClientSession.WriteInitSettings(league, port);

@@ -12,7 +12,7 @@ namespace BasketballClient
     /// Implements IBasketballRemote with no graphics output: draw and hide commands return at once,
     /// and game state is only held in fields so callers can set it and read it back.
     /// </summary>
-    public class XPr : System.MarshalByRefObject, IBasketballRemote
+    public class XPr : IBasketballRemote
     {
 
         #region Interface implementation

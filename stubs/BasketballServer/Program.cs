@@ -1,7 +1,9 @@
 // Stand-in for the graphics server ("BasketballServer"), a host program that drives the renderer and is not
-// rebuilt here. It serves the client's own offline implementation, XPr, over .NET Remoting as the well-known
-// singleton "BasketballServer" on a TCP port (first argument, default 65100), and, as a renderer would show
-// what it is told to draw, prints each call it receives: the member and its arguments, one line a call.
+// rebuilt here. It serves a GraphicsServer over .NET Remoting as the well-known singleton "BasketballServer"
+// on 127.0.0.1 and a TCP port, and, as a renderer would show what it is told to draw, prints each call it
+// receives: the member and its arguments, one line a call.
+// Command line: BasketballServer.exe [scenes file [port]]. The scenes file holds one scene name a line
+// (e.g. "SponsorWall", "Game Summary 8"); the port defaults to 65100.
 using System;
 using System.Collections;
 using System.IO;
@@ -11,7 +13,6 @@ using System.Runtime.Remoting.Channels;
 using System.Runtime.Remoting.Channels.Tcp;
 using System.Runtime.Remoting.Messaging;
 using System.Threading;
-using BasketballClient;
 
 namespace BasketballServer
 {
@@ -21,26 +22,27 @@ namespace BasketballServer
 
         public static int Main(string[] args)
         {
-            int nPort = args.Length > 0 ? int.Parse(args[0]) : 65100;
-            Serve(nPort, Console.Out);
+            int nPort = args.Length > 1 ? int.Parse(args[1]) : 65100;
+            Serve(nPort, args.Length > 0 ? args[0] : null, Console.Out);
             Console.WriteLine(ServerName + " stand-in listening on port " + nPort + ". Ctrl+C ends it.");
             Thread.Sleep(Timeout.Infinite);
             return 0;
         }
 
-        /// <summary>Serves an XPr on the port and writes each call it receives to the writer.</summary>
-        public static XPr Serve(int nPort, TextWriter log)
+        /// <summary>Serves a GraphicsServer with the file's scenes on the port and writes each call it receives to the writer.</summary>
+        public static GraphicsServer Serve(int nPort, string scenesFile, TextWriter log)
         {
             IDictionary props = new Hashtable();
             props["name"] = ServerName + nPort;
             props["port"] = nPort;
+            props["bindTo"] = "127.0.0.1";
             IServerChannelSinkProvider provider = new BinaryServerFormatterSinkProvider();
             provider.Next = new CallLogSinkProvider(log);
             TcpServerChannel channel = new TcpServerChannel(props, provider);
             ChannelServices.RegisterChannel(channel, false);
-            XPr xpr = new XPr();
-            RemotingServices.Marshal(xpr, ServerName);
-            return xpr;
+            GraphicsServer server = new GraphicsServer(scenesFile);
+            RemotingServices.Marshal(server, ServerName);
+            return server;
         }
     }
 
