@@ -54,12 +54,16 @@ namespace Tests
                     Assert.Equal(2, app.Get<NumericUpDown>("upDownPeriod").Value);
                     Assert.Equal("8:34", app.Get<TextBox>("textBoxClock").Text);
                     app.SentSet(x => x.hscore = 45);
+
+                    app.Menu("checkMenuItemAutoPilotLogPackets");
+                    Assert.False(BasketballClient.Globals.AutoPilotLogPackets);
                 }
             }
             finally
             {
                 socat.Kill();
                 BasketballClient.Globals.AutoPilot = false;
+                BasketballClient.Globals.AutoPilotLogPackets = true;
             }
         }
     }

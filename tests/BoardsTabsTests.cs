@@ -67,7 +67,7 @@ namespace Tests
         }
 
         [Fact]
-        public void FullScreenStatsBoardGoesOnAirWithTwoRows()
+        public void FullScreenStatsBoardGoesOnAirWithTwoRowsAndKeepsAPickedName()
         {
             using (ClientSession app = Start("StatsFS"))
             {
@@ -76,8 +76,10 @@ namespace Tests
                 app.Type("CboStatFSTitle1", "PTS");
                 app.Type("CboStatFSName1", "Ben Moss");
                 app.Type("TbxStatsFSStat1_1", "18");
-                app.Type("CboStatFSName2", "Ann Stone");
                 app.Type("TbxStatsFSStat2_1", "22");
+                app.Type("CboStatFSName2", "Ann Stone");
+                app.AddGroup("GrdStatsFSGroup", "Bench");
+                app.SelectGroup("GrdStatsFSGroup", "Leaders");
                 app.Click("BtnStatFS5x2On");
 
                 app.Sent(x => x.FSStatsOn("LEADERS", It.IsAny<string>(), 5, 2, It.IsAny<string>(), It.IsAny<string>(),
@@ -86,7 +88,7 @@ namespace Tests
         }
 
         [Fact]
-        public void GenericBoardGoesOnAirOnAScene()
+        public void GenericBoardGoesOnAirOnASceneWithItsKeptFramebuffer()
         {
             using (ClientSession app = Start("Generic"))
             {
@@ -96,15 +98,18 @@ namespace Tests
                 app.Pick("CboGenBoardScenes", "NotesBoard");
                 app.Type("TbxGenBoardTitle", "KEYS TO THE GAME");
                 app.Type("TbxGenBoardInfo1", "Rebounding");
+                app.Check("RdoGenBoardFbOthers");
+                app.AddGroup("GrdGenBoardGroup", "Scores");
+                app.SelectGroup("GrdGenBoardGroup", "Notes");
                 app.Click("BtnGenBoardOn");
 
-                app.Sent(x => x.GenBoardOn(It.Is<ArrayList>(b => ClientSession.Pairs(b).Contains("Scene=NotesBoard")), "KEYS TO THE GAME", It.IsAny<string>(), It.IsAny<string>(),
+                app.Sent(x => x.GenBoardOn(It.Is<ArrayList>(b => ClientSession.Pairs(b).Contains("Scene=NotesBoard;Framebuffer=Others")), "KEYS TO THE GAME", It.IsAny<string>(), It.IsAny<string>(),
                     It.IsAny<string>(), It.IsAny<string>(), It.IsAny<ArrayList>(), It.IsAny<ArrayList>(), It.Is<ArrayList>(i => (string)i[0] == "Rebounding"), It.IsAny<ArrayList>(), It.IsAny<string>()));
             }
         }
 
         [Fact]
-        public void SponsorsBoardGoesOnAirWithTwoLogos()
+        public void SponsorsBoardGoesOnAirWithTwoLogosAndItsKeptFramebuffer()
         {
             using (ClientSession app = Start("Sponsors"))
             {
@@ -114,26 +119,34 @@ namespace Tests
                 app.Pick("CboSponsorScenes", "SponsorWall");
                 app.Pick("CboSponsors1", "Acme");
                 app.Pick("CboSponsors2", "Bolt");
+                app.Check("RdoSponsorsFbOthers");
+                app.AddGroup("GrdSponsorsGroup", "Locals");
+                app.SelectGroup("GrdSponsorsGroup", "Partners");
                 app.Click("BtnSponsorsOn");
 
-                app.Sent(x => x.SponsorsOn(It.Is<ArrayList>(b => ClientSession.Pairs(b).Contains("Scene=SponsorWall")),
+                app.Sent(x => x.SponsorsOn(It.Is<ArrayList>(b => ClientSession.Pairs(b).Contains("Scene=SponsorWall;Framebuffer=Others")),
                     It.Is<ArrayList>(s => (string)s[0] == "Acme" && (string)s[1] == "Bolt")));
             }
         }
 
         [Fact]
-        public void GameSummaryInfoPageGoesOnAirWithTwoLines()
+        public void GameSummaryInfoPageKeepsItsTitleAndSponsorAndGoesOnAir()
         {
             using (ClientSession app = Start("Summary"))
             {
                 app.AddGroup("GrdGameSummaryGroup", "Recap");
+                app.Type("CboGameSummaryInfoSponsor", "Acme");
                 app.Type("TbxGameSummaryInfoTitle", "GAME NOTES");
                 app.Type("TbxGameSummaryInfo1", "Rivers win 5th straight");
                 app.Type("TbxGameSummaryInfo2", "Stone 22 points");
+                app.AddGroup("GrdGameSummaryGroup", "Leaders");
+                Assert.Equal("TbpgGameSummaryStats", app.Get<TabControl>("TabsGameSummary").SelectedTab.Name);
+                app.SelectGroup("GrdGameSummaryGroup", "Recap");
+                Assert.Equal("TbpgGameSummaryInfo", app.Get<TabControl>("TabsGameSummary").SelectedTab.Name);
                 app.Click("BtnGameSummaryInfoOn");
 
                 app.Sent(x => x.GameSummaryInfoOn("GAME NOTES", It.IsAny<string>(), It.IsAny<string>(),
-                    It.Is<ArrayList>(i => (string)i[0] == "Rivers win 5th straight" && (string)i[1] == "Stone 22 points"), It.IsAny<string>()));
+                    It.Is<ArrayList>(i => (string)i[0] == "Rivers win 5th straight" && (string)i[1] == "Stone 22 points"), "Acme"));
             }
         }
     }

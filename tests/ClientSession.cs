@@ -192,11 +192,30 @@ namespace Tests
         public void AddGroup(string gridName, string name)
         {
             Xceed.Grid.GridControl grid = Show<Xceed.Grid.GridControl>(gridName);
+            grid.Focus();
             Xceed.Grid.InsertionRow insertion = (Xceed.Grid.InsertionRow)grid.HeaderRows[0];
             insertion.Cells["Name"].EnterEdit();
             grid.Controls.OfType<TextBox>().Single(t => t.Visible).Text = name;
             insertion.EndEdit();
             Pump(() => true, 300);
+        }
+
+        /// <summary>Clicks the group of the given name in a group grid, as the operator does.</summary>
+        public void SelectGroup(string gridName, string name)
+        {
+            Xceed.Grid.GridControl grid = Show<Xceed.Grid.GridControl>(gridName);
+            grid.Focus();
+            grid.CurrentRow = Enumerable.Range(0, grid.DataRows.Count).Select(i => grid.DataRows[i]).Single(r => (string)r.Cells["Name"].Value == name);
+            Pump(() => true, 100);
+        }
+
+        /// <summary>Clicks a radio button as the operator does.</summary>
+        public void Check(string name)
+        {
+            RadioButton radio = Show<RadioButton>(name);
+            radio.Focus();
+            radio.PerformClick();
+            Pump(() => true, 50);
         }
 
         /// <summary>

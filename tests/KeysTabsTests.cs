@@ -29,6 +29,7 @@ namespace Tests
             using (ClientSession app = Start("Names"))
             {
                 league = app.League;
+                Assert.False(app.Get<Button>("BtnGuestOn").Enabled);
                 app.Type("CboName1", "Pat Lane");
                 app.Click("BtnNameAdd");
             }
@@ -70,7 +71,7 @@ namespace Tests
         }
 
         [Fact]
-        public void VisitorPlayerStatsLowerThirdGoesOnAir()
+        public void VisitorPlayerStatsAndMensBioLowerThirdsGoOnAir()
         {
             using (ClientSession app = Start("PlayerKeys"))
             {
@@ -84,6 +85,9 @@ namespace Tests
                 app.Sent(x => x.PlayerStatsOn("TONIGHT", It.IsAny<string>(),
                     It.Is<ArrayList>(p => ClientSession.Pairs(p).Contains("Name=Ben Moss") && ClientSession.Pairs(p).Contains("PTS=12")),
                     It.Is<ArrayList>(s => ClientSession.Pairs(s).StartsWith("Stats1=PTS")), It.IsAny<string>()));
+
+                app.Click("BtnVPlayerBioOn");
+                app.Sent(x => x.PlayerBioOn(true, It.IsAny<string>(), It.IsAny<string>(), It.IsAny<ArrayList>(), It.IsAny<string>()));
             }
         }
 

@@ -25,6 +25,7 @@ namespace Tests
             using (ClientSession app = ClientSession.Start(StartLeague("TeamSlab")))
             {
                 app.AddGroup("GrdTeamInfoGroup", "Rebounding");
+                Assert.Equal("TbpgTSLBStats", app.Get<TabControl>("TabsTeamSlabs").SelectedTab.Name);
                 app.Pick("CboTInfoTeam", "River City Rivertown");
                 string first = app.PickAt("CboTInfoStat1", 1);
                 string second = app.PickAt("CboTInfoStat2", 2);
@@ -45,6 +46,7 @@ namespace Tests
             using (ClientSession app = ClientSession.Start(league))
             {
                 app.AddGroup("GrdPlayerInfoGroup", "Scorers");
+                Assert.Equal("TbpgPSLBStats", app.Get<TabControl>("TabsPlayerSlab").SelectedTab.Name);
                 app.Pick("CboPInfoTeam", "River City Rivertown");
                 app.Pick("CboPInfoPlayer", "Ann Stone");
                 app.PickAt("CboPInfoStat1", 1);
@@ -73,6 +75,7 @@ namespace Tests
             using (ClientSession app = ClientSession.Start(StartLeague("Comp")))
             {
                 app.AddGroup("GrdPlyrComp2", "Guards");
+                Assert.Equal("TbpgPlyrComp2Stats", app.Get<TabControl>("TabsPlyrComp2").SelectedTab.Name);
                 app.Pick("CboPlyrComp2Team1", "Lake City Lakeside");
                 app.Pick("CboPlyrComp2Name1", "Ben Moss");
                 app.Pick("CboPlyrComp2Team2", "River City Rivertown");

@@ -314,6 +314,7 @@ namespace BasketballClient
       Globals.InitLeaguePaths();  // Make sure all the dependant paths get set correctly
 
       Globals.ReadPreferences();
+      checkMenuItemAutoPilotLogPackets.Checked = Globals.AutoPilotLogPackets;
       Globals.Datafeed = new MineRia.DataFeed();
       Globals.formMain = this;
 

@@ -785,6 +785,27 @@ namespace BasketballClient
             this.GrpTeamStats = new System.Windows.Forms.GroupBox();
             this.CboTeamStatsHome = new System.Windows.Forms.ComboBox();
             this.label260 = new System.Windows.Forms.Label();
+            this.label425 = new System.Windows.Forms.Label();
+            this.label424 = new System.Windows.Forms.Label();
+            this.label423 = new System.Windows.Forms.Label();
+            this.label422 = new System.Windows.Forms.Label();
+            this.label421 = new System.Windows.Forms.Label();
+            this.label420 = new System.Windows.Forms.Label();
+            this.label419 = new System.Windows.Forms.Label();
+            this.label418 = new System.Windows.Forms.Label();
+            this.label417 = new System.Windows.Forms.Label();
+            this.label416 = new System.Windows.Forms.Label();
+            this.label415 = new System.Windows.Forms.Label();
+            this.label414 = new System.Windows.Forms.Label();
+            this.label413 = new System.Windows.Forms.Label();
+            this.label412 = new System.Windows.Forms.Label();
+            this.label411 = new System.Windows.Forms.Label();
+            this.label410 = new System.Windows.Forms.Label();
+            this.label409 = new System.Windows.Forms.Label();
+            this.label408 = new System.Windows.Forms.Label();
+            this.label407 = new System.Windows.Forms.Label();
+            this.label406 = new System.Windows.Forms.Label();
+            this.label405 = new System.Windows.Forms.Label();
             this.CboTeamStatsVisitor = new System.Windows.Forms.ComboBox();
             this.label261 = new System.Windows.Forms.Label();
             this.BtnNextTeamStats = new System.Windows.Forms.Button();
@@ -2768,7 +2789,7 @@ namespace BasketballClient
             this.groupBox6.Location = new System.Drawing.Point(344, 145);
             this.groupBox6.Name = "groupBox6";
             this.groupBox6.Size = new System.Drawing.Size(328, 64);
-            this.groupBox6.Text = "group Box 6";
+            this.groupBox6.Text = "Loc Home";
             // 
             // label27
             // 
@@ -3458,26 +3479,32 @@ namespace BasketballClient
             // 
             this.RdoGenBoardFbOthers.Location = new System.Drawing.Point(8, 18);
             this.RdoGenBoardFbOthers.Name = "RdoGenBoardFbOthers";
-            this.RdoGenBoardFbOthers.Size = new System.Drawing.Size(150, 20);
+            this.RdoGenBoardFbOthers.Size = new System.Drawing.Size(170, 20);
             this.RdoGenBoardFbOthers.TabIndex = 99;
+            this.RdoGenBoardFbOthers.CheckedChanged += new System.EventHandler(this.TbxGenBoard_TextChanged);
+            this.RdoGenBoardFbOthers.Leave += new System.EventHandler(this.TbxGenBoard_Leave);
             this.RdoGenBoardFbOthers.Text = "Gen Board Fb Others";
             this.RdoGenBoardFbOthers.UseVisualStyleBackColor = true;
             // 
             // RdoGenBoardFbScene
             // 
-            this.RdoGenBoardFbScene.Location = new System.Drawing.Point(166, 18);
+            this.RdoGenBoardFbScene.Location = new System.Drawing.Point(186, 18);
             this.RdoGenBoardFbScene.Name = "RdoGenBoardFbScene";
-            this.RdoGenBoardFbScene.Size = new System.Drawing.Size(150, 20);
+            this.RdoGenBoardFbScene.Size = new System.Drawing.Size(170, 20);
             this.RdoGenBoardFbScene.TabIndex = 100;
+            this.RdoGenBoardFbScene.CheckedChanged += new System.EventHandler(this.TbxGenBoard_TextChanged);
+            this.RdoGenBoardFbScene.Leave += new System.EventHandler(this.TbxGenBoard_Leave);
             this.RdoGenBoardFbScene.Text = "Gen Board Fb Scene";
             this.RdoGenBoardFbScene.UseVisualStyleBackColor = true;
             // 
             // RdoGenBoardFbScorebug
             // 
-            this.RdoGenBoardFbScorebug.Location = new System.Drawing.Point(324, 18);
+            this.RdoGenBoardFbScorebug.Location = new System.Drawing.Point(364, 18);
             this.RdoGenBoardFbScorebug.Name = "RdoGenBoardFbScorebug";
-            this.RdoGenBoardFbScorebug.Size = new System.Drawing.Size(150, 20);
+            this.RdoGenBoardFbScorebug.Size = new System.Drawing.Size(170, 20);
             this.RdoGenBoardFbScorebug.TabIndex = 101;
+            this.RdoGenBoardFbScorebug.CheckedChanged += new System.EventHandler(this.TbxGenBoard_TextChanged);
+            this.RdoGenBoardFbScorebug.Leave += new System.EventHandler(this.TbxGenBoard_Leave);
             this.RdoGenBoardFbScorebug.Text = "Gen Board Fb Scorebug";
             this.RdoGenBoardFbScorebug.UseVisualStyleBackColor = true;
             // 
@@ -3488,14 +3515,14 @@ namespace BasketballClient
             this.GrpGenericFb.Controls.Add(this.RdoGenBoardFbScorebug);
             this.GrpGenericFb.Location = new System.Drawing.Point(296, 287);
             this.GrpGenericFb.Name = "GrpGenericFb";
-            this.GrpGenericFb.Size = new System.Drawing.Size(486, 48);
+            this.GrpGenericFb.Size = new System.Drawing.Size(544, 48);
             this.GrpGenericFb.Text = "Generic Fb";
             // 
             // label84
             // 
             this.label84.AutoEllipsis = true;
             this.label84.Location = new System.Drawing.Point(8, 18);
-            this.label84.Size = new System.Drawing.Size(70, 15);
+            this.label84.Size = new System.Drawing.Size(150, 15);
             this.label84.Name = "label84";
             this.label84.Text = "Gen Board Lyr Offset";
             // 
@@ -3505,33 +3532,41 @@ namespace BasketballClient
             this.UpdGenBoardLyrOffset.Name = "UpdGenBoardLyrOffset";
             this.UpdGenBoardLyrOffset.Size = new System.Drawing.Size(70, 20);
             this.UpdGenBoardLyrOffset.TabIndex = 102;
+            this.UpdGenBoardLyrOffset.ValueChanged += new System.EventHandler(this.TbxGenBoard_TextChanged);
+            this.UpdGenBoardLyrOffset.Leave += new System.EventHandler(this.TbxGenBoard_Leave);
             this.UpdGenBoardLyrOffset.Maximum = new decimal(new int[] {999, 0, 0, 0});
             this.UpdGenBoardLyrOffset.Minimum = new decimal(new int[] {99, 0, 0, -2147483648});
             // 
             // RdoGenBoardLyrOthers
             // 
-            this.RdoGenBoardLyrOthers.Location = new System.Drawing.Point(86, 18);
+            this.RdoGenBoardLyrOthers.Location = new System.Drawing.Point(166, 34);
             this.RdoGenBoardLyrOthers.Name = "RdoGenBoardLyrOthers";
-            this.RdoGenBoardLyrOthers.Size = new System.Drawing.Size(150, 20);
+            this.RdoGenBoardLyrOthers.Size = new System.Drawing.Size(170, 20);
             this.RdoGenBoardLyrOthers.TabIndex = 103;
+            this.RdoGenBoardLyrOthers.CheckedChanged += new System.EventHandler(this.TbxGenBoard_TextChanged);
+            this.RdoGenBoardLyrOthers.Leave += new System.EventHandler(this.TbxGenBoard_Leave);
             this.RdoGenBoardLyrOthers.Text = "Gen Board Lyr Others";
             this.RdoGenBoardLyrOthers.UseVisualStyleBackColor = true;
             // 
             // RdoGenBoardLyrScene
             // 
-            this.RdoGenBoardLyrScene.Location = new System.Drawing.Point(244, 18);
+            this.RdoGenBoardLyrScene.Location = new System.Drawing.Point(344, 34);
             this.RdoGenBoardLyrScene.Name = "RdoGenBoardLyrScene";
-            this.RdoGenBoardLyrScene.Size = new System.Drawing.Size(150, 20);
+            this.RdoGenBoardLyrScene.Size = new System.Drawing.Size(170, 20);
             this.RdoGenBoardLyrScene.TabIndex = 104;
+            this.RdoGenBoardLyrScene.CheckedChanged += new System.EventHandler(this.TbxGenBoard_TextChanged);
+            this.RdoGenBoardLyrScene.Leave += new System.EventHandler(this.TbxGenBoard_Leave);
             this.RdoGenBoardLyrScene.Text = "Gen Board Lyr Scene";
             this.RdoGenBoardLyrScene.UseVisualStyleBackColor = true;
             // 
             // RdoGenBoardLyrScorebug
             // 
-            this.RdoGenBoardLyrScorebug.Location = new System.Drawing.Point(402, 18);
+            this.RdoGenBoardLyrScorebug.Location = new System.Drawing.Point(522, 34);
             this.RdoGenBoardLyrScorebug.Name = "RdoGenBoardLyrScorebug";
-            this.RdoGenBoardLyrScorebug.Size = new System.Drawing.Size(150, 20);
+            this.RdoGenBoardLyrScorebug.Size = new System.Drawing.Size(170, 20);
             this.RdoGenBoardLyrScorebug.TabIndex = 105;
+            this.RdoGenBoardLyrScorebug.CheckedChanged += new System.EventHandler(this.TbxGenBoard_TextChanged);
+            this.RdoGenBoardLyrScorebug.Leave += new System.EventHandler(this.TbxGenBoard_Leave);
             this.RdoGenBoardLyrScorebug.Text = "Gen Board Lyr Scorebug";
             this.RdoGenBoardLyrScorebug.UseVisualStyleBackColor = true;
             // 
@@ -3544,7 +3579,7 @@ namespace BasketballClient
             this.GrpGenericLayer.Controls.Add(this.RdoGenBoardLyrScorebug);
             this.GrpGenericLayer.Location = new System.Drawing.Point(8, 521);
             this.GrpGenericLayer.Name = "GrpGenericLayer";
-            this.GrpGenericLayer.Size = new System.Drawing.Size(564, 64);
+            this.GrpGenericLayer.Size = new System.Drawing.Size(700, 64);
             this.GrpGenericLayer.Text = "Generic Layer";
             // 
             // label85
@@ -3630,6 +3665,7 @@ namespace BasketballClient
             this.BtnGuestOn.Name = "BtnGuestOn";
             this.BtnGuestOn.Size = new System.Drawing.Size(120, 26);
             this.BtnGuestOn.TabIndex = 111;
+            this.BtnGuestOn.Enabled = false;
             this.BtnGuestOn.Text = "Guest On";
             this.BtnGuestOn.UseVisualStyleBackColor = true;
             this.BtnGuestOn.Click += new System.EventHandler(this.BtnGuestOn_Click);
@@ -6215,8 +6251,8 @@ namespace BasketballClient
             // 
             // TabsTeamSlabs
             // 
-            this.TabsTeamSlabs.Controls.Add(this.TbpgTSLBInfo);
             this.TabsTeamSlabs.Controls.Add(this.TbpgTSLBStats);
+            this.TabsTeamSlabs.Controls.Add(this.TbpgTSLBInfo);
             this.TabsTeamSlabs.Location = new System.Drawing.Point(8, 61);
             this.TabsTeamSlabs.Name = "TabsTeamSlabs";
             this.TabsTeamSlabs.Size = new System.Drawing.Size(830, 495);
@@ -6575,6 +6611,7 @@ namespace BasketballClient
             this.RdoPInfoBioMen.Name = "RdoPInfoBioMen";
             this.RdoPInfoBioMen.Size = new System.Drawing.Size(150, 20);
             this.RdoPInfoBioMen.TabIndex = 286;
+            this.RdoPInfoBioMen.Checked = true;
             this.RdoPInfoBioMen.Text = "P Info Bio Men";
             this.RdoPInfoBioMen.UseVisualStyleBackColor = true;
             this.RdoPInfoBioMen.Leave += new System.EventHandler(this.TbxPlayerInfo_Leave);
@@ -7707,9 +7744,9 @@ namespace BasketballClient
             // 
             // TabsPlayerSlab
             // 
+            this.TabsPlayerSlab.Controls.Add(this.TbpgPSLBStats);
             this.TabsPlayerSlab.Controls.Add(this.TbpgPSLBBio);
             this.TabsPlayerSlab.Controls.Add(this.TbpgPSLBInfo);
-            this.TabsPlayerSlab.Controls.Add(this.TbpgPSLBStats);
             this.TabsPlayerSlab.Location = new System.Drawing.Point(8, 93);
             this.TabsPlayerSlab.Name = "TabsPlayerSlab";
             this.TabsPlayerSlab.Size = new System.Drawing.Size(830, 495);
@@ -7752,16 +7789,16 @@ namespace BasketballClient
             // 
             // LblLineUpHTeam
             // 
-            this.LblLineUpHTeam.Location = new System.Drawing.Point(166, 6);
+            this.LblLineUpHTeam.Location = new System.Drawing.Point(264, 49);
             this.LblLineUpHTeam.Name = "LblLineUpHTeam";
-            this.LblLineUpHTeam.Size = new System.Drawing.Size(150, 20);
+            this.LblLineUpHTeam.Size = new System.Drawing.Size(260, 15);
             this.LblLineUpHTeam.Text = "Line Up H Team";
             // 
             // LblLineUpVTeam
             // 
-            this.LblLineUpVTeam.Location = new System.Drawing.Point(324, 6);
+            this.LblLineUpVTeam.Location = new System.Drawing.Point(532, 49);
             this.LblLineUpVTeam.Name = "LblLineUpVTeam";
-            this.LblLineUpVTeam.Size = new System.Drawing.Size(150, 20);
+            this.LblLineUpVTeam.Size = new System.Drawing.Size(260, 15);
             this.LblLineUpVTeam.Text = "Line Up V Team";
             // 
             // label250
@@ -7822,7 +7859,7 @@ namespace BasketballClient
             colLineupsHTeamPlayer.Initialize("Player", typeof(string));
             this.GrdLineupsHTeam.Columns.Add(colLineupsHTeamPlayer);
             this.GrdLineupsHTeam.SelectionMode = System.Windows.Forms.SelectionMode.One;
-            this.GrdLineupsHTeam.Location = new System.Drawing.Point(264, 49);
+            this.GrdLineupsHTeam.Location = new System.Drawing.Point(264, 65);
             this.GrdLineupsHTeam.Name = "GrdLineupsHTeam";
             this.GrdLineupsHTeam.Size = new System.Drawing.Size(260, 150);
             this.GrdLineupsHTeam.TabIndex = 364;
@@ -7836,7 +7873,7 @@ namespace BasketballClient
             colLineupsVTeamPlayer.Initialize("Player", typeof(string));
             this.GrdLineupsVTeam.Columns.Add(colLineupsVTeamPlayer);
             this.GrdLineupsVTeam.SelectionMode = System.Windows.Forms.SelectionMode.One;
-            this.GrdLineupsVTeam.Location = new System.Drawing.Point(532, 49);
+            this.GrdLineupsVTeam.Location = new System.Drawing.Point(532, 65);
             this.GrdLineupsVTeam.Name = "GrdLineupsVTeam";
             this.GrdLineupsVTeam.Size = new System.Drawing.Size(260, 150);
             this.GrdLineupsVTeam.TabIndex = 365;
@@ -7984,7 +8021,7 @@ namespace BasketballClient
             colHDefensePlayer.Initialize("Player", typeof(string));
             this.GrdHDefense.Columns.Add(colHDefensePlayer);
             this.GrdHDefense.SelectionMode = System.Windows.Forms.SelectionMode.One;
-            this.GrdHDefense.Location = new System.Drawing.Point(264, 81);
+            this.GrdHDefense.Location = new System.Drawing.Point(8, 129);
             this.GrdHDefense.Name = "GrdHDefense";
             this.GrdHDefense.Size = new System.Drawing.Size(260, 150);
             this.GrdHDefense.TabIndex = 377;
@@ -7998,7 +8035,7 @@ namespace BasketballClient
             colHOffensePlayer.Initialize("Player", typeof(string));
             this.GrdHOffense.Columns.Add(colHOffensePlayer);
             this.GrdHOffense.SelectionMode = System.Windows.Forms.SelectionMode.One;
-            this.GrdHOffense.Location = new System.Drawing.Point(532, 81);
+            this.GrdHOffense.Location = new System.Drawing.Point(276, 129);
             this.GrdHOffense.Name = "GrdHOffense";
             this.GrdHOffense.Size = new System.Drawing.Size(260, 150);
             this.GrdHOffense.TabIndex = 378;
@@ -8012,7 +8049,7 @@ namespace BasketballClient
             colHSpecialsPlayer.Initialize("Player", typeof(string));
             this.GrdHSpecials.Columns.Add(colHSpecialsPlayer);
             this.GrdHSpecials.SelectionMode = System.Windows.Forms.SelectionMode.One;
-            this.GrdHSpecials.Location = new System.Drawing.Point(8, 237);
+            this.GrdHSpecials.Location = new System.Drawing.Point(544, 129);
             this.GrdHSpecials.Name = "GrdHSpecials";
             this.GrdHSpecials.Size = new System.Drawing.Size(260, 150);
             this.GrdHSpecials.TabIndex = 379;
@@ -8160,7 +8197,7 @@ namespace BasketballClient
             colVDefensePlayer.Initialize("Player", typeof(string));
             this.GrdVDefense.Columns.Add(colVDefensePlayer);
             this.GrdVDefense.SelectionMode = System.Windows.Forms.SelectionMode.One;
-            this.GrdVDefense.Location = new System.Drawing.Point(264, 81);
+            this.GrdVDefense.Location = new System.Drawing.Point(8, 129);
             this.GrdVDefense.Name = "GrdVDefense";
             this.GrdVDefense.Size = new System.Drawing.Size(260, 150);
             this.GrdVDefense.TabIndex = 391;
@@ -8174,7 +8211,7 @@ namespace BasketballClient
             colVOffensePlayer.Initialize("Player", typeof(string));
             this.GrdVOffense.Columns.Add(colVOffensePlayer);
             this.GrdVOffense.SelectionMode = System.Windows.Forms.SelectionMode.One;
-            this.GrdVOffense.Location = new System.Drawing.Point(532, 81);
+            this.GrdVOffense.Location = new System.Drawing.Point(276, 129);
             this.GrdVOffense.Name = "GrdVOffense";
             this.GrdVOffense.Size = new System.Drawing.Size(260, 150);
             this.GrdVOffense.TabIndex = 392;
@@ -8188,7 +8225,7 @@ namespace BasketballClient
             colVSpecialsPlayer.Initialize("Player", typeof(string));
             this.GrdVSpecials.Columns.Add(colVSpecialsPlayer);
             this.GrdVSpecials.SelectionMode = System.Windows.Forms.SelectionMode.One;
-            this.GrdVSpecials.Location = new System.Drawing.Point(8, 237);
+            this.GrdVSpecials.Location = new System.Drawing.Point(544, 129);
             this.GrdVSpecials.Name = "GrdVSpecials";
             this.GrdVSpecials.Size = new System.Drawing.Size(260, 150);
             this.GrdVSpecials.TabIndex = 393;
@@ -8196,6 +8233,24 @@ namespace BasketballClient
             // 
             // TbpgLnupBoth
             // 
+            // 
+            // label412
+            // 
+            this.label412.AutoEllipsis = true;
+            this.label412.Location = new System.Drawing.Point(482, 6);
+            this.label412.Size = new System.Drawing.Size(150, 15);
+            this.label412.Name = "label412";
+            this.label412.Text = "Subtitle";
+            // 
+            // label413
+            // 
+            this.label413.AutoEllipsis = true;
+            this.label413.Location = new System.Drawing.Point(640, 6);
+            this.label413.Size = new System.Drawing.Size(150, 15);
+            this.label413.Name = "label413";
+            this.label413.Text = "Title";
+            this.TbpgLnupBoth.Controls.Add(this.label413);
+            this.TbpgLnupBoth.Controls.Add(this.label412);
             this.TbpgLnupBoth.Controls.Add(this.CboLineUpsSponsor);
             this.TbpgLnupBoth.Controls.Add(this.LblLineUpHTeam);
             this.TbpgLnupBoth.Controls.Add(this.LblLineUpVTeam);
@@ -8216,6 +8271,60 @@ namespace BasketballClient
             // 
             // TbpgLnupHome
             // 
+            // 
+            // label414
+            // 
+            this.label414.AutoEllipsis = true;
+            this.label414.Location = new System.Drawing.Point(324, 6);
+            this.label414.Size = new System.Drawing.Size(150, 15);
+            this.label414.Name = "label414";
+            this.label414.Text = "Defense Title";
+            // 
+            // label415
+            // 
+            this.label415.AutoEllipsis = true;
+            this.label415.Location = new System.Drawing.Point(8, 113);
+            this.label415.Size = new System.Drawing.Size(260, 15);
+            this.label415.Name = "label415";
+            this.label415.Text = "Defense";
+            // 
+            // label416
+            // 
+            this.label416.AutoEllipsis = true;
+            this.label416.Location = new System.Drawing.Point(482, 6);
+            this.label416.Size = new System.Drawing.Size(150, 15);
+            this.label416.Name = "label416";
+            this.label416.Text = "Offense Title";
+            // 
+            // label417
+            // 
+            this.label417.AutoEllipsis = true;
+            this.label417.Location = new System.Drawing.Point(276, 113);
+            this.label417.Size = new System.Drawing.Size(260, 15);
+            this.label417.Name = "label417";
+            this.label417.Text = "Offense";
+            // 
+            // label418
+            // 
+            this.label418.AutoEllipsis = true;
+            this.label418.Location = new System.Drawing.Point(640, 6);
+            this.label418.Size = new System.Drawing.Size(150, 15);
+            this.label418.Name = "label418";
+            this.label418.Text = "Specials Title";
+            // 
+            // label419
+            // 
+            this.label419.AutoEllipsis = true;
+            this.label419.Location = new System.Drawing.Point(544, 113);
+            this.label419.Size = new System.Drawing.Size(260, 15);
+            this.label419.Name = "label419";
+            this.label419.Text = "Specials";
+            this.TbpgLnupHome.Controls.Add(this.label419);
+            this.TbpgLnupHome.Controls.Add(this.label418);
+            this.TbpgLnupHome.Controls.Add(this.label417);
+            this.TbpgLnupHome.Controls.Add(this.label416);
+            this.TbpgLnupHome.Controls.Add(this.label415);
+            this.TbpgLnupHome.Controls.Add(this.label414);
             this.TbpgLnupHome.Controls.Add(this.CboHLineUpsSponsor);
             this.TbpgLnupHome.Controls.Add(this.LblHLineUpTeam);
             this.TbpgLnupHome.Controls.Add(this.TbxHDefenseTitle);
@@ -8242,6 +8351,60 @@ namespace BasketballClient
             // 
             // TbpgLnupVisitor
             // 
+            // 
+            // label420
+            // 
+            this.label420.AutoEllipsis = true;
+            this.label420.Location = new System.Drawing.Point(324, 6);
+            this.label420.Size = new System.Drawing.Size(150, 15);
+            this.label420.Name = "label420";
+            this.label420.Text = "Defense Title";
+            // 
+            // label421
+            // 
+            this.label421.AutoEllipsis = true;
+            this.label421.Location = new System.Drawing.Point(8, 113);
+            this.label421.Size = new System.Drawing.Size(260, 15);
+            this.label421.Name = "label421";
+            this.label421.Text = "Defense";
+            // 
+            // label422
+            // 
+            this.label422.AutoEllipsis = true;
+            this.label422.Location = new System.Drawing.Point(482, 6);
+            this.label422.Size = new System.Drawing.Size(150, 15);
+            this.label422.Name = "label422";
+            this.label422.Text = "Offense Title";
+            // 
+            // label423
+            // 
+            this.label423.AutoEllipsis = true;
+            this.label423.Location = new System.Drawing.Point(276, 113);
+            this.label423.Size = new System.Drawing.Size(260, 15);
+            this.label423.Name = "label423";
+            this.label423.Text = "Offense";
+            // 
+            // label424
+            // 
+            this.label424.AutoEllipsis = true;
+            this.label424.Location = new System.Drawing.Point(640, 6);
+            this.label424.Size = new System.Drawing.Size(150, 15);
+            this.label424.Name = "label424";
+            this.label424.Text = "Specials Title";
+            // 
+            // label425
+            // 
+            this.label425.AutoEllipsis = true;
+            this.label425.Location = new System.Drawing.Point(544, 113);
+            this.label425.Size = new System.Drawing.Size(260, 15);
+            this.label425.Name = "label425";
+            this.label425.Text = "Specials";
+            this.TbpgLnupVisitor.Controls.Add(this.label425);
+            this.TbpgLnupVisitor.Controls.Add(this.label424);
+            this.TbpgLnupVisitor.Controls.Add(this.label423);
+            this.TbpgLnupVisitor.Controls.Add(this.label422);
+            this.TbpgLnupVisitor.Controls.Add(this.label421);
+            this.TbpgLnupVisitor.Controls.Add(this.label420);
             this.TbpgLnupVisitor.Controls.Add(this.CboVLineUpsSponsor);
             this.TbpgLnupVisitor.Controls.Add(this.LblVLineUpTeam);
             this.TbpgLnupVisitor.Controls.Add(this.TbxVDefenseTitle);
@@ -8359,7 +8522,7 @@ namespace BasketballClient
             // 
             this.BtnTeamStatsUpdateDFStats.Location = new System.Drawing.Point(580, 18);
             this.BtnTeamStatsUpdateDFStats.Name = "BtnTeamStatsUpdateDFStats";
-            this.BtnTeamStatsUpdateDFStats.Size = new System.Drawing.Size(120, 26);
+            this.BtnTeamStatsUpdateDFStats.Size = new System.Drawing.Size(180, 26);
             this.BtnTeamStatsUpdateDFStats.TabIndex = 400;
             this.BtnTeamStatsUpdateDFStats.Text = "Team Stats Update DF Stats";
             this.BtnTeamStatsUpdateDFStats.UseVisualStyleBackColor = true;
@@ -8413,7 +8576,7 @@ namespace BasketballClient
             this.GrpTeamStats.Controls.Add(this.GrdTeamStats);
             this.GrpTeamStats.Location = new System.Drawing.Point(8, 212);
             this.GrpTeamStats.Name = "GrpTeamStats";
-            this.GrpTeamStats.Size = new System.Drawing.Size(712, 311);
+            this.GrpTeamStats.Size = new System.Drawing.Size(772, 311);
             this.GrpTeamStats.Text = "Team Stats";
             // 
             // GrdPlyrComp2
@@ -9277,8 +9440,8 @@ namespace BasketballClient
             // 
             // TabsPlyrComp2
             // 
-            this.TabsPlyrComp2.Controls.Add(this.TbpgPlyrComp2Info);
             this.TabsPlyrComp2.Controls.Add(this.TbpgPlyrComp2Stats);
+            this.TabsPlyrComp2.Controls.Add(this.TbpgPlyrComp2Info);
             this.TabsPlyrComp2.Location = new System.Drawing.Point(8, 354);
             this.TabsPlyrComp2.Name = "TabsPlyrComp2";
             this.TabsPlyrComp2.Size = new System.Drawing.Size(792, 324);
@@ -10369,8 +10532,8 @@ namespace BasketballClient
             // 
             // TabsPlyrComp3
             // 
-            this.TabsPlyrComp3.Controls.Add(this.TbpgPlyrComp3Info);
             this.TabsPlyrComp3.Controls.Add(this.TbpgPlyrComp3Stats);
+            this.TabsPlyrComp3.Controls.Add(this.TbpgPlyrComp3Info);
             this.TabsPlyrComp3.Location = new System.Drawing.Point(8, 425);
             this.TabsPlyrComp3.Name = "TabsPlyrComp3";
             this.TabsPlyrComp3.Size = new System.Drawing.Size(792, 392);
@@ -11685,8 +11848,8 @@ namespace BasketballClient
             // 
             // TabsPlyrComp4
             // 
-            this.TabsPlyrComp4.Controls.Add(this.TbpgPlyrComp4Info);
             this.TabsPlyrComp4.Controls.Add(this.TbpgPlyrComp4Stats);
+            this.TabsPlyrComp4.Controls.Add(this.TbpgPlyrComp4Info);
             this.TabsPlyrComp4.Location = new System.Drawing.Point(8, 496);
             this.TabsPlyrComp4.Name = "TabsPlyrComp4";
             this.TabsPlyrComp4.Size = new System.Drawing.Size(792, 460);
@@ -13341,8 +13504,8 @@ namespace BasketballClient
             // 
             // TabsPlyrComp5
             // 
-            this.TabsPlyrComp5.Controls.Add(this.TbpgPlyrComp5Info);
             this.TabsPlyrComp5.Controls.Add(this.TbpgPlyrComp5Stats);
+            this.TabsPlyrComp5.Controls.Add(this.TbpgPlyrComp5Info);
             this.TabsPlyrComp5.Location = new System.Drawing.Point(8, 567);
             this.TabsPlyrComp5.Name = "TabsPlyrComp5";
             this.TabsPlyrComp5.Size = new System.Drawing.Size(800, 638);
@@ -13493,6 +13656,8 @@ namespace BasketballClient
             this.CboGameSummaryInfoSponsor.Name = "CboGameSummaryInfoSponsor";
             this.CboGameSummaryInfoSponsor.Size = new System.Drawing.Size(150, 21);
             this.CboGameSummaryInfoSponsor.TabIndex = 696;
+            this.CboGameSummaryInfoSponsor.Leave += new System.EventHandler(this.CboGameSummarySponsor_Leave);
+            this.CboGameSummaryInfoSponsor.TextChanged += new System.EventHandler(this.CboGameSummarySponsor_TextChanged);
             // 
             // TbxGameSummaryInfo1
             // 
@@ -13680,12 +13845,14 @@ namespace BasketballClient
             this.TbxGameSummaryInfoTitle.Name = "TbxGameSummaryInfoTitle";
             this.TbxGameSummaryInfoTitle.Size = new System.Drawing.Size(150, 20);
             this.TbxGameSummaryInfoTitle.TabIndex = 717;
+            this.TbxGameSummaryInfoTitle.Leave += new System.EventHandler(this.TbxGameSummaryTitle_Leave);
+            this.TbxGameSummaryInfoTitle.TextChanged += new System.EventHandler(this.TbxGameSummaryTitle_TextChanged);
             // 
             // BtnGameSummaryInfoOff
             // 
-            this.BtnGameSummaryInfoOff.Location = new System.Drawing.Point(324, 175);
+            this.BtnGameSummaryInfoOff.Location = new System.Drawing.Point(324, 173);
             this.BtnGameSummaryInfoOff.Name = "BtnGameSummaryInfoOff";
-            this.BtnGameSummaryInfoOff.Size = new System.Drawing.Size(120, 26);
+            this.BtnGameSummaryInfoOff.Size = new System.Drawing.Size(150, 40);
             this.BtnGameSummaryInfoOff.TabIndex = 718;
             this.BtnGameSummaryInfoOff.Text = "Game Summary Info Off";
             this.BtnGameSummaryInfoOff.UseVisualStyleBackColor = true;
@@ -13693,9 +13860,9 @@ namespace BasketballClient
             // 
             // BtnGameSummaryInfoOn
             // 
-            this.BtnGameSummaryInfoOn.Location = new System.Drawing.Point(452, 175);
+            this.BtnGameSummaryInfoOn.Location = new System.Drawing.Point(482, 173);
             this.BtnGameSummaryInfoOn.Name = "BtnGameSummaryInfoOn";
-            this.BtnGameSummaryInfoOn.Size = new System.Drawing.Size(120, 26);
+            this.BtnGameSummaryInfoOn.Size = new System.Drawing.Size(150, 40);
             this.BtnGameSummaryInfoOn.TabIndex = 719;
             this.BtnGameSummaryInfoOn.Text = "Game Summary Info On";
             this.BtnGameSummaryInfoOn.UseVisualStyleBackColor = true;
@@ -13742,7 +13909,7 @@ namespace BasketballClient
             // 
             this.BtnGameSummaryStatsOff.Location = new System.Drawing.Point(324, 6);
             this.BtnGameSummaryStatsOff.Name = "BtnGameSummaryStatsOff";
-            this.BtnGameSummaryStatsOff.Size = new System.Drawing.Size(120, 26);
+            this.BtnGameSummaryStatsOff.Size = new System.Drawing.Size(150, 40);
             this.BtnGameSummaryStatsOff.TabIndex = 722;
             this.BtnGameSummaryStatsOff.Text = "Game Summary Stats Off";
             this.BtnGameSummaryStatsOff.UseVisualStyleBackColor = true;
@@ -13750,9 +13917,9 @@ namespace BasketballClient
             // 
             // BtnGameSummaryStatsOn
             // 
-            this.BtnGameSummaryStatsOn.Location = new System.Drawing.Point(452, 6);
+            this.BtnGameSummaryStatsOn.Location = new System.Drawing.Point(482, 6);
             this.BtnGameSummaryStatsOn.Name = "BtnGameSummaryStatsOn";
-            this.BtnGameSummaryStatsOn.Size = new System.Drawing.Size(120, 26);
+            this.BtnGameSummaryStatsOn.Size = new System.Drawing.Size(150, 40);
             this.BtnGameSummaryStatsOn.TabIndex = 723;
             this.BtnGameSummaryStatsOn.Text = "Game Summary Stats On";
             this.BtnGameSummaryStatsOn.UseVisualStyleBackColor = true;
@@ -13760,9 +13927,9 @@ namespace BasketballClient
             // 
             // BtnNextGameSummaryStats
             // 
-            this.BtnNextGameSummaryStats.Location = new System.Drawing.Point(580, 6);
+            this.BtnNextGameSummaryStats.Location = new System.Drawing.Point(640, 6);
             this.BtnNextGameSummaryStats.Name = "BtnNextGameSummaryStats";
-            this.BtnNextGameSummaryStats.Size = new System.Drawing.Size(120, 26);
+            this.BtnNextGameSummaryStats.Size = new System.Drawing.Size(150, 40);
             this.BtnNextGameSummaryStats.TabIndex = 724;
             this.BtnNextGameSummaryStats.Text = "Next Game Summary Stats";
             this.BtnNextGameSummaryStats.UseVisualStyleBackColor = true;
@@ -13858,8 +14025,8 @@ namespace BasketballClient
             // 
             // TabsGameSummary
             // 
-            this.TabsGameSummary.Controls.Add(this.TbpgGameSummaryInfo);
             this.TabsGameSummary.Controls.Add(this.TbpgGameSummaryStats);
+            this.TabsGameSummary.Controls.Add(this.TbpgGameSummaryInfo);
             this.TabsGameSummary.Location = new System.Drawing.Point(8, 61);
             this.TabsGameSummary.Name = "TabsGameSummary";
             this.TabsGameSummary.Size = new System.Drawing.Size(810, 325);
@@ -13868,6 +14035,42 @@ namespace BasketballClient
             // 
             // GrpGameSummary
             // 
+            // 
+            // label405
+            // 
+            this.label405.AutoEllipsis = true;
+            this.label405.Location = new System.Drawing.Point(8, 18);
+            this.label405.Size = new System.Drawing.Size(150, 15);
+            this.label405.Name = "label405";
+            this.label405.Text = "Home";
+            // 
+            // label406
+            // 
+            this.label406.AutoEllipsis = true;
+            this.label406.Location = new System.Drawing.Point(166, 18);
+            this.label406.Size = new System.Drawing.Size(150, 15);
+            this.label406.Name = "label406";
+            this.label406.Text = "Sponsor";
+            // 
+            // label407
+            // 
+            this.label407.AutoEllipsis = true;
+            this.label407.Location = new System.Drawing.Point(324, 18);
+            this.label407.Size = new System.Drawing.Size(150, 15);
+            this.label407.Name = "label407";
+            this.label407.Text = "Visitor";
+            // 
+            // label408
+            // 
+            this.label408.AutoEllipsis = true;
+            this.label408.Location = new System.Drawing.Point(482, 18);
+            this.label408.Size = new System.Drawing.Size(150, 15);
+            this.label408.Name = "label408";
+            this.label408.Text = "Title";
+            this.GrpGameSummary.Controls.Add(this.label408);
+            this.GrpGameSummary.Controls.Add(this.label407);
+            this.GrpGameSummary.Controls.Add(this.label406);
+            this.GrpGameSummary.Controls.Add(this.label405);
             this.GrpGameSummary.Controls.Add(this.CboGameSummaryHome);
             this.GrpGameSummary.Controls.Add(this.CboGameSummarySponsor);
             this.GrpGameSummary.Controls.Add(this.CboGameSummaryVisitor);
@@ -14020,7 +14223,7 @@ namespace BasketballClient
             // 
             // CboStatFSTitle1
             // 
-            this.CboStatFSTitle1.Location = new System.Drawing.Point(8, 34);
+            this.CboStatFSTitle1.Location = new System.Drawing.Point(166, 34);
             this.CboStatFSTitle1.Name = "CboStatFSTitle1";
             this.CboStatFSTitle1.Size = new System.Drawing.Size(150, 21);
             this.CboStatFSTitle1.TabIndex = 734;
@@ -14029,7 +14232,7 @@ namespace BasketballClient
             // 
             // CboStatFSTitle2
             // 
-            this.CboStatFSTitle2.Location = new System.Drawing.Point(166, 34);
+            this.CboStatFSTitle2.Location = new System.Drawing.Point(324, 34);
             this.CboStatFSTitle2.Name = "CboStatFSTitle2";
             this.CboStatFSTitle2.Size = new System.Drawing.Size(150, 21);
             this.CboStatFSTitle2.TabIndex = 735;
@@ -14038,7 +14241,7 @@ namespace BasketballClient
             // 
             // CboStatFSTitle3
             // 
-            this.CboStatFSTitle3.Location = new System.Drawing.Point(324, 34);
+            this.CboStatFSTitle3.Location = new System.Drawing.Point(482, 34);
             this.CboStatFSTitle3.Name = "CboStatFSTitle3";
             this.CboStatFSTitle3.Size = new System.Drawing.Size(150, 21);
             this.CboStatFSTitle3.TabIndex = 736;
@@ -14047,7 +14250,7 @@ namespace BasketballClient
             // 
             // CboStatFSTitle4
             // 
-            this.CboStatFSTitle4.Location = new System.Drawing.Point(482, 34);
+            this.CboStatFSTitle4.Location = new System.Drawing.Point(640, 34);
             this.CboStatFSTitle4.Name = "CboStatFSTitle4";
             this.CboStatFSTitle4.Size = new System.Drawing.Size(150, 21);
             this.CboStatFSTitle4.TabIndex = 737;
@@ -14056,7 +14259,7 @@ namespace BasketballClient
             // 
             // TbxStatsFSStat1_1
             // 
-            this.TbxStatsFSStat1_1.Location = new System.Drawing.Point(640, 34);
+            this.TbxStatsFSStat1_1.Location = new System.Drawing.Point(166, 61);
             this.TbxStatsFSStat1_1.Name = "TbxStatsFSStat1_1";
             this.TbxStatsFSStat1_1.Size = new System.Drawing.Size(150, 20);
             this.TbxStatsFSStat1_1.TabIndex = 738;
@@ -14065,7 +14268,7 @@ namespace BasketballClient
             // 
             // TbxStatsFSStat1_2
             // 
-            this.TbxStatsFSStat1_2.Location = new System.Drawing.Point(8, 77);
+            this.TbxStatsFSStat1_2.Location = new System.Drawing.Point(324, 61);
             this.TbxStatsFSStat1_2.Name = "TbxStatsFSStat1_2";
             this.TbxStatsFSStat1_2.Size = new System.Drawing.Size(150, 20);
             this.TbxStatsFSStat1_2.TabIndex = 739;
@@ -14074,7 +14277,7 @@ namespace BasketballClient
             // 
             // TbxStatsFSStat1_3
             // 
-            this.TbxStatsFSStat1_3.Location = new System.Drawing.Point(166, 77);
+            this.TbxStatsFSStat1_3.Location = new System.Drawing.Point(482, 61);
             this.TbxStatsFSStat1_3.Name = "TbxStatsFSStat1_3";
             this.TbxStatsFSStat1_3.Size = new System.Drawing.Size(150, 20);
             this.TbxStatsFSStat1_3.TabIndex = 740;
@@ -14083,7 +14286,7 @@ namespace BasketballClient
             // 
             // TbxStatsFSStat1_4
             // 
-            this.TbxStatsFSStat1_4.Location = new System.Drawing.Point(324, 77);
+            this.TbxStatsFSStat1_4.Location = new System.Drawing.Point(640, 61);
             this.TbxStatsFSStat1_4.Name = "TbxStatsFSStat1_4";
             this.TbxStatsFSStat1_4.Size = new System.Drawing.Size(150, 20);
             this.TbxStatsFSStat1_4.TabIndex = 741;
@@ -14092,7 +14295,7 @@ namespace BasketballClient
             // 
             // TbxStatsFSStat2_1
             // 
-            this.TbxStatsFSStat2_1.Location = new System.Drawing.Point(482, 77);
+            this.TbxStatsFSStat2_1.Location = new System.Drawing.Point(166, 88);
             this.TbxStatsFSStat2_1.Name = "TbxStatsFSStat2_1";
             this.TbxStatsFSStat2_1.Size = new System.Drawing.Size(150, 20);
             this.TbxStatsFSStat2_1.TabIndex = 742;
@@ -14101,7 +14304,7 @@ namespace BasketballClient
             // 
             // TbxStatsFSStat2_2
             // 
-            this.TbxStatsFSStat2_2.Location = new System.Drawing.Point(640, 77);
+            this.TbxStatsFSStat2_2.Location = new System.Drawing.Point(324, 88);
             this.TbxStatsFSStat2_2.Name = "TbxStatsFSStat2_2";
             this.TbxStatsFSStat2_2.Size = new System.Drawing.Size(150, 20);
             this.TbxStatsFSStat2_2.TabIndex = 743;
@@ -14110,7 +14313,7 @@ namespace BasketballClient
             // 
             // TbxStatsFSStat2_3
             // 
-            this.TbxStatsFSStat2_3.Location = new System.Drawing.Point(8, 119);
+            this.TbxStatsFSStat2_3.Location = new System.Drawing.Point(482, 88);
             this.TbxStatsFSStat2_3.Name = "TbxStatsFSStat2_3";
             this.TbxStatsFSStat2_3.Size = new System.Drawing.Size(150, 20);
             this.TbxStatsFSStat2_3.TabIndex = 744;
@@ -14119,7 +14322,7 @@ namespace BasketballClient
             // 
             // TbxStatsFSStat2_4
             // 
-            this.TbxStatsFSStat2_4.Location = new System.Drawing.Point(166, 119);
+            this.TbxStatsFSStat2_4.Location = new System.Drawing.Point(640, 88);
             this.TbxStatsFSStat2_4.Name = "TbxStatsFSStat2_4";
             this.TbxStatsFSStat2_4.Size = new System.Drawing.Size(150, 20);
             this.TbxStatsFSStat2_4.TabIndex = 745;
@@ -14128,7 +14331,7 @@ namespace BasketballClient
             // 
             // TbxStatsFSStat3_1
             // 
-            this.TbxStatsFSStat3_1.Location = new System.Drawing.Point(324, 119);
+            this.TbxStatsFSStat3_1.Location = new System.Drawing.Point(166, 115);
             this.TbxStatsFSStat3_1.Name = "TbxStatsFSStat3_1";
             this.TbxStatsFSStat3_1.Size = new System.Drawing.Size(150, 20);
             this.TbxStatsFSStat3_1.TabIndex = 746;
@@ -14137,7 +14340,7 @@ namespace BasketballClient
             // 
             // TbxStatsFSStat3_2
             // 
-            this.TbxStatsFSStat3_2.Location = new System.Drawing.Point(482, 119);
+            this.TbxStatsFSStat3_2.Location = new System.Drawing.Point(324, 115);
             this.TbxStatsFSStat3_2.Name = "TbxStatsFSStat3_2";
             this.TbxStatsFSStat3_2.Size = new System.Drawing.Size(150, 20);
             this.TbxStatsFSStat3_2.TabIndex = 747;
@@ -14146,7 +14349,7 @@ namespace BasketballClient
             // 
             // TbxStatsFSStat3_3
             // 
-            this.TbxStatsFSStat3_3.Location = new System.Drawing.Point(640, 119);
+            this.TbxStatsFSStat3_3.Location = new System.Drawing.Point(482, 115);
             this.TbxStatsFSStat3_3.Name = "TbxStatsFSStat3_3";
             this.TbxStatsFSStat3_3.Size = new System.Drawing.Size(150, 20);
             this.TbxStatsFSStat3_3.TabIndex = 748;
@@ -14155,7 +14358,7 @@ namespace BasketballClient
             // 
             // TbxStatsFSStat3_4
             // 
-            this.TbxStatsFSStat3_4.Location = new System.Drawing.Point(8, 161);
+            this.TbxStatsFSStat3_4.Location = new System.Drawing.Point(640, 115);
             this.TbxStatsFSStat3_4.Name = "TbxStatsFSStat3_4";
             this.TbxStatsFSStat3_4.Size = new System.Drawing.Size(150, 20);
             this.TbxStatsFSStat3_4.TabIndex = 749;
@@ -14164,7 +14367,7 @@ namespace BasketballClient
             // 
             // TbxStatsFSStat4_1
             // 
-            this.TbxStatsFSStat4_1.Location = new System.Drawing.Point(166, 161);
+            this.TbxStatsFSStat4_1.Location = new System.Drawing.Point(166, 142);
             this.TbxStatsFSStat4_1.Name = "TbxStatsFSStat4_1";
             this.TbxStatsFSStat4_1.Size = new System.Drawing.Size(150, 20);
             this.TbxStatsFSStat4_1.TabIndex = 750;
@@ -14173,7 +14376,7 @@ namespace BasketballClient
             // 
             // TbxStatsFSStat4_2
             // 
-            this.TbxStatsFSStat4_2.Location = new System.Drawing.Point(324, 161);
+            this.TbxStatsFSStat4_2.Location = new System.Drawing.Point(324, 142);
             this.TbxStatsFSStat4_2.Name = "TbxStatsFSStat4_2";
             this.TbxStatsFSStat4_2.Size = new System.Drawing.Size(150, 20);
             this.TbxStatsFSStat4_2.TabIndex = 751;
@@ -14182,7 +14385,7 @@ namespace BasketballClient
             // 
             // TbxStatsFSStat4_3
             // 
-            this.TbxStatsFSStat4_3.Location = new System.Drawing.Point(482, 161);
+            this.TbxStatsFSStat4_3.Location = new System.Drawing.Point(482, 142);
             this.TbxStatsFSStat4_3.Name = "TbxStatsFSStat4_3";
             this.TbxStatsFSStat4_3.Size = new System.Drawing.Size(150, 20);
             this.TbxStatsFSStat4_3.TabIndex = 752;
@@ -14191,7 +14394,7 @@ namespace BasketballClient
             // 
             // TbxStatsFSStat4_4
             // 
-            this.TbxStatsFSStat4_4.Location = new System.Drawing.Point(640, 161);
+            this.TbxStatsFSStat4_4.Location = new System.Drawing.Point(640, 142);
             this.TbxStatsFSStat4_4.Name = "TbxStatsFSStat4_4";
             this.TbxStatsFSStat4_4.Size = new System.Drawing.Size(150, 20);
             this.TbxStatsFSStat4_4.TabIndex = 753;
@@ -14200,7 +14403,7 @@ namespace BasketballClient
             // 
             // TbxStatsFSStat5_1
             // 
-            this.TbxStatsFSStat5_1.Location = new System.Drawing.Point(8, 203);
+            this.TbxStatsFSStat5_1.Location = new System.Drawing.Point(166, 169);
             this.TbxStatsFSStat5_1.Name = "TbxStatsFSStat5_1";
             this.TbxStatsFSStat5_1.Size = new System.Drawing.Size(150, 20);
             this.TbxStatsFSStat5_1.TabIndex = 754;
@@ -14209,7 +14412,7 @@ namespace BasketballClient
             // 
             // TbxStatsFSStat5_2
             // 
-            this.TbxStatsFSStat5_2.Location = new System.Drawing.Point(166, 203);
+            this.TbxStatsFSStat5_2.Location = new System.Drawing.Point(324, 169);
             this.TbxStatsFSStat5_2.Name = "TbxStatsFSStat5_2";
             this.TbxStatsFSStat5_2.Size = new System.Drawing.Size(150, 20);
             this.TbxStatsFSStat5_2.TabIndex = 755;
@@ -14218,7 +14421,7 @@ namespace BasketballClient
             // 
             // TbxStatsFSStat5_3
             // 
-            this.TbxStatsFSStat5_3.Location = new System.Drawing.Point(324, 203);
+            this.TbxStatsFSStat5_3.Location = new System.Drawing.Point(482, 169);
             this.TbxStatsFSStat5_3.Name = "TbxStatsFSStat5_3";
             this.TbxStatsFSStat5_3.Size = new System.Drawing.Size(150, 20);
             this.TbxStatsFSStat5_3.TabIndex = 756;
@@ -14227,7 +14430,7 @@ namespace BasketballClient
             // 
             // TbxStatsFSStat5_4
             // 
-            this.TbxStatsFSStat5_4.Location = new System.Drawing.Point(482, 203);
+            this.TbxStatsFSStat5_4.Location = new System.Drawing.Point(640, 169);
             this.TbxStatsFSStat5_4.Name = "TbxStatsFSStat5_4";
             this.TbxStatsFSStat5_4.Size = new System.Drawing.Size(150, 20);
             this.TbxStatsFSStat5_4.TabIndex = 757;
@@ -14236,7 +14439,7 @@ namespace BasketballClient
             // 
             // TbxStatsFSStat6_1
             // 
-            this.TbxStatsFSStat6_1.Location = new System.Drawing.Point(640, 203);
+            this.TbxStatsFSStat6_1.Location = new System.Drawing.Point(166, 196);
             this.TbxStatsFSStat6_1.Name = "TbxStatsFSStat6_1";
             this.TbxStatsFSStat6_1.Size = new System.Drawing.Size(150, 20);
             this.TbxStatsFSStat6_1.TabIndex = 758;
@@ -14245,7 +14448,7 @@ namespace BasketballClient
             // 
             // TbxStatsFSStat6_2
             // 
-            this.TbxStatsFSStat6_2.Location = new System.Drawing.Point(8, 245);
+            this.TbxStatsFSStat6_2.Location = new System.Drawing.Point(324, 196);
             this.TbxStatsFSStat6_2.Name = "TbxStatsFSStat6_2";
             this.TbxStatsFSStat6_2.Size = new System.Drawing.Size(150, 20);
             this.TbxStatsFSStat6_2.TabIndex = 759;
@@ -14254,7 +14457,7 @@ namespace BasketballClient
             // 
             // TbxStatsFSStat6_3
             // 
-            this.TbxStatsFSStat6_3.Location = new System.Drawing.Point(166, 245);
+            this.TbxStatsFSStat6_3.Location = new System.Drawing.Point(482, 196);
             this.TbxStatsFSStat6_3.Name = "TbxStatsFSStat6_3";
             this.TbxStatsFSStat6_3.Size = new System.Drawing.Size(150, 20);
             this.TbxStatsFSStat6_3.TabIndex = 760;
@@ -14263,7 +14466,7 @@ namespace BasketballClient
             // 
             // TbxStatsFSStat6_4
             // 
-            this.TbxStatsFSStat6_4.Location = new System.Drawing.Point(324, 245);
+            this.TbxStatsFSStat6_4.Location = new System.Drawing.Point(640, 196);
             this.TbxStatsFSStat6_4.Name = "TbxStatsFSStat6_4";
             this.TbxStatsFSStat6_4.Size = new System.Drawing.Size(150, 20);
             this.TbxStatsFSStat6_4.TabIndex = 761;
@@ -14272,7 +14475,7 @@ namespace BasketballClient
             // 
             // TbxStatsFSStat7_1
             // 
-            this.TbxStatsFSStat7_1.Location = new System.Drawing.Point(482, 245);
+            this.TbxStatsFSStat7_1.Location = new System.Drawing.Point(166, 223);
             this.TbxStatsFSStat7_1.Name = "TbxStatsFSStat7_1";
             this.TbxStatsFSStat7_1.Size = new System.Drawing.Size(150, 20);
             this.TbxStatsFSStat7_1.TabIndex = 762;
@@ -14281,7 +14484,7 @@ namespace BasketballClient
             // 
             // TbxStatsFSStat7_2
             // 
-            this.TbxStatsFSStat7_2.Location = new System.Drawing.Point(640, 245);
+            this.TbxStatsFSStat7_2.Location = new System.Drawing.Point(324, 223);
             this.TbxStatsFSStat7_2.Name = "TbxStatsFSStat7_2";
             this.TbxStatsFSStat7_2.Size = new System.Drawing.Size(150, 20);
             this.TbxStatsFSStat7_2.TabIndex = 763;
@@ -14290,7 +14493,7 @@ namespace BasketballClient
             // 
             // TbxStatsFSStat7_3
             // 
-            this.TbxStatsFSStat7_3.Location = new System.Drawing.Point(8, 287);
+            this.TbxStatsFSStat7_3.Location = new System.Drawing.Point(482, 223);
             this.TbxStatsFSStat7_3.Name = "TbxStatsFSStat7_3";
             this.TbxStatsFSStat7_3.Size = new System.Drawing.Size(150, 20);
             this.TbxStatsFSStat7_3.TabIndex = 764;
@@ -14299,7 +14502,7 @@ namespace BasketballClient
             // 
             // TbxStatsFSStat7_4
             // 
-            this.TbxStatsFSStat7_4.Location = new System.Drawing.Point(166, 287);
+            this.TbxStatsFSStat7_4.Location = new System.Drawing.Point(640, 223);
             this.TbxStatsFSStat7_4.Name = "TbxStatsFSStat7_4";
             this.TbxStatsFSStat7_4.Size = new System.Drawing.Size(150, 20);
             this.TbxStatsFSStat7_4.TabIndex = 765;
@@ -14308,7 +14511,7 @@ namespace BasketballClient
             // 
             // TbxStatsFSStat8_1
             // 
-            this.TbxStatsFSStat8_1.Location = new System.Drawing.Point(324, 287);
+            this.TbxStatsFSStat8_1.Location = new System.Drawing.Point(166, 250);
             this.TbxStatsFSStat8_1.Name = "TbxStatsFSStat8_1";
             this.TbxStatsFSStat8_1.Size = new System.Drawing.Size(150, 20);
             this.TbxStatsFSStat8_1.TabIndex = 766;
@@ -14317,7 +14520,7 @@ namespace BasketballClient
             // 
             // TbxStatsFSStat8_2
             // 
-            this.TbxStatsFSStat8_2.Location = new System.Drawing.Point(482, 287);
+            this.TbxStatsFSStat8_2.Location = new System.Drawing.Point(324, 250);
             this.TbxStatsFSStat8_2.Name = "TbxStatsFSStat8_2";
             this.TbxStatsFSStat8_2.Size = new System.Drawing.Size(150, 20);
             this.TbxStatsFSStat8_2.TabIndex = 767;
@@ -14326,7 +14529,7 @@ namespace BasketballClient
             // 
             // TbxStatsFSStat8_3
             // 
-            this.TbxStatsFSStat8_3.Location = new System.Drawing.Point(640, 287);
+            this.TbxStatsFSStat8_3.Location = new System.Drawing.Point(482, 250);
             this.TbxStatsFSStat8_3.Name = "TbxStatsFSStat8_3";
             this.TbxStatsFSStat8_3.Size = new System.Drawing.Size(150, 20);
             this.TbxStatsFSStat8_3.TabIndex = 768;
@@ -14335,7 +14538,7 @@ namespace BasketballClient
             // 
             // TbxStatsFSStat8_4
             // 
-            this.TbxStatsFSStat8_4.Location = new System.Drawing.Point(8, 329);
+            this.TbxStatsFSStat8_4.Location = new System.Drawing.Point(640, 250);
             this.TbxStatsFSStat8_4.Name = "TbxStatsFSStat8_4";
             this.TbxStatsFSStat8_4.Size = new System.Drawing.Size(150, 20);
             this.TbxStatsFSStat8_4.TabIndex = 769;
@@ -14344,7 +14547,7 @@ namespace BasketballClient
             // 
             // TbxStatsFSStat9_1
             // 
-            this.TbxStatsFSStat9_1.Location = new System.Drawing.Point(166, 329);
+            this.TbxStatsFSStat9_1.Location = new System.Drawing.Point(166, 277);
             this.TbxStatsFSStat9_1.Name = "TbxStatsFSStat9_1";
             this.TbxStatsFSStat9_1.Size = new System.Drawing.Size(150, 20);
             this.TbxStatsFSStat9_1.TabIndex = 770;
@@ -14353,7 +14556,7 @@ namespace BasketballClient
             // 
             // TbxStatsFSStat9_2
             // 
-            this.TbxStatsFSStat9_2.Location = new System.Drawing.Point(324, 329);
+            this.TbxStatsFSStat9_2.Location = new System.Drawing.Point(324, 277);
             this.TbxStatsFSStat9_2.Name = "TbxStatsFSStat9_2";
             this.TbxStatsFSStat9_2.Size = new System.Drawing.Size(150, 20);
             this.TbxStatsFSStat9_2.TabIndex = 771;
@@ -14362,7 +14565,7 @@ namespace BasketballClient
             // 
             // TbxStatsFSStat9_3
             // 
-            this.TbxStatsFSStat9_3.Location = new System.Drawing.Point(482, 329);
+            this.TbxStatsFSStat9_3.Location = new System.Drawing.Point(482, 277);
             this.TbxStatsFSStat9_3.Name = "TbxStatsFSStat9_3";
             this.TbxStatsFSStat9_3.Size = new System.Drawing.Size(150, 20);
             this.TbxStatsFSStat9_3.TabIndex = 772;
@@ -14371,7 +14574,7 @@ namespace BasketballClient
             // 
             // TbxStatsFSStat9_4
             // 
-            this.TbxStatsFSStat9_4.Location = new System.Drawing.Point(640, 329);
+            this.TbxStatsFSStat9_4.Location = new System.Drawing.Point(640, 277);
             this.TbxStatsFSStat9_4.Name = "TbxStatsFSStat9_4";
             this.TbxStatsFSStat9_4.Size = new System.Drawing.Size(150, 20);
             this.TbxStatsFSStat9_4.TabIndex = 773;
@@ -14380,7 +14583,7 @@ namespace BasketballClient
             // 
             // TbxStatsFSStat10_1
             // 
-            this.TbxStatsFSStat10_1.Location = new System.Drawing.Point(8, 371);
+            this.TbxStatsFSStat10_1.Location = new System.Drawing.Point(166, 304);
             this.TbxStatsFSStat10_1.Name = "TbxStatsFSStat10_1";
             this.TbxStatsFSStat10_1.Size = new System.Drawing.Size(150, 20);
             this.TbxStatsFSStat10_1.TabIndex = 774;
@@ -14389,7 +14592,7 @@ namespace BasketballClient
             // 
             // TbxStatsFSStat10_2
             // 
-            this.TbxStatsFSStat10_2.Location = new System.Drawing.Point(166, 371);
+            this.TbxStatsFSStat10_2.Location = new System.Drawing.Point(324, 304);
             this.TbxStatsFSStat10_2.Name = "TbxStatsFSStat10_2";
             this.TbxStatsFSStat10_2.Size = new System.Drawing.Size(150, 20);
             this.TbxStatsFSStat10_2.TabIndex = 775;
@@ -14398,7 +14601,7 @@ namespace BasketballClient
             // 
             // TbxStatsFSStat10_3
             // 
-            this.TbxStatsFSStat10_3.Location = new System.Drawing.Point(324, 371);
+            this.TbxStatsFSStat10_3.Location = new System.Drawing.Point(482, 304);
             this.TbxStatsFSStat10_3.Name = "TbxStatsFSStat10_3";
             this.TbxStatsFSStat10_3.Size = new System.Drawing.Size(150, 20);
             this.TbxStatsFSStat10_3.TabIndex = 776;
@@ -14407,7 +14610,7 @@ namespace BasketballClient
             // 
             // TbxStatsFSStat10_4
             // 
-            this.TbxStatsFSStat10_4.Location = new System.Drawing.Point(482, 371);
+            this.TbxStatsFSStat10_4.Location = new System.Drawing.Point(640, 304);
             this.TbxStatsFSStat10_4.Name = "TbxStatsFSStat10_4";
             this.TbxStatsFSStat10_4.Size = new System.Drawing.Size(150, 20);
             this.TbxStatsFSStat10_4.TabIndex = 777;
@@ -14491,104 +14694,124 @@ namespace BasketballClient
             this.GrpStatsFSBtns.Controls.Add(this.BtnStatFS5x3On);
             this.GrpStatsFSBtns.Controls.Add(this.BtnStatFS5x4On);
             this.GrpStatsFSBtns.Controls.Add(this.BtnStatsFSOff);
-            this.GrpStatsFSBtns.Location = new System.Drawing.Point(8, 397);
+            this.GrpStatsFSBtns.Location = new System.Drawing.Point(8, 335);
             this.GrpStatsFSBtns.Name = "GrpStatsFSBtns";
             this.GrpStatsFSBtns.Size = new System.Drawing.Size(742, 97);
             this.GrpStatsFSBtns.Text = "Stats FS Btns";
             // 
             // CboStatFSName1
             // 
-            this.CboStatFSName1.Location = new System.Drawing.Point(8, 34);
+            this.CboStatFSName1.Location = new System.Drawing.Point(8, 61);
             this.CboStatFSName1.Name = "CboStatFSName1";
             this.CboStatFSName1.Size = new System.Drawing.Size(150, 21);
             this.CboStatFSName1.TabIndex = 785;
+            this.CboStatFSName1.TextChanged += new System.EventHandler(this.TbxStatsFS_TextChanged);
+            this.CboStatFSName1.Leave += new System.EventHandler(this.TbxStatsFS_Leave);
             this.CboStatFSName1.Click += new System.EventHandler(this.CboStatFSName_Click);
             this.CboStatFSName1.SelectedIndexChanged += new System.EventHandler(this.CboStatsFSName_SelectedIndexChanged);
             // 
             // CboStatFSName2
             // 
-            this.CboStatFSName2.Location = new System.Drawing.Point(166, 34);
+            this.CboStatFSName2.Location = new System.Drawing.Point(8, 88);
             this.CboStatFSName2.Name = "CboStatFSName2";
             this.CboStatFSName2.Size = new System.Drawing.Size(150, 21);
             this.CboStatFSName2.TabIndex = 786;
+            this.CboStatFSName2.TextChanged += new System.EventHandler(this.TbxStatsFS_TextChanged);
+            this.CboStatFSName2.Leave += new System.EventHandler(this.TbxStatsFS_Leave);
             this.CboStatFSName2.Click += new System.EventHandler(this.CboStatFSName_Click);
             this.CboStatFSName2.SelectedIndexChanged += new System.EventHandler(this.CboStatsFSName_SelectedIndexChanged);
             // 
             // CboStatFSName3
             // 
-            this.CboStatFSName3.Location = new System.Drawing.Point(324, 34);
+            this.CboStatFSName3.Location = new System.Drawing.Point(8, 115);
             this.CboStatFSName3.Name = "CboStatFSName3";
             this.CboStatFSName3.Size = new System.Drawing.Size(150, 21);
             this.CboStatFSName3.TabIndex = 787;
+            this.CboStatFSName3.TextChanged += new System.EventHandler(this.TbxStatsFS_TextChanged);
+            this.CboStatFSName3.Leave += new System.EventHandler(this.TbxStatsFS_Leave);
             this.CboStatFSName3.Click += new System.EventHandler(this.CboStatFSName_Click);
             this.CboStatFSName3.SelectedIndexChanged += new System.EventHandler(this.CboStatsFSName_SelectedIndexChanged);
             // 
             // CboStatFSName4
             // 
-            this.CboStatFSName4.Location = new System.Drawing.Point(482, 34);
+            this.CboStatFSName4.Location = new System.Drawing.Point(8, 142);
             this.CboStatFSName4.Name = "CboStatFSName4";
             this.CboStatFSName4.Size = new System.Drawing.Size(150, 21);
             this.CboStatFSName4.TabIndex = 788;
+            this.CboStatFSName4.TextChanged += new System.EventHandler(this.TbxStatsFS_TextChanged);
+            this.CboStatFSName4.Leave += new System.EventHandler(this.TbxStatsFS_Leave);
             this.CboStatFSName4.Click += new System.EventHandler(this.CboStatFSName_Click);
             this.CboStatFSName4.SelectedIndexChanged += new System.EventHandler(this.CboStatsFSName_SelectedIndexChanged);
             // 
             // CboStatFSName5
             // 
-            this.CboStatFSName5.Location = new System.Drawing.Point(640, 34);
+            this.CboStatFSName5.Location = new System.Drawing.Point(8, 169);
             this.CboStatFSName5.Name = "CboStatFSName5";
             this.CboStatFSName5.Size = new System.Drawing.Size(150, 21);
             this.CboStatFSName5.TabIndex = 789;
+            this.CboStatFSName5.TextChanged += new System.EventHandler(this.TbxStatsFS_TextChanged);
+            this.CboStatFSName5.Leave += new System.EventHandler(this.TbxStatsFS_Leave);
             this.CboStatFSName5.Click += new System.EventHandler(this.CboStatFSName_Click);
             this.CboStatFSName5.SelectedIndexChanged += new System.EventHandler(this.CboStatsFSName_SelectedIndexChanged);
             // 
             // CboStatFSName6
             // 
-            this.CboStatFSName6.Location = new System.Drawing.Point(8, 77);
+            this.CboStatFSName6.Location = new System.Drawing.Point(8, 196);
             this.CboStatFSName6.Name = "CboStatFSName6";
             this.CboStatFSName6.Size = new System.Drawing.Size(150, 21);
             this.CboStatFSName6.TabIndex = 790;
+            this.CboStatFSName6.TextChanged += new System.EventHandler(this.TbxStatsFS_TextChanged);
+            this.CboStatFSName6.Leave += new System.EventHandler(this.TbxStatsFS_Leave);
             this.CboStatFSName6.Click += new System.EventHandler(this.CboStatFSName_Click);
             this.CboStatFSName6.SelectedIndexChanged += new System.EventHandler(this.CboStatsFSName_SelectedIndexChanged);
             // 
             // CboStatFSName7
             // 
-            this.CboStatFSName7.Location = new System.Drawing.Point(166, 77);
+            this.CboStatFSName7.Location = new System.Drawing.Point(8, 223);
             this.CboStatFSName7.Name = "CboStatFSName7";
             this.CboStatFSName7.Size = new System.Drawing.Size(150, 21);
             this.CboStatFSName7.TabIndex = 791;
+            this.CboStatFSName7.TextChanged += new System.EventHandler(this.TbxStatsFS_TextChanged);
+            this.CboStatFSName7.Leave += new System.EventHandler(this.TbxStatsFS_Leave);
             this.CboStatFSName7.Click += new System.EventHandler(this.CboStatFSName_Click);
             this.CboStatFSName7.SelectedIndexChanged += new System.EventHandler(this.CboStatsFSName_SelectedIndexChanged);
             // 
             // CboStatFSName8
             // 
-            this.CboStatFSName8.Location = new System.Drawing.Point(324, 77);
+            this.CboStatFSName8.Location = new System.Drawing.Point(8, 250);
             this.CboStatFSName8.Name = "CboStatFSName8";
             this.CboStatFSName8.Size = new System.Drawing.Size(150, 21);
             this.CboStatFSName8.TabIndex = 792;
+            this.CboStatFSName8.TextChanged += new System.EventHandler(this.TbxStatsFS_TextChanged);
+            this.CboStatFSName8.Leave += new System.EventHandler(this.TbxStatsFS_Leave);
             this.CboStatFSName8.Click += new System.EventHandler(this.CboStatFSName_Click);
             this.CboStatFSName8.SelectedIndexChanged += new System.EventHandler(this.CboStatsFSName_SelectedIndexChanged);
             // 
             // CboStatFSName9
             // 
-            this.CboStatFSName9.Location = new System.Drawing.Point(482, 77);
+            this.CboStatFSName9.Location = new System.Drawing.Point(8, 277);
             this.CboStatFSName9.Name = "CboStatFSName9";
             this.CboStatFSName9.Size = new System.Drawing.Size(150, 21);
             this.CboStatFSName9.TabIndex = 793;
+            this.CboStatFSName9.TextChanged += new System.EventHandler(this.TbxStatsFS_TextChanged);
+            this.CboStatFSName9.Leave += new System.EventHandler(this.TbxStatsFS_Leave);
             this.CboStatFSName9.Click += new System.EventHandler(this.CboStatFSName_Click);
             this.CboStatFSName9.SelectedIndexChanged += new System.EventHandler(this.CboStatsFSName_SelectedIndexChanged);
             // 
             // CboStatFSName10
             // 
-            this.CboStatFSName10.Location = new System.Drawing.Point(640, 77);
+            this.CboStatFSName10.Location = new System.Drawing.Point(8, 304);
             this.CboStatFSName10.Name = "CboStatFSName10";
             this.CboStatFSName10.Size = new System.Drawing.Size(150, 21);
             this.CboStatFSName10.TabIndex = 794;
+            this.CboStatFSName10.TextChanged += new System.EventHandler(this.TbxStatsFS_TextChanged);
+            this.CboStatFSName10.Leave += new System.EventHandler(this.TbxStatsFS_Leave);
             this.CboStatFSName10.Click += new System.EventHandler(this.CboStatFSName_Click);
             this.CboStatFSName10.SelectedIndexChanged += new System.EventHandler(this.CboStatsFSName_SelectedIndexChanged);
             // 
             // CboStatsFSHTeam
             // 
-            this.CboStatsFSHTeam.Location = new System.Drawing.Point(8, 120);
+            this.CboStatsFSHTeam.Location = new System.Drawing.Point(8, 34);
             this.CboStatsFSHTeam.Name = "CboStatsFSHTeam";
             this.CboStatsFSHTeam.Size = new System.Drawing.Size(150, 21);
             this.CboStatsFSHTeam.TabIndex = 795;
@@ -14596,7 +14819,7 @@ namespace BasketballClient
             // 
             // CboStatsFSVTeam
             // 
-            this.CboStatsFSVTeam.Location = new System.Drawing.Point(166, 120);
+            this.CboStatsFSVTeam.Location = new System.Drawing.Point(166, 34);
             this.CboStatsFSVTeam.Name = "CboStatsFSVTeam";
             this.CboStatsFSVTeam.Size = new System.Drawing.Size(150, 21);
             this.CboStatsFSVTeam.TabIndex = 796;
@@ -14604,7 +14827,7 @@ namespace BasketballClient
             // 
             // RdoStatsFSNone
             // 
-            this.RdoStatsFSNone.Location = new System.Drawing.Point(324, 104);
+            this.RdoStatsFSNone.Location = new System.Drawing.Point(324, 18);
             this.RdoStatsFSNone.Name = "RdoStatsFSNone";
             this.RdoStatsFSNone.Size = new System.Drawing.Size(150, 20);
             this.RdoStatsFSNone.TabIndex = 797;
@@ -14614,7 +14837,7 @@ namespace BasketballClient
             // 
             // RdoStatsFSPlayers
             // 
-            this.RdoStatsFSPlayers.Location = new System.Drawing.Point(482, 104);
+            this.RdoStatsFSPlayers.Location = new System.Drawing.Point(482, 18);
             this.RdoStatsFSPlayers.Name = "RdoStatsFSPlayers";
             this.RdoStatsFSPlayers.Size = new System.Drawing.Size(150, 20);
             this.RdoStatsFSPlayers.TabIndex = 798;
@@ -14624,7 +14847,7 @@ namespace BasketballClient
             // 
             // RdoStatsFSTeams
             // 
-            this.RdoStatsFSTeams.Location = new System.Drawing.Point(640, 104);
+            this.RdoStatsFSTeams.Location = new System.Drawing.Point(640, 18);
             this.RdoStatsFSTeams.Name = "RdoStatsFSTeams";
             this.RdoStatsFSTeams.Size = new System.Drawing.Size(150, 20);
             this.RdoStatsFSTeams.TabIndex = 799;
@@ -14634,7 +14857,7 @@ namespace BasketballClient
             // 
             // BtnStatsFSSetPlayer1
             // 
-            this.BtnStatsFSSetPlayer1.Location = new System.Drawing.Point(8, 147);
+            this.BtnStatsFSSetPlayer1.Location = new System.Drawing.Point(8, 61);
             this.BtnStatsFSSetPlayer1.Name = "BtnStatsFSSetPlayer1";
             this.BtnStatsFSSetPlayer1.Size = new System.Drawing.Size(120, 26);
             this.BtnStatsFSSetPlayer1.TabIndex = 800;
@@ -14644,7 +14867,7 @@ namespace BasketballClient
             // 
             // BtnStatsFSSetPlayer2
             // 
-            this.BtnStatsFSSetPlayer2.Location = new System.Drawing.Point(136, 147);
+            this.BtnStatsFSSetPlayer2.Location = new System.Drawing.Point(136, 61);
             this.BtnStatsFSSetPlayer2.Name = "BtnStatsFSSetPlayer2";
             this.BtnStatsFSSetPlayer2.Size = new System.Drawing.Size(120, 26);
             this.BtnStatsFSSetPlayer2.TabIndex = 801;
@@ -14654,7 +14877,7 @@ namespace BasketballClient
             // 
             // BtnStatsFSSetPlayer3
             // 
-            this.BtnStatsFSSetPlayer3.Location = new System.Drawing.Point(264, 147);
+            this.BtnStatsFSSetPlayer3.Location = new System.Drawing.Point(264, 61);
             this.BtnStatsFSSetPlayer3.Name = "BtnStatsFSSetPlayer3";
             this.BtnStatsFSSetPlayer3.Size = new System.Drawing.Size(120, 26);
             this.BtnStatsFSSetPlayer3.TabIndex = 802;
@@ -14664,7 +14887,7 @@ namespace BasketballClient
             // 
             // BtnStatsFSSetPlayer4
             // 
-            this.BtnStatsFSSetPlayer4.Location = new System.Drawing.Point(392, 147);
+            this.BtnStatsFSSetPlayer4.Location = new System.Drawing.Point(392, 61);
             this.BtnStatsFSSetPlayer4.Name = "BtnStatsFSSetPlayer4";
             this.BtnStatsFSSetPlayer4.Size = new System.Drawing.Size(120, 26);
             this.BtnStatsFSSetPlayer4.TabIndex = 803;
@@ -14674,7 +14897,7 @@ namespace BasketballClient
             // 
             // BtnStatsFSSetPlayer5
             // 
-            this.BtnStatsFSSetPlayer5.Location = new System.Drawing.Point(520, 147);
+            this.BtnStatsFSSetPlayer5.Location = new System.Drawing.Point(520, 61);
             this.BtnStatsFSSetPlayer5.Name = "BtnStatsFSSetPlayer5";
             this.BtnStatsFSSetPlayer5.Size = new System.Drawing.Size(120, 26);
             this.BtnStatsFSSetPlayer5.TabIndex = 804;
@@ -14684,7 +14907,7 @@ namespace BasketballClient
             // 
             // BtnStatsFSSetPlayer6
             // 
-            this.BtnStatsFSSetPlayer6.Location = new System.Drawing.Point(648, 147);
+            this.BtnStatsFSSetPlayer6.Location = new System.Drawing.Point(648, 61);
             this.BtnStatsFSSetPlayer6.Name = "BtnStatsFSSetPlayer6";
             this.BtnStatsFSSetPlayer6.Size = new System.Drawing.Size(120, 26);
             this.BtnStatsFSSetPlayer6.TabIndex = 805;
@@ -14694,7 +14917,7 @@ namespace BasketballClient
             // 
             // BtnStatsFSSetPlayer7
             // 
-            this.BtnStatsFSSetPlayer7.Location = new System.Drawing.Point(8, 179);
+            this.BtnStatsFSSetPlayer7.Location = new System.Drawing.Point(8, 93);
             this.BtnStatsFSSetPlayer7.Name = "BtnStatsFSSetPlayer7";
             this.BtnStatsFSSetPlayer7.Size = new System.Drawing.Size(120, 26);
             this.BtnStatsFSSetPlayer7.TabIndex = 806;
@@ -14704,7 +14927,7 @@ namespace BasketballClient
             // 
             // BtnStatsFSSetPlayer8
             // 
-            this.BtnStatsFSSetPlayer8.Location = new System.Drawing.Point(136, 179);
+            this.BtnStatsFSSetPlayer8.Location = new System.Drawing.Point(136, 93);
             this.BtnStatsFSSetPlayer8.Name = "BtnStatsFSSetPlayer8";
             this.BtnStatsFSSetPlayer8.Size = new System.Drawing.Size(120, 26);
             this.BtnStatsFSSetPlayer8.TabIndex = 807;
@@ -14714,7 +14937,7 @@ namespace BasketballClient
             // 
             // BtnStatsFSSetPlayer9
             // 
-            this.BtnStatsFSSetPlayer9.Location = new System.Drawing.Point(264, 179);
+            this.BtnStatsFSSetPlayer9.Location = new System.Drawing.Point(264, 93);
             this.BtnStatsFSSetPlayer9.Name = "BtnStatsFSSetPlayer9";
             this.BtnStatsFSSetPlayer9.Size = new System.Drawing.Size(120, 26);
             this.BtnStatsFSSetPlayer9.TabIndex = 808;
@@ -14724,7 +14947,7 @@ namespace BasketballClient
             // 
             // BtnStatsFSSetPlayer10
             // 
-            this.BtnStatsFSSetPlayer10.Location = new System.Drawing.Point(392, 179);
+            this.BtnStatsFSSetPlayer10.Location = new System.Drawing.Point(392, 93);
             this.BtnStatsFSSetPlayer10.Name = "BtnStatsFSSetPlayer10";
             this.BtnStatsFSSetPlayer10.Size = new System.Drawing.Size(120, 26);
             this.BtnStatsFSSetPlayer10.TabIndex = 809;
@@ -14734,16 +14957,16 @@ namespace BasketballClient
             // 
             // GrpStatsFSNamesList
             // 
-            this.GrpStatsFSNamesList.Controls.Add(this.CboStatFSName1);
-            this.GrpStatsFSNamesList.Controls.Add(this.CboStatFSName2);
-            this.GrpStatsFSNamesList.Controls.Add(this.CboStatFSName3);
-            this.GrpStatsFSNamesList.Controls.Add(this.CboStatFSName4);
-            this.GrpStatsFSNamesList.Controls.Add(this.CboStatFSName5);
-            this.GrpStatsFSNamesList.Controls.Add(this.CboStatFSName6);
-            this.GrpStatsFSNamesList.Controls.Add(this.CboStatFSName7);
-            this.GrpStatsFSNamesList.Controls.Add(this.CboStatFSName8);
-            this.GrpStatsFSNamesList.Controls.Add(this.CboStatFSName9);
-            this.GrpStatsFSNamesList.Controls.Add(this.CboStatFSName10);
+            this.GrpStatsFS.Controls.Add(this.CboStatFSName1);
+            this.GrpStatsFS.Controls.Add(this.CboStatFSName2);
+            this.GrpStatsFS.Controls.Add(this.CboStatFSName3);
+            this.GrpStatsFS.Controls.Add(this.CboStatFSName4);
+            this.GrpStatsFS.Controls.Add(this.CboStatFSName5);
+            this.GrpStatsFS.Controls.Add(this.CboStatFSName6);
+            this.GrpStatsFS.Controls.Add(this.CboStatFSName7);
+            this.GrpStatsFS.Controls.Add(this.CboStatFSName8);
+            this.GrpStatsFS.Controls.Add(this.CboStatFSName9);
+            this.GrpStatsFS.Controls.Add(this.CboStatFSName10);
             this.GrpStatsFSNamesList.Controls.Add(this.CboStatsFSHTeam);
             this.GrpStatsFSNamesList.Controls.Add(this.CboStatsFSVTeam);
             this.GrpStatsFSNamesList.Controls.Add(this.RdoStatsFSNone);
@@ -14759,9 +14982,9 @@ namespace BasketballClient
             this.GrpStatsFSNamesList.Controls.Add(this.BtnStatsFSSetPlayer8);
             this.GrpStatsFSNamesList.Controls.Add(this.BtnStatsFSSetPlayer9);
             this.GrpStatsFSNamesList.Controls.Add(this.BtnStatsFSSetPlayer10);
-            this.GrpStatsFSNamesList.Location = new System.Drawing.Point(8, 500);
+            this.GrpStatsFSNamesList.Location = new System.Drawing.Point(8, 438);
             this.GrpStatsFSNamesList.Name = "GrpStatsFSNamesList";
-            this.GrpStatsFSNamesList.Size = new System.Drawing.Size(802, 215);
+            this.GrpStatsFSNamesList.Size = new System.Drawing.Size(802, 129);
             this.GrpStatsFSNamesList.Text = "Stats FS Names List";
             // 
             // BtnStatFS6x2On
@@ -14799,7 +15022,7 @@ namespace BasketballClient
             this.groupBox1.Controls.Add(this.BtnStatFS6x2On);
             this.groupBox1.Controls.Add(this.BtnStatFS6x3On);
             this.groupBox1.Controls.Add(this.BtnStatFS6x4On);
-            this.groupBox1.Location = new System.Drawing.Point(8, 721);
+            this.groupBox1.Location = new System.Drawing.Point(8, 573);
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Size = new System.Drawing.Size(396, 54);
             this.groupBox1.Text = "group Box 1";
@@ -14839,7 +15062,7 @@ namespace BasketballClient
             this.groupBox2.Controls.Add(this.BtnStatFS7x2On);
             this.groupBox2.Controls.Add(this.BtnStatFS7x3On);
             this.groupBox2.Controls.Add(this.BtnStatFS7x4On);
-            this.groupBox2.Location = new System.Drawing.Point(412, 721);
+            this.groupBox2.Location = new System.Drawing.Point(412, 573);
             this.groupBox2.Name = "groupBox2";
             this.groupBox2.Size = new System.Drawing.Size(396, 54);
             this.groupBox2.Text = "group Box 2";
@@ -14879,7 +15102,7 @@ namespace BasketballClient
             this.groupBox3.Controls.Add(this.BtnStatFS8x2On);
             this.groupBox3.Controls.Add(this.BtnStatFS8x3On);
             this.groupBox3.Controls.Add(this.BtnStatFS8x4On);
-            this.groupBox3.Location = new System.Drawing.Point(8, 781);
+            this.groupBox3.Location = new System.Drawing.Point(8, 633);
             this.groupBox3.Name = "groupBox3";
             this.groupBox3.Size = new System.Drawing.Size(396, 54);
             this.groupBox3.Text = "group Box 3";
@@ -14919,7 +15142,7 @@ namespace BasketballClient
             this.groupBox4.Controls.Add(this.BtnStatFS9x2On);
             this.groupBox4.Controls.Add(this.BtnStatFS9x3On);
             this.groupBox4.Controls.Add(this.BtnStatFS9x4On);
-            this.groupBox4.Location = new System.Drawing.Point(412, 781);
+            this.groupBox4.Location = new System.Drawing.Point(412, 633);
             this.groupBox4.Name = "groupBox4";
             this.groupBox4.Size = new System.Drawing.Size(396, 54);
             this.groupBox4.Text = "group Box 4";
@@ -14959,7 +15182,7 @@ namespace BasketballClient
             this.groupBox5.Controls.Add(this.BtnStatFS10x2On);
             this.groupBox5.Controls.Add(this.BtnStatFS10x3On);
             this.groupBox5.Controls.Add(this.BtnStatFS10x4On);
-            this.groupBox5.Location = new System.Drawing.Point(8, 841);
+            this.groupBox5.Location = new System.Drawing.Point(8, 693);
             this.groupBox5.Name = "groupBox5";
             this.groupBox5.Size = new System.Drawing.Size(396, 54);
             this.groupBox5.Text = "group Box 5";
@@ -15019,7 +15242,7 @@ namespace BasketballClient
             this.GrpStatsFS.Controls.Add(this.groupBox5);
             this.GrpStatsFS.Location = new System.Drawing.Point(8, 212);
             this.GrpStatsFS.Name = "GrpStatsFS";
-            this.GrpStatsFS.Size = new System.Drawing.Size(822, 905);
+            this.GrpStatsFS.Size = new System.Drawing.Size(822, 757);
             this.GrpStatsFS.Text = "Stats FS";
             // 
             // CboSponsorScenes
@@ -15094,26 +15317,32 @@ namespace BasketballClient
             // 
             this.RdoSponsorsFbOthers.Location = new System.Drawing.Point(8, 18);
             this.RdoSponsorsFbOthers.Name = "RdoSponsorsFbOthers";
-            this.RdoSponsorsFbOthers.Size = new System.Drawing.Size(150, 20);
+            this.RdoSponsorsFbOthers.Size = new System.Drawing.Size(170, 20);
             this.RdoSponsorsFbOthers.TabIndex = 830;
+            this.RdoSponsorsFbOthers.CheckedChanged += new System.EventHandler(this.CboSponsors_TextChanged);
+            this.RdoSponsorsFbOthers.Leave += new System.EventHandler(this.CboSponsors_Leave);
             this.RdoSponsorsFbOthers.Text = "Sponsors Fb Others";
             this.RdoSponsorsFbOthers.UseVisualStyleBackColor = true;
             // 
             // RdoSponsorsFbScene
             // 
-            this.RdoSponsorsFbScene.Location = new System.Drawing.Point(166, 18);
+            this.RdoSponsorsFbScene.Location = new System.Drawing.Point(186, 18);
             this.RdoSponsorsFbScene.Name = "RdoSponsorsFbScene";
-            this.RdoSponsorsFbScene.Size = new System.Drawing.Size(150, 20);
+            this.RdoSponsorsFbScene.Size = new System.Drawing.Size(170, 20);
             this.RdoSponsorsFbScene.TabIndex = 831;
+            this.RdoSponsorsFbScene.CheckedChanged += new System.EventHandler(this.CboSponsors_TextChanged);
+            this.RdoSponsorsFbScene.Leave += new System.EventHandler(this.CboSponsors_Leave);
             this.RdoSponsorsFbScene.Text = "Sponsors Fb Scene";
             this.RdoSponsorsFbScene.UseVisualStyleBackColor = true;
             // 
             // RdoSponsorsFbScorebug
             // 
-            this.RdoSponsorsFbScorebug.Location = new System.Drawing.Point(324, 18);
+            this.RdoSponsorsFbScorebug.Location = new System.Drawing.Point(364, 18);
             this.RdoSponsorsFbScorebug.Name = "RdoSponsorsFbScorebug";
-            this.RdoSponsorsFbScorebug.Size = new System.Drawing.Size(150, 20);
+            this.RdoSponsorsFbScorebug.Size = new System.Drawing.Size(170, 20);
             this.RdoSponsorsFbScorebug.TabIndex = 832;
+            this.RdoSponsorsFbScorebug.CheckedChanged += new System.EventHandler(this.CboSponsors_TextChanged);
+            this.RdoSponsorsFbScorebug.Leave += new System.EventHandler(this.CboSponsors_Leave);
             this.RdoSponsorsFbScorebug.Text = "Sponsors Fb Scorebug";
             this.RdoSponsorsFbScorebug.UseVisualStyleBackColor = true;
             // 
@@ -15124,7 +15353,7 @@ namespace BasketballClient
             this.GrpSponsorsFB.Controls.Add(this.RdoSponsorsFbScorebug);
             this.GrpSponsorsFB.Location = new System.Drawing.Point(8, 212);
             this.GrpSponsorsFB.Name = "GrpSponsorsFB";
-            this.GrpSponsorsFB.Size = new System.Drawing.Size(486, 48);
+            this.GrpSponsorsFB.Size = new System.Drawing.Size(544, 48);
             this.GrpSponsorsFB.Text = "Sponsors FB";
             // 
             // UpdSponsorsLyrOffset
@@ -15133,33 +15362,41 @@ namespace BasketballClient
             this.UpdSponsorsLyrOffset.Name = "UpdSponsorsLyrOffset";
             this.UpdSponsorsLyrOffset.Size = new System.Drawing.Size(70, 20);
             this.UpdSponsorsLyrOffset.TabIndex = 833;
+            this.UpdSponsorsLyrOffset.ValueChanged += new System.EventHandler(this.CboSponsors_TextChanged);
+            this.UpdSponsorsLyrOffset.Leave += new System.EventHandler(this.CboSponsors_Leave);
             this.UpdSponsorsLyrOffset.Maximum = new decimal(new int[] {999, 0, 0, 0});
             this.UpdSponsorsLyrOffset.Minimum = new decimal(new int[] {99, 0, 0, -2147483648});
             // 
             // RdoSponsorsLyrOthers
             // 
-            this.RdoSponsorsLyrOthers.Location = new System.Drawing.Point(86, 18);
+            this.RdoSponsorsLyrOthers.Location = new System.Drawing.Point(166, 34);
             this.RdoSponsorsLyrOthers.Name = "RdoSponsorsLyrOthers";
-            this.RdoSponsorsLyrOthers.Size = new System.Drawing.Size(150, 20);
+            this.RdoSponsorsLyrOthers.Size = new System.Drawing.Size(170, 20);
             this.RdoSponsorsLyrOthers.TabIndex = 834;
+            this.RdoSponsorsLyrOthers.CheckedChanged += new System.EventHandler(this.CboSponsors_TextChanged);
+            this.RdoSponsorsLyrOthers.Leave += new System.EventHandler(this.CboSponsors_Leave);
             this.RdoSponsorsLyrOthers.Text = "Sponsors Lyr Others";
             this.RdoSponsorsLyrOthers.UseVisualStyleBackColor = true;
             // 
             // RdoSponsorsLyrScene
             // 
-            this.RdoSponsorsLyrScene.Location = new System.Drawing.Point(244, 18);
+            this.RdoSponsorsLyrScene.Location = new System.Drawing.Point(344, 34);
             this.RdoSponsorsLyrScene.Name = "RdoSponsorsLyrScene";
-            this.RdoSponsorsLyrScene.Size = new System.Drawing.Size(150, 20);
+            this.RdoSponsorsLyrScene.Size = new System.Drawing.Size(170, 20);
             this.RdoSponsorsLyrScene.TabIndex = 835;
+            this.RdoSponsorsLyrScene.CheckedChanged += new System.EventHandler(this.CboSponsors_TextChanged);
+            this.RdoSponsorsLyrScene.Leave += new System.EventHandler(this.CboSponsors_Leave);
             this.RdoSponsorsLyrScene.Text = "Sponsors Lyr Scene";
             this.RdoSponsorsLyrScene.UseVisualStyleBackColor = true;
             // 
             // RdoSponsorsLyrScorebug
             // 
-            this.RdoSponsorsLyrScorebug.Location = new System.Drawing.Point(402, 18);
+            this.RdoSponsorsLyrScorebug.Location = new System.Drawing.Point(522, 34);
             this.RdoSponsorsLyrScorebug.Name = "RdoSponsorsLyrScorebug";
-            this.RdoSponsorsLyrScorebug.Size = new System.Drawing.Size(150, 20);
+            this.RdoSponsorsLyrScorebug.Size = new System.Drawing.Size(170, 20);
             this.RdoSponsorsLyrScorebug.TabIndex = 836;
+            this.RdoSponsorsLyrScorebug.CheckedChanged += new System.EventHandler(this.CboSponsors_TextChanged);
+            this.RdoSponsorsLyrScorebug.Leave += new System.EventHandler(this.CboSponsors_Leave);
             this.RdoSponsorsLyrScorebug.Text = "Sponsors Lyr Scorebug";
             this.RdoSponsorsLyrScorebug.UseVisualStyleBackColor = true;
             // 
@@ -15171,7 +15408,7 @@ namespace BasketballClient
             this.GrpSponsorsLayer.Controls.Add(this.RdoSponsorsLyrScorebug);
             this.GrpSponsorsLayer.Location = new System.Drawing.Point(8, 266);
             this.GrpSponsorsLayer.Name = "GrpSponsorsLayer";
-            this.GrpSponsorsLayer.Size = new System.Drawing.Size(564, 64);
+            this.GrpSponsorsLayer.Size = new System.Drawing.Size(700, 64);
             this.GrpSponsorsLayer.Text = "Sponsors Layer";
             // 
             // CboSponsors1
@@ -15429,6 +15666,33 @@ namespace BasketballClient
             // 
             // TbpgOtherGameScores
             // 
+            // 
+            // label409
+            // 
+            this.label409.AutoEllipsis = true;
+            this.label409.Location = new System.Drawing.Point(8, 6);
+            this.label409.Size = new System.Drawing.Size(150, 15);
+            this.label409.Name = "label409";
+            this.label409.Text = "Sponsor";
+            // 
+            // label410
+            // 
+            this.label410.AutoEllipsis = true;
+            this.label410.Location = new System.Drawing.Point(166, 6);
+            this.label410.Size = new System.Drawing.Size(150, 15);
+            this.label410.Name = "label410";
+            this.label410.Text = "Subtitle";
+            // 
+            // label411
+            // 
+            this.label411.AutoEllipsis = true;
+            this.label411.Location = new System.Drawing.Point(324, 6);
+            this.label411.Size = new System.Drawing.Size(150, 15);
+            this.label411.Name = "label411";
+            this.label411.Text = "Title";
+            this.TbpgOtherGameScores.Controls.Add(this.label411);
+            this.TbpgOtherGameScores.Controls.Add(this.label410);
+            this.TbpgOtherGameScores.Controls.Add(this.label409);
             this.TbpgOtherGameScores.Controls.Add(this.CboOtherGamesSponsor);
             this.TbpgOtherGameScores.Controls.Add(this.TbxOtherGamesSubtitle);
             this.TbpgOtherGameScores.Controls.Add(this.TbxOtherGamesTitle);
@@ -16223,15 +16487,14 @@ namespace BasketballClient
             this.StatusPanel,
             this.AutoPilotPanel,
             this.DFPanel,
-            this.springPanelController,
             this.dateTimePanel1});
             this.smartStatusBar1.Name = "smartStatusBar1";
             this.LeaguePanel.Name = "LeaguePanel";
-            this.LeaguePanel.Width = 150;
+            this.LeaguePanel.Width = 120;
             this.StatusPanel.Name = "StatusPanel";
             this.StatusPanel.Width = 320;
             this.DFPanel.Name = "DFPanel";
-            this.DFPanel.Width = 120;
+            this.DFPanel.Width = 100;
             this.AutoPilotPanel.Name = "AutoPilotPanel";
             this.springPanelController.Name = "springPanelController";
             this.dateTimePanel1.Name = "dateTimePanel1";
@@ -16449,6 +16712,27 @@ namespace BasketballClient
 
         #endregion
 
+        private System.Windows.Forms.Label label405;
+        private System.Windows.Forms.Label label406;
+        private System.Windows.Forms.Label label407;
+        private System.Windows.Forms.Label label408;
+        private System.Windows.Forms.Label label409;
+        private System.Windows.Forms.Label label410;
+        private System.Windows.Forms.Label label411;
+        private System.Windows.Forms.Label label412;
+        private System.Windows.Forms.Label label413;
+        private System.Windows.Forms.Label label414;
+        private System.Windows.Forms.Label label415;
+        private System.Windows.Forms.Label label416;
+        private System.Windows.Forms.Label label417;
+        private System.Windows.Forms.Label label418;
+        private System.Windows.Forms.Label label419;
+        private System.Windows.Forms.Label label420;
+        private System.Windows.Forms.Label label421;
+        private System.Windows.Forms.Label label422;
+        private System.Windows.Forms.Label label423;
+        private System.Windows.Forms.Label label424;
+        private System.Windows.Forms.Label label425;
         private Xceed.SmartUI.Controls.MenuBar.MainMenuItem mainMenuBug;
         private Xceed.SmartUI.Controls.MenuBar.MainMenuItem mainMenuClock;
     }

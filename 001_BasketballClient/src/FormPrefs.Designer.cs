@@ -233,7 +233,7 @@ namespace BasketballClient
             this.UpdShotClockShow10sOn.Increment = new decimal(new int[] {1, 0, 0, 65536});
             this.UpdShotClockShow10sOn.Minimum = new decimal(new int[] {0, 0, 0, 0});
             this.UpdShotClockShow10sOn.Maximum = new decimal(new int[] {99, 0, 0, 0});
-            this.UpdShotClockShow10sOn.Location = new System.Drawing.Point(200, 320);
+            this.UpdShotClockShow10sOn.Location = new System.Drawing.Point(240, 320);
             this.UpdShotClockShow10sOn.Name = "UpdShotClockShow10sOn";
             this.UpdShotClockShow10sOn.Size = new System.Drawing.Size(100, 20);
             this.UpdShotClockShow10sOn.TabIndex = 11;

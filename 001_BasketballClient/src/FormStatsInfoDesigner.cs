@@ -263,6 +263,7 @@ namespace BasketballClient
             this.GrdPlayerStats.ShowGroupPanel = false;
             this.GrdPlayerStats.Size = new System.Drawing.Size(780, 473);
             this.GrdPlayerStats.TabIndex = 1;
+            this.GrdPlayerStats.RowFormatting += new Telerik.WinControls.UI.RowFormattingEventHandler(this.GrdTeamStats_RowFormatting);
             this.GrdPlayerStats.CellEditorInitialized += new Telerik.WinControls.UI.GridViewCellEventHandler(this.GrdPlayerStats_CellEditorInitialized);
             this.GrdPlayerStats.UserAddedRow += new Telerik.WinControls.UI.GridViewRowEventHandler(this.GrdPlayerStats_UserAddedRow);
             this.GrdPlayerStats.ContextMenuOpening += new Telerik.WinControls.UI.ContextMenuOpeningEventHandler(this.GrdPlayerStats_ContextMenuOpening);
