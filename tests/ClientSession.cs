@@ -73,13 +73,7 @@ namespace Tests
         /// </summary>
         public static ClientSession Start(string league, Func<Form, bool> answer = null, bool mock = true)
         {
-            Globals.LeaguesFolder = "Leagues/";
-            Globals.League = league;
-            Globals.OfflineMode = false;
-            Globals.VTeam = Globals.HTeam = string.Empty;
-            Globals.xpr = null;
-            Globals.Datafeed = null;
-
+            ResetStart(league);
             ClientSession session = new ClientSession();
             session.League = league;
             using (DialogAnswerer answerer = new DialogAnswerer(answer ?? (f => StartOffline(f))))
@@ -94,6 +88,42 @@ namespace Tests
                 Globals.xpr = session.Xpr.Object;
             }
             return session;
+        }
+
+        private static void ResetStart(string league)
+        {
+            Globals.LeaguesFolder = "Leagues/";
+            Globals.League = league;
+            Globals.OfflineMode = false;
+            Globals.VTeam = Globals.HTeam = string.Empty;
+            Globals.xpr = null;
+            Globals.Datafeed = null;
+        }
+
+        /// <summary>
+        /// Runs the program as its start does, in the application's message loop, and tells
+        /// whether the program ended by itself within the time. A program that has not ended is
+        /// stopped when the time is up.
+        /// </summary>
+        public static bool RunToEnd(string league, Func<Form, bool> answer, int timeoutMs)
+        {
+            ResetStart(league);
+            bool ended = true;
+            using (DialogAnswerer answerer = new DialogAnswerer(answer))
+            using (System.Windows.Forms.Timer guard = new System.Windows.Forms.Timer())
+            {
+                ApplicationContext program = new ApplicationContext(new FormMain());
+                guard.Interval = timeoutMs;
+                guard.Tick += (s, e) =>
+                {
+                    ended = false;
+                    program.MainForm = null;
+                    Application.ExitThread();
+                };
+                guard.Start();
+                Application.Run(program);
+            }
+            return ended;
         }
 
         /// <summary>Starts offline on a new league of the test's own that a previous run left.</summary>
@@ -121,6 +151,13 @@ namespace Tests
                 return false;
             found.PerformClick();
             return true;
+        }
+
+        /// <summary>The text of a message box (Mono's message box form keeps it in msgbox_text).</summary>
+        public static string MessageText(Form form)
+        {
+            System.Reflection.FieldInfo text = form.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            return text != null ? (string)text.GetValue(form) : null;
         }
 
         private static IEnumerable<Control> AllControls(Control parent)
@@ -303,6 +340,7 @@ namespace Tests
             int index = combo.Items.IndexOf(item);
             Assert.True(index >= 0, item + " is not in " + comboName);
             combo.SelectedIndex = index;
+            Invoke(combo, "OnDropDownClosed", EventArgs.Empty);
             Pump(() => true, 50);
         }
 

@@ -21,17 +21,15 @@ namespace Tests
         }
 
         [Fact]
-        public void RefusingToWorkOfflineClosesAndKeepsTheSavedNames()
+        public void RefusingToWorkOfflineEndsTheProgramAndKeepsTheSavedNames()
         {
             int port = ClientSession.FreePort();
             string league = ClientSession.NewLeague("Refuse");
             ClientSession.WriteInitSettings(league, port);
             string names = ClientSession.LeaguesFolder + league + "/NameKeys.txt";
             File.WriteAllText(names, "Kim Refused\n");
-            using (ClientSession app = ClientSession.Start(league, f => f.GetType().Name == "FormStartUp" ? ClientSession.ClickOK(f) : ClientSession.Answer(f, "No"), false))
-            {
-                Assert.True(app.Form.IsDisposed);
-            }
+
+            Assert.True(ClientSession.RunToEnd(league, f => f.GetType().Name == "FormStartUp" ? ClientSession.ClickOK(f) : ClientSession.Answer(f, "No"), 20000));
             Assert.Equal("Kim Refused\n", File.ReadAllText(names));
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using MineRia;
 using Xunit;
 
@@ -28,6 +29,8 @@ namespace Tests
             IniFile settings = new IniFile(ClientSession.LeaguesFolder + league + "/settings.ini");
             settings.WriteValue("Datafeed", "Game File", gameFile);
             settings.WriteValue("Datafeed", "Update Interval", 0.2);
+            ClientSession.WriteRoster(league, "RIV");
+            BasketballClient.Utils.SaveRoster(league, "RIV", new System.Collections.Generic.List<BasketballClient.Player> { new BasketballClient.Player("Ott", "Hal", "RIV", "", "COACH") });
             ClientSession app = ClientSession.Start(league);
             app.Pick("comboBoxVTeam", "Lake City Lakeside");
             app.Pick("comboBoxHTeam", "River City Rivertown");
@@ -71,7 +74,7 @@ namespace Tests
         }
 
         [Fact]
-        public void RosterImportFromGameStatsWritesTheRosters()
+        public void RosterImportFromGameStatsWritesTheRostersKeepsTheCoachAndFillsThePlayerCombos()
         {
             string file = Path.GetTempFileName();
             File.WriteAllText(file, Game(2, 41, 45));
@@ -81,12 +84,14 @@ namespace Tests
                 using (new ClientSession.DialogAnswerer(f => ClientSession.Answer(f, "Yes") || ClientSession.Answer(f, "OK")))
                 {
                     app.Menu("menuItemDFImportRostersGame");
-                    ClientSession.Pump(() => File.Exists(app.LeagueFolder + "Roster/RIV.xml"), 5000);
+                    ClientSession.Pump(() => File.ReadAllText(app.LeagueFolder + "Roster/RIV.xml").Contains("STONE,ANN"), 5000);
                 }
 
                 string home = File.ReadAllText(app.LeagueFolder + "Roster/RIV.xml");
                 Assert.Contains("STONE,ANN", home);
                 Assert.Contains("VALE,DEE", home);
+                Assert.Contains("Ott", home);
+                Assert.Contains(app.Get<System.Windows.Forms.ComboBox>("CboHPlayer").Items.Cast<string>(), p => p.EndsWith("Ann Stone"));
                 Assert.Contains("MOSS,BEN", File.ReadAllText(app.LeagueFolder + "Roster/LAK.xml"));
             }
         }

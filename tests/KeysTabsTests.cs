@@ -110,5 +110,20 @@ namespace Tests
                     It.Is<ArrayList>(h => h.Count == 5 && ClientSession.Pairs(h).Contains("Name=Ann Stone")), It.IsAny<string>()));
             }
         }
+
+        [Fact]
+        public void HomeOffenseLineupCarriesTheRosterNamesAndATeamWithNoLineupStartsEmpty()
+        {
+            using (ClientSession app = Start("HomeLineup"))
+            {
+                app.EditCell("GrdHOffense", 0, "Player", BasketballClient.Utils.MakePlayerCombinedInfo("Ann Stone", "1", "G"));
+                app.Click("BtnHOffenseOn");
+                app.Sent(x => x.LineUpsOn(It.IsAny<string>(), It.Is<string>(t => t.Contains("RIV")),
+                    It.Is<ArrayList>(l => ClientSession.Pairs(l).Contains("Lastname=Stone")), It.IsAny<string>()));
+
+                app.Pick("comboBoxHTeam", "Lake City Lakeside");
+                Assert.Equal("", app.Get<Xceed.Grid.GridControl>("GrdHOffense").DataRows[0].Cells["Player"].Value);
+            }
+        }
     }
 }

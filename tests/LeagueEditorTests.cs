@@ -25,5 +25,33 @@ namespace Tests
                 Assert.Equal("Daktronics", Utils.GetTeamController("RIV"));
             }
         }
+
+        [Fact]
+        public void FirstControllerPickTakes()
+        {
+            using (ClientSession app = ClientSession.StartNew("EditorPick"))
+            {
+                app.Menu("menuItemLeagueEditor");
+                Form editor = Application.OpenForms.Cast<Form>().Single(f => f.GetType().Name == "FormLeagueEditor");
+                DataGridView teams = (DataGridView)editor.Controls.Find("GrdTeams", true)[0];
+                try
+                {
+                    teams.CurrentCell = teams.Rows[1].Cells["ColController"];
+                    teams.BeginEdit(true);
+                    ClientSession.Pump(() => teams.EditingControl != null, 2000);
+                    ((ComboBox)teams.EditingControl).SelectedItem = "OES";
+                    teams.EndEdit();
+                    ClientSession.Pump(() => true, 100);
+                    Assert.Equal(1, teams.CurrentCell.RowIndex);
+                    ((Button)editor.Controls.Find("BtnSave", true)[0]).PerformClick();
+                }
+                finally
+                {
+                    editor.Close();
+                }
+
+                Assert.Equal("OES", Utils.GetTeamController("LAK"));
+            }
+        }
     }
 }

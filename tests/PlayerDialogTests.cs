@@ -33,5 +33,32 @@ namespace Tests
                 Assert.Contains("Ann Stone", app.Get<ComboBox>("CboPInfoPlayer").Items.Cast<string>());
             }
         }
+
+        [Fact]
+        public void PlayerWithoutALastNameIsRefused()
+        {
+            using (ClientSession app = ClientSession.StartNew("NoName"))
+            {
+                app.AddGroup("GrdPlayerInfoGroup", "Starters");
+                app.Pick("CboPInfoTeam", "River City Rivertown");
+                string shown = null;
+                Form dialog = null;
+                using (new ClientSession.DialogAnswerer(form =>
+                {
+                    // The refusal's message box opens in the click, so the click runs after this tick.
+                    if (form.GetType().Name == "FormPlayer")
+                        return (dialog = form).BeginInvoke(new System.Action(() => ClientSession.ClickOK(form))) != null;
+                    shown = ClientSession.MessageText(form);
+                    return shown != null && ClientSession.Answer(form, "OK") && ClientSession.Answer(dialog, "Cancel");
+                }))
+                {
+                    app.Click("BtnPInfoNew");
+                }
+
+                Assert.Contains("Lastname field is empty", shown);
+                Assert.False(File.Exists(app.LeagueFolder + "Roster/RIV.xml") && File.ReadAllText(app.LeagueFolder + "Roster/RIV.xml").Contains("PlayerXML"));
+                Assert.Empty(app.Get<ComboBox>("CboPInfoPlayer").Items);
+            }
+        }
     }
 }

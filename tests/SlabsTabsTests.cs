@@ -93,5 +93,32 @@ namespace Tests
                     It.Is<ArrayList>(s => ClientSession.Pairs(s).Contains("Stats1_Value2=15") && ClientSession.Pairs(s).Contains("Stats2_Value2=7")), It.IsAny<string>()));
             }
         }
+
+        [Fact]
+        public void TwoPlayerComparisonGroupsKeepTheirOwnPlayers()
+        {
+            using (ClientSession app = ClientSession.Start(StartLeague("CompGroups")))
+            {
+                string[][] groups = { new[] { "Guards", "Ben Moss", "Dee Vale" }, new[] { "Forwards", "Carl Reed", "Ann Stone" } };
+                foreach (string[] group in groups)
+                {
+                    app.AddGroup("GrdPlyrComp2", group[0]);
+                    Assert.Equal("", app.Get<ComboBox>("CboPlyrComp2Name1").Text);
+                    app.Pick("CboPlyrComp2Team1", "Lake City Lakeside");
+                    app.Pick("CboPlyrComp2Name1", group[1]);
+                    app.Pick("CboPlyrComp2Team2", "River City Rivertown");
+                    app.Pick("CboPlyrComp2Name2", group[2]);
+                }
+                // Guards' first player picked by number narrows its name list to that player.
+                app.SelectGroup("GrdPlyrComp2", "Guards");
+                app.Pick("CboPlyrComp2Num1", "1");
+                app.SelectGroup("GrdPlyrComp2", "Forwards");
+                Assert.Equal("Carl Reed", app.Get<ComboBox>("CboPlyrComp2Name1").Text);
+                Assert.Equal(2, app.Get<ComboBox>("CboPlyrComp2Name1").Items.Count);
+                app.Click("BtnPlyrComp2Stats3On");
+                app.Sent(x => x.PlayerCompStatsOn(It.IsAny<string>(), It.IsAny<string>(), 2, 3, It.IsAny<ArrayList>(),
+                    It.Is<ArrayList>(p => ClientSession.Pairs(p).Contains("Name=Carl Reed") && ClientSession.Pairs(p).Contains("Name=Ann Stone")), It.IsAny<ArrayList>(), It.IsAny<string>()));
+            }
+        }
     }
 }

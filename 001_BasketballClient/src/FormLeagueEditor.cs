@@ -22,6 +22,9 @@ namespace BasketballClient
         private void FormLeagueEditor_Load(object sender, EventArgs e)
         {
             Text = "League Editor - " + Globals.League;
+            // The grid rebinds when the form's BindingContext is first made, which Mono does when
+            // the first cell editor opens; made here, before the rows, it loses no pick.
+            BindingContext = new BindingContext();
             if (!File.Exists(TeamsFile))
                 return;
             foreach (string strLine in File.ReadAllLines(TeamsFile))

@@ -628,6 +628,11 @@ namespace BasketballClient
                     { 
                         m_cboPlyrCompTeams[gdrNdx, n].SelectedIndex = -1;
                     }
+                    // The slot's name list starts from the whole roster of its team with no player
+                    // linked, so no filter or player of the previous group is kept.
+                    m_cboPlyrCompNames[gdrNdx, n].Text = string.Empty;
+                    m_cboPlyrCompNames[gdrNdx, n].Tag = null;
+                    updatePlayerCompTeamPlayers(gdrNdx, n, player.TeamCode, new ComboBox[] { m_cboPlyrCompNames[gdrNdx, n] });
                     if (!string.IsNullOrEmpty(pc.HeadshotList[n]))
                     {
                         m_cboPlyrCompImgs[gdrNdx, n].Text = pc.HeadshotList[n];

@@ -738,7 +738,7 @@ namespace BasketballClient {
             string sTeamSubDir = getTeamHeadshotSubfolder(sTeamCode);
             Utils.FillLeagueHeadshotsCombo(m_cboPlyrCompImgs[nWithin, nNameIdx], string.Empty, sTeamSubDir);
 
-            cbo.Tag = null;
+            m_cboPlyrCompNames[nWithin, nNameIdx].Tag = null;
 
             if ((!m_bFillData) && (!m_bIniting)) {
                 // update team code in player comp if needed

@@ -567,8 +567,6 @@ namespace BasketballClient
                     StatusPanel.Text = "Offline Mode";
                     init();
                 }
-                else
-                    Close();
             }
 
             Cursor = Cursors.Default;

@@ -749,14 +749,13 @@ namespace BasketballClient
             {
                 lstLineUps = new List<PlayerLineUpInfo>();
             }
+            // The list is cleared first, so a missing file or a parse failure yields an empty
+            // lineup instead of the old one.
+            lstLineUps.Clear();
             if (!File.Exists(strFile))
             {
                 return;
             }
-
-            // The list is cleared only once the file is known to exist. After this point a parse
-            // failure yields an empty lineup instead of the old one.
-            lstLineUps.Clear();
 
             XDocument xdoc = null;
             using (StreamReader reader = new StreamReader(strFile))

@@ -104,7 +104,7 @@ namespace BasketballClient
 				{
 					lstPlayers = Globals.LstVPlayers;
 				}
-				else if(grdLineUps == GrdVDefense || grdLineUps == GrdVOffense || grdLineUps == GrdVSpecials)
+				else if(grdLineUps == GrdHDefense || grdLineUps == GrdHOffense || grdLineUps == GrdHSpecials)
 				{
 					lstPlayers = Globals.LstHPlayers;
 				}

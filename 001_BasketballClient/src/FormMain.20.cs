@@ -907,11 +907,13 @@ namespace BasketballClient {
             // A roster is saved only if at least one player in it was added or updated. The
             // message falls back to "no players" when both counts are zero.
             if(iHUpdateCount > 0 || iHAddCount > 0) {
-                Utils.SaveRoster(Globals.League, Globals.HTeamShort, Globals.LstHPlayers);
+                Utils.SaveRoster(Globals.League, Globals.HTeamShort, Globals.LstHPlayers.Concat(Globals.LstHCoaches).ToList());
+                UpdatePlayerCombos(Globals.HTeamShort);
                 sError = "Updated " + iHUpdateCount.ToString() + " players and added " + iHAddCount.ToString() + " players to the Home Roster";
             }
             if(iUpdateCount > 0 || iAddCount > 0) {
-                Utils.SaveRoster(Globals.League, Globals.VTeamShort, Globals.LstVPlayers);
+                Utils.SaveRoster(Globals.League, Globals.VTeamShort, Globals.LstVPlayers.Concat(Globals.LstVCoaches).ToList());
+                UpdatePlayerCombos(Globals.VTeamShort);
                 if(sError.Length > 0)
                     sError += "\n";
                 sError += "Updated " + iUpdateCount.ToString() + " players and added " + iAddCount.ToString() + " players to the Visitor Roster";

@@ -771,6 +771,10 @@ namespace BasketballClient
                     bgWorkerConnect.RunWorkerAsync();
                     m_formConnect = new FormWaitConnect();
                     m_formConnect.ShowDialog();
+                    // Refusing to work offline ends the program, once the wait dialog's modal loop
+                    // is over.
+                    if (!m_bConnected && !Globals.OfflineMode)
+                        Close();
                 }
             }
         }

@@ -41,6 +41,16 @@ namespace BasketballClient
 
         private void buttonOK_Click(object sender, EventArgs e)
         {
+            // As the roster editor: no player without a last name, and an empty number only for a
+            // coach or when the operator says so.
+            if (TbxLastname.Text.Length < 1)
+            {
+                MessageBox.Show("Unable to save the player. Lastname field is empty", Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            if (TbxNum.Text.Length < 1 && CboPos.Text.Length > 0 && !CboPos.Text.Equals("COACH", StringComparison.OrdinalIgnoreCase)
+                && MessageBox.Show("Warning! Num field is empty but Pos field doesn't indicate a Coach. Save anyways?", Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                return;
             m_oPlayer.Firstname = TbxFirstname.Text;
             m_oPlayer.Lastname = TbxLastname.Text;
             m_oPlayer.Num = TbxNum.Text;

@@ -2,10 +2,12 @@
 // of which can be had here. It opens the named port as a byte stream (a FileStream on the port's path, so a
 // pseudo-terminal works where Mono's SerialPort can't open one), reads it on a background thread and raises
 // OnDataReceived for each arrival, through the synchronization context of the thread that opened the port
-// (the UI thread of a Windows Forms program) where there is one. The line settings (baud rate, data bits, parity, stop bits) are kept,
-// not applied.
+// (the UI thread of a Windows Forms program) where there is one. The reader waits for data with poll(2), a
+// tenth of a second at a time, so Close ends it. The line settings (baud rate, data bits, parity, stop bits)
+// are kept, not applied.
 using System;
 using System.IO;
+using System.Runtime.InteropServices;
 using System.Text;
 using System.Threading;
 
@@ -52,11 +54,14 @@ namespace SciCom.PortController
             m_thread.Start();
         }
 
-        /// <summary>Closes the port; harmless when it is closed.</summary>
+        /// <summary>Closes the port and ends its reader; harmless when it is closed.</summary>
         public void Close()
         {
             FileStream stream = m_stream;
             m_stream = null;
+            if (m_thread != null && m_thread != Thread.CurrentThread)
+                m_thread.Join();
+            m_thread = null;
             if (stream != null)
             {
                 try { stream.Dispose(); }
@@ -80,11 +85,14 @@ namespace SciCom.PortController
         private void ReadLoop(FileStream stream)
         {
             byte[] buffer = new byte[256];
+            PollFd[] fds = { new PollFd { fd = stream.SafeFileHandle.DangerousGetHandle().ToInt32(), events = PollIn } };
             while (m_stream == stream)
             {
                 int nRead;
                 try
                 {
+                    if (poll(fds, 1, 100) <= 0)
+                        continue;
                     nRead = stream.Read(buffer, 0, buffer.Length);
                 }
                 catch (Exception)
@@ -107,6 +115,19 @@ namespace SciCom.PortController
                     raise(OnDataReceived);
             }
         }
+
+        private const short PollIn = 1;
+
+        [StructLayout(LayoutKind.Sequential)]
+        private struct PollFd
+        {
+            public int fd;
+            public short events;
+            public short revents;
+        }
+
+        [DllImport("libc", SetLastError = true)]
+        private static extern int poll([In, Out] PollFd[] fds, uint nfds, int timeout);
 
         private void raise(EventHandler handler)
         {
