@@ -15,9 +15,11 @@ namespace Tests
             using (ClientSession app = ClientSession.StartNew("NoController"))
             {
                 app.Pick("comboBoxHTeam", "Lake City Lakeside");
-                using (new ClientSession.DialogAnswerer(f => ClientSession.Answer(f, "OK")))
+                string shown = null;
+                using (new ClientSession.DialogAnswerer(f => (shown = ClientSession.MessageText(f)) != null && ClientSession.Answer(f, "OK")))
                     app.Menu("checkMenuItemAutoPilot");
 
+                Assert.Contains("select a Controller for the Home team", shown);
                 Assert.False(BasketballClient.Globals.AutoPilot);
             }
         }
@@ -31,11 +33,8 @@ namespace Tests
             try
             {
                 ClientSession.Pump(() => File.Exists(dir + "/ap1") && File.Exists(dir + "/ap2"), 5000);
-                string league = ClientSession.NewLeague("AutoPilot");
-                ClientSession.WriteInitSettings(league);
-                new IniFile(ClientSession.LeaguesFolder + league + "/settings.ini").WriteValue("AutoPilot", "Port", dir + "/ap1");
-
-                using (ClientSession app = ClientSession.Start(league))
+                using (ClientSession app = ClientSession.StartNew("AutoPilot", false, league =>
+                    new IniFile(ClientSession.LeaguesFolder + league + "/settings.ini").WriteValue("AutoPilot", "Port", dir + "/ap1")))
                 {
                     app.Pick("comboBoxHTeam", "River City Rivertown");
                     app.Menu("checkMenuItemAutoPilot");
@@ -62,6 +61,8 @@ namespace Tests
             finally
             {
                 socat.Kill();
+                socat.WaitForExit();
+                Directory.Delete(dir, true);
                 BasketballClient.Globals.AutoPilot = false;
                 BasketballClient.Globals.AutoPilotLogPackets = true;
             }

@@ -10,19 +10,10 @@ namespace Tests
     /// <summary>The Team Stats, Other Game Scores, Stats FS, Generics, Sponsors and Game Summary tabs.</summary>
     public class BoardsTabsTests
     {
-        private static ClientSession Start(string name)
-        {
-            string league = ClientSession.NewLeague(name);
-            ClientSession.WriteInitSettings(league);
-            Directory.CreateDirectory(ClientSession.LeaguesFolder + league + "/Sponsors/Acme");
-            Directory.CreateDirectory(ClientSession.LeaguesFolder + league + "/Sponsors/Bolt");
-            return ClientSession.Start(league);
-        }
-
         [Fact]
         public void TeamStatsBoardGoesOnAirWithTwoCategories()
         {
-            using (ClientSession app = Start("TeamStats"))
+            using (ClientSession app = ClientSession.StartNew("TeamStats"))
             {
                 app.AddGroup("GrdTeamStatsGroup", "Shooting");
                 app.Pick("CboTeamStatsVisitor", "Lake City Lakeside");
@@ -46,7 +37,7 @@ namespace Tests
         [Fact]
         public void OtherGamesBoardGoesOnAirWithTwoGames()
         {
-            using (ClientSession app = Start("OtherGames"))
+            using (ClientSession app = ClientSession.StartNew("OtherGames"))
             {
                 app.Type("TbxOtherGamesTitle", "AROUND THE LEAGUE");
                 for (int game = 0; game < 2; game++)
@@ -69,7 +60,7 @@ namespace Tests
         [Fact]
         public void FullScreenStatsBoardGoesOnAirWithTwoRowsAndKeepsAPickedName()
         {
-            using (ClientSession app = Start("StatsFS"))
+            using (ClientSession app = ClientSession.StartNew("StatsFS"))
             {
                 app.AddGroup("GrdStatsFSGroup", "Leaders");
                 app.Type("TbxStatsFSTitle", "LEADERS");
@@ -90,7 +81,7 @@ namespace Tests
         [Fact]
         public void GenericBoardGoesOnAirOnASceneWithItsKeptFramebuffer()
         {
-            using (ClientSession app = Start("Generic"))
+            using (ClientSession app = ClientSession.StartNew("Generic"))
             {
                 app.Online("NotesBoard", "ScoresBoard");
                 app.AddGroup("GrdGenBoardGroup", "Notes");
@@ -111,7 +102,7 @@ namespace Tests
         [Fact]
         public void SponsorsBoardGoesOnAirWithTwoLogosAndItsKeptFramebuffer()
         {
-            using (ClientSession app = Start("Sponsors"))
+            using (ClientSession app = ClientSession.StartNew("Sponsors"))
             {
                 app.Online("SponsorWall");
                 app.AddGroup("GrdSponsorsGroup", "Partners");
@@ -132,7 +123,7 @@ namespace Tests
         [Fact]
         public void GameSummaryInfoPageKeepsItsTitleAndSponsorAndGoesOnAir()
         {
-            using (ClientSession app = Start("Summary"))
+            using (ClientSession app = ClientSession.StartNew("Summary"))
             {
                 app.AddGroup("GrdGameSummaryGroup", "Recap");
                 app.Type("CboGameSummaryInfoSponsor", "Acme");

@@ -27,6 +27,9 @@ namespace Tests
         public Mock<IBasketballRemote> Xpr { get; private set; }
         public string League { get; private set; }
 
+        /// <summary>Set when a later session restarts on the league; otherwise Dispose deletes it.</summary>
+        public bool KeepLeague { get; set; }
+
         public static string DataFolder { get { return Utils.SystemDataFolder(); } }
         public static string LeaguesFolder { get { return DataFolder + "Leagues/"; } }
 
@@ -126,12 +129,28 @@ namespace Tests
             return ended;
         }
 
-        /// <summary>Starts offline on a new league of the test's own that a previous run left.</summary>
-        public static ClientSession StartNew(string name)
+        /// <summary>
+        /// Starts offline on a new league of the test's own as a previous run left it: both teams
+        /// with rosters of five, two sponsors, and what prepare adds. With teams, the visitor and
+        /// home teams are picked.
+        /// </summary>
+        public static ClientSession StartNew(string name, bool teams = false, Action<string> prepare = null)
         {
             string league = NewLeague(name);
             WriteInitSettings(league);
-            return Start(league);
+            WriteRoster(league, "LAK", "Ben Moss", "Carl Reed", "Dan Ray", "Eli Fox", "Finn Cole");
+            WriteRoster(league, "RIV", "Ann Stone", "Dee Vale", "Gia Lin", "Hal Ott", "Ivy Page");
+            Directory.CreateDirectory(LeaguesFolder + league + "/Sponsors/Acme");
+            Directory.CreateDirectory(LeaguesFolder + league + "/Sponsors/Bolt");
+            if (prepare != null)
+                prepare(league);
+            ClientSession app = Start(league);
+            if (teams)
+            {
+                app.Pick("comboBoxVTeam", "Lake City Lakeside");
+                app.Pick("comboBoxHTeam", "River City Rivertown");
+            }
+            return app;
         }
 
         /// <summary>Answers FormStartUp with the offline box checked, as the operator would.</summary>
@@ -228,11 +247,19 @@ namespace Tests
         /// </summary>
         public void AddGroup(string gridName, string name)
         {
-            Xceed.Grid.GridControl grid = Show<Xceed.Grid.GridControl>(gridName);
+            Insert(Show<Xceed.Grid.GridControl>(gridName), "Name", name);
+        }
+
+        /// <summary>Types field, text pairs into the grid's insertion row and presses Enter.</summary>
+        public static void Insert(Xceed.Grid.GridControl grid, params string[] fieldsAndTexts)
+        {
             grid.Focus();
             Xceed.Grid.InsertionRow insertion = (Xceed.Grid.InsertionRow)grid.HeaderRows[0];
-            insertion.Cells["Name"].EnterEdit();
-            grid.Controls.OfType<TextBox>().Single(t => t.Visible).Text = name;
+            for (int i = 0; i < fieldsAndTexts.Length; i += 2)
+            {
+                insertion.Cells[fieldsAndTexts[i]].EnterEdit();
+                grid.Controls.Cast<Control>().Single(c => c.Visible && (c is TextBox || c is ComboBox)).Text = fieldsAndTexts[i + 1];
+            }
             insertion.EndEdit();
             Pump(() => true, 300);
         }
@@ -403,6 +430,8 @@ namespace Tests
                 Pump(() => Form.IsDisposed, 15000);
             }
             Globals.xpr = null;
+            if (!KeepLeague)
+                Directory.Delete(LeagueFolder, true);
         }
 
         /// <summary>Answers the modal dialogs a job opens, from a timer, as a user would.</summary>

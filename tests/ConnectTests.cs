@@ -31,6 +31,7 @@ namespace Tests
 
             Assert.True(ClientSession.RunToEnd(league, f => f.GetType().Name == "FormStartUp" ? ClientSession.ClickOK(f) : ClientSession.Answer(f, "No"), 20000));
             Assert.Equal("Kim Refused\n", File.ReadAllText(names));
+            Directory.Delete(ClientSession.LeaguesFolder + league, true);
         }
 
         [Fact]

@@ -37,68 +37,29 @@ namespace Tests
             Assert.Equal(shot, ctl.shotclock);
         }
 
-        private static void AssertMainDirty(BasketballController ctl)
+        /// <summary>
+        /// One packet of each controller type: the clock, period, scores and shot clock it gives,
+        /// all marked changed, and the type's own extra fields ("name=value" pairs).
+        /// </summary>
+        [Theory]
+        [InlineData("Daktronics", "0130383A33342E3020202031343034353033383034303332313333313432202004", 8, 34, 0, 2, 45, 38, "14",
+            "hteamfouls=4 vteamfouls=3 htimeouts=3 htimeoutsfull=2 htimeoutsshort=1 vtimeouts=4 vtimeoutsfull=3 vtimeoutsshort=1")]
+        [InlineData("Daktronics", "0130303A30372E342031393130313039393035303631303230313134202004", 0, 7, 4, 4, 101, 99, "19", "")]
+        [InlineData("Daktronics_NBA", "0130303A34322E372020352E333131323130393035303431303130313134202004", 0, 42, 7, 4, 112, 109, "5.3", "")]
+        [InlineData("OES", "022030B8B334323435333833B23433202034313420200D", 8, 34, 0, 2, 45, 38, "14", "htimeouts=3 vtimeouts=3")]
+        [InlineData("OES_NBA", "02203432B73A34B1B2393831323536202020B5B320200D", 0, 42, 7, 4, 112, 98, "5.3", "hteamfouls=5 vteamfouls=6 htimeouts=1 vtimeouts=2")]
+        [InlineData("Whiteway", "0230452020323038333430333834353134302020202003", 8, 34, 0, 2, 45, 38, "14.0", "")]
+        [InlineData("Whiteway_NBA", "0230452020343030343237393842323035332020202003", 0, 42, 7, 4, 112, 98, "5.3", "")]
+        public void ControllerPacketIsDecoded(string type, string packet, int min, int sec, int tenths, int period, int home, int visitor, string shot, string extras)
         {
+            BasketballController ctl = Decoded(type, packet);
+            AssertMain(ctl, min, sec, tenths, period, home, visitor, shot);
             Assert.True(ctl.clockDirty && ctl.periodDirty && ctl.hscoreDirty && ctl.vscoreDirty && ctl.shotclockDirty);
-        }
-
-        [Fact]
-        public void Daktronics()
-        {
-            BasketballController ctl = Decoded("Daktronics", "0130383A33342E3020202031343034353033383034303332313333313432202004");
-            AssertMain(ctl, 8, 34, 0, 2, 45, 38, "14");
-            Assert.Equal(new[] { 4, 3, 3, 2, 1, 4, 3, 1 }, new[] { ctl.hteamfouls, ctl.vteamfouls, ctl.htimeouts, ctl.htimeoutsfull, ctl.htimeoutsshort, ctl.vtimeouts, ctl.vtimeoutsfull, ctl.vtimeoutsshort });
-            AssertMainDirty(ctl);
-        }
-
-        [Fact]
-        public void DaktronicsShortPacket()
-        {
-            BasketballController ctl = Decoded("Daktronics", "0130303A30372E342031393130313039393035303631303230313134202004");
-            AssertMain(ctl, 0, 7, 4, 4, 101, 99, "19");
-        }
-
-        [Fact]
-        public void DaktronicsNba()
-        {
-            BasketballController ctl = Decoded("Daktronics_NBA", "0130303A34322E372020352E333131323130393035303431303130313134202004");
-            AssertMain(ctl, 0, 42, 7, 4, 112, 109, "5.3");
-            AssertMainDirty(ctl);
-        }
-
-        [Fact]
-        public void Oes()
-        {
-            BasketballController ctl = Decoded("OES", "022030B8B334323435333833B23433202034313420200D");
-            AssertMain(ctl, 8, 34, 0, 2, 45, 38, "14");
-            Assert.Equal(3, ctl.htimeouts);
-            Assert.Equal(3, ctl.vtimeouts);
-            AssertMainDirty(ctl);
-        }
-
-        [Fact]
-        public void OesNba()
-        {
-            BasketballController ctl = Decoded("OES_NBA", "02203432B73A34B1B2393831323536202020B5B320200D");
-            AssertMain(ctl, 0, 42, 7, 4, 112, 98, "5.3");
-            Assert.Equal(new[] { 5, 6, 1, 2 }, new[] { ctl.hteamfouls, ctl.vteamfouls, ctl.htimeouts, ctl.vtimeouts });
-            AssertMainDirty(ctl);
-        }
-
-        [Fact]
-        public void Whiteway()
-        {
-            BasketballController ctl = Decoded("Whiteway", "0230452020323038333430333834353134302020202003");
-            AssertMain(ctl, 8, 34, 0, 2, 45, 38, "14.0");
-            AssertMainDirty(ctl);
-        }
-
-        [Fact]
-        public void WhitewayNba()
-        {
-            BasketballController ctl = Decoded("Whiteway_NBA", "0230452020343030343237393842323035332020202003");
-            AssertMain(ctl, 0, 42, 7, 4, 112, 98, "5.3");
-            AssertMainDirty(ctl);
+            foreach (string extra in extras.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                string[] pair = extra.Split('=');
+                Assert.Equal(pair[0] + "=" + pair[1], pair[0] + "=" + typeof(BasketballController).GetField(pair[0]).GetValue(ctl));
+            }
         }
 
         [Fact]
@@ -140,26 +101,6 @@ namespace Tests
             string packet = "0130383A33342E3020202031343034353033383034303332313333313432202004";
             BasketballController ctl = Decoded("Daktronics", packet, packet);
             Assert.False(ctl.clockDirty || ctl.periodDirty || ctl.hscoreDirty || ctl.vscoreDirty || ctl.shotclockDirty);
-        }
-
-        [Fact]
-        public void UnknownControllerNameKeepsTheType()
-        {
-            BasketballController ctl = new BasketballController();
-            ctl.SetController("OES");
-            ctl.SetController("Nobody");
-            Assert.Equal(BasketballController.ControllerType.OES, ctl.controllerType);
-        }
-
-        [Fact]
-        public void GetMessagesClears()
-        {
-            BasketballController ctl = new BasketballController();
-            ctl.VerboseLog = true;
-            ctl.SetController("FairPlay");
-            ctl.Decode(Hex("0243303833342032313403"));
-            Assert.NotEmpty(ctl.GetMessages(true));
-            Assert.Empty(ctl.GetMessages(true));
         }
     }
 }

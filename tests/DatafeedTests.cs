@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
+using BasketballClient;
 using MineRia;
 using Xunit;
 
@@ -21,55 +24,40 @@ namespace Tests
                 "<player name=\"Vale, Dee\" checkname=\"VALE,DEE\" pos=\"G\" uni=\"5\"><stats tp=\"4\"/></player></team></bbgame>";
         }
 
-        /// <summary>Starts the program with its feed pointed at a game file, both teams picked and the feed on.</summary>
-        private static ClientSession StartFeed(string gameFile)
+        /// <summary>Points the league's feed at the game file, read every 0.2 s.</summary>
+        private static void FeedFrom(string league, string gameFile)
         {
-            string league = ClientSession.NewLeague("Feed");
-            ClientSession.WriteInitSettings(league);
             IniFile settings = new IniFile(ClientSession.LeaguesFolder + league + "/settings.ini");
             settings.WriteValue("Datafeed", "Game File", gameFile);
             settings.WriteValue("Datafeed", "Update Interval", 0.2);
-            ClientSession.WriteRoster(league, "RIV");
-            BasketballClient.Utils.SaveRoster(league, "RIV", new System.Collections.Generic.List<BasketballClient.Player> { new BasketballClient.Player("Ott", "Hal", "RIV", "", "COACH") });
-            ClientSession app = ClientSession.Start(league);
-            app.Pick("comboBoxVTeam", "Lake City Lakeside");
-            app.Pick("comboBoxHTeam", "River City Rivertown");
-            app.Menu("checkMenuItemDFStart");
-            return app;
         }
 
         [Fact]
-        public void StartedFeedHoldsTheGameFilesValues()
-        {
-            string file = Path.GetTempFileName();
-            File.WriteAllText(file, Game(2, 41, 45));
-            using (ClientSession app = StartFeed(file))
-            {
-                ClientSession.Pump(() => DataFeed.Game.hscore == 45, 10000);
-
-                GameStatus game = DataFeed.Game;
-                Assert.Equal(new object[] { 2, 41, 45, "Lakeside", "RIV", GameState.InProgress }, new object[] { game.period, game.vscore, game.hscore, game.vname, game.hcode, game.state });
-                Assert.Equal(14, DataFeed.getHTeamStats.treb);
-                Assert.Equal(2, DataFeed.getVTeamPlayerStats.Count);
-                Assert.Equal(20, DataFeed.GetPlayerStatsFor(false, "STONE,ANN").tp);
-            }
-        }
-
-        [Fact]
-        public void GameFileChangedOnDiskIsReadAgain()
+        public void StartedFeedHoldsTheGameFilesValuesAndReadsItAgainWhenItChanges()
         {
             string file = Path.GetTempFileName();
             File.WriteAllText(file, Game(1, 10, 12));
             File.SetLastWriteTime(file, DateTime.Now.AddMinutes(-1));
-            using (ClientSession app = StartFeed(file))
+            try
             {
-                ClientSession.Pump(() => DataFeed.Game.hscore == 12, 10000);
-                Assert.Equal(12, DataFeed.Game.hscore);
+                using (ClientSession app = ClientSession.StartNew("Feed", true, league => FeedFrom(league, file)))
+                {
+                    app.Menu("checkMenuItemDFStart");
+                    ClientSession.Pump(() => DataFeed.Game.hscore == 12, 10000);
+                    Assert.Equal(12, DataFeed.Game.hscore);
 
-                File.WriteAllText(file, Game(3, 60, 66));
-                ClientSession.Pump(() => DataFeed.Game.hscore == 66, 10000);
-                Assert.Equal(3, DataFeed.Game.period);
-                Assert.Equal(66, DataFeed.Game.hscore);
+                    File.WriteAllText(file, Game(2, 41, 45));
+                    ClientSession.Pump(() => DataFeed.Game.hscore == 45, 10000);
+                    GameStatus game = DataFeed.Game;
+                    Assert.Equal(new object[] { 2, 41, 45, "Lakeside", "RIV", GameState.InProgress }, new object[] { game.period, game.vscore, game.hscore, game.vname, game.hcode, game.state });
+                    Assert.Equal(14, DataFeed.getHTeamStats.treb);
+                    Assert.Equal(2, DataFeed.getVTeamPlayerStats.Count);
+                    Assert.Equal(20, DataFeed.GetPlayerStatsFor(false, "STONE,ANN").tp);
+                }
+            }
+            finally
+            {
+                File.Delete(file);
             }
         }
 
@@ -78,21 +66,64 @@ namespace Tests
         {
             string file = Path.GetTempFileName();
             File.WriteAllText(file, Game(2, 41, 45));
-            using (ClientSession app = StartFeed(file))
+            try
             {
-                ClientSession.Pump(() => DataFeed.Game.hscore == 45, 10000);
-                using (new ClientSession.DialogAnswerer(f => ClientSession.Answer(f, "Yes") || ClientSession.Answer(f, "OK")))
+                using (ClientSession app = ClientSession.StartNew("Import", true, league =>
                 {
-                    app.Menu("menuItemDFImportRostersGame");
-                    ClientSession.Pump(() => File.ReadAllText(app.LeagueFolder + "Roster/RIV.xml").Contains("STONE,ANN"), 5000);
+                    FeedFrom(league, file);
+                    Utils.SaveRoster(league, "RIV", new List<Player> { new Player("Kent", "Ray", "RIV", "", "COACH") });
+                }))
+                {
+                    app.Menu("checkMenuItemDFStart");
+                    ClientSession.Pump(() => DataFeed.Game.hscore == 45, 10000);
+                    using (new ClientSession.DialogAnswerer(f => ClientSession.Answer(f, "Yes") || ClientSession.Answer(f, "OK")))
+                    {
+                        app.Menu("menuItemDFImportRostersGame");
+                        ClientSession.Pump(() => File.ReadAllText(app.LeagueFolder + "Roster/RIV.xml").Contains("STONE,ANN"), 5000);
+                    }
+
+                    string home = File.ReadAllText(app.LeagueFolder + "Roster/RIV.xml");
+                    Assert.Contains("STONE,ANN", home);
+                    Assert.Contains("VALE,DEE", home);
+                    Assert.Contains("Kent", home);
+                    Assert.Contains("MOSS,BEN", File.ReadAllText(app.LeagueFolder + "Roster/LAK.xml"));
+                    Assert.Contains(app.Get<ComboBox>("CboHPlayer").Items.Cast<string>(), p => p.EndsWith("Ann Stone"));
+                }
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void StatsSettingsEditReachesTheStatPickersAndCancelAsksFirst()
+        {
+            using (ClientSession app = ClientSession.StartNew("StatsSettings"))
+            {
+                Form settings = null;
+                string removed = null, asked = null;
+                using (new ClientSession.DialogAnswerer(form =>
+                {
+                    if (form.GetType().Name == "FormStatsInfo")
+                    {
+                        settings = form;
+                        Telerik.WinControls.UI.RadGridView grid = (Telerik.WinControls.UI.RadGridView)form.Controls.Find("GrdTeamStats", true)[0];
+                        removed = (string)grid.Rows[0].Cells["ColTeamCategory"].Value;
+                        grid.CurrentRow = grid.Rows[0];
+                        ((ToolStripItem)form.GetType().GetField("MnuItemDeleteTeamStats", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form)).PerformClick();
+                        return form.BeginInvoke(new Action(() => ClientSession.Answer(form, "Cancel"))) != null;
+                    }
+                    asked = ClientSession.MessageText(form);
+                    return asked != null && ClientSession.Answer(form, "No") && settings.BeginInvoke(new Action(() => ClientSession.ClickOK(settings))) != null;
+                }))
+                {
+                    app.Menu("menuItemDFStatsSettings");
                 }
 
-                string home = File.ReadAllText(app.LeagueFolder + "Roster/RIV.xml");
-                Assert.Contains("STONE,ANN", home);
-                Assert.Contains("VALE,DEE", home);
-                Assert.Contains("Ott", home);
-                Assert.Contains(app.Get<System.Windows.Forms.ComboBox>("CboHPlayer").Items.Cast<string>(), p => p.EndsWith("Ann Stone"));
-                Assert.Contains("MOSS,BEN", File.ReadAllText(app.LeagueFolder + "Roster/LAK.xml"));
+                Assert.StartsWith("Discard changes", asked);
+                Assert.DoesNotContain(removed, app.Get<ComboBox>("CboTInfoStat1").Items.Cast<string>());
+                Assert.NotEmpty(app.Get<ComboBox>("CboTInfoStat1").Items);
             }
         }
     }

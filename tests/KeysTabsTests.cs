@@ -10,26 +10,14 @@ namespace Tests
     /// <summary>The Locators, Name Keys, L3 Player Keys and Lineups tabs.</summary>
     public class KeysTabsTests
     {
-        private static ClientSession Start(string name)
-        {
-            string league = ClientSession.NewLeague(name);
-            ClientSession.WriteInitSettings(league);
-            ClientSession.WriteRoster(league, "LAK", "Ben Moss", "Carl Reed", "Dan Ray", "Eli Fox", "Finn Cole");
-            ClientSession.WriteRoster(league, "RIV", "Ann Stone", "Dee Vale", "Gia Lin", "Hal Ott", "Ivy Page");
-            ClientSession app = ClientSession.Start(league);
-            app.Pick("comboBoxVTeam", "Lake City Lakeside");
-            app.Pick("comboBoxHTeam", "River City Rivertown");
-            return app;
-        }
-
         [Fact]
         public void AddedNameIsSavedAndOfferedAfterARestart()
         {
             string league;
-            using (ClientSession app = Start("Names"))
+            using (ClientSession app = ClientSession.StartNew("Names", true))
             {
                 league = app.League;
-                Assert.False(app.Get<Button>("BtnGuestOn").Enabled);
+                app.KeepLeague = true;
                 app.Type("CboName1", "Pat Lane");
                 app.Click("BtnNameAdd");
             }
@@ -43,9 +31,32 @@ namespace Tests
         }
 
         [Fact]
+        public void SavedGuestGoesOnAirAfterARestart()
+        {
+            string league;
+            using (ClientSession app = ClientSession.StartNew("Guest", true))
+            {
+                league = app.League;
+                app.KeepLeague = true;
+                Assert.False(app.Get<Button>("BtnGuestOn").Enabled);
+                app.Type("CboGuest", "Pat Guest");
+                app.Type("TbxGuestTitle", "ANALYST");
+                app.Click("BtnGuestOn");
+                app.Sent(x => x.GuestOn("Pat Guest", "ANALYST", "", "", ""));
+            }
+
+            using (ClientSession again = ClientSession.Start(league))
+            {
+                again.Pick("CboGuest", "Pat Guest");
+                again.Click("BtnGuestOn");
+                again.Sent(x => x.GuestOn("Pat Guest", "ANALYST", "", "", ""));
+            }
+        }
+
+        [Fact]
         public void TitleGoesOnAirWithTitleAndLocation()
         {
-            using (ClientSession app = Start("Title"))
+            using (ClientSession app = ClientSession.StartNew("Title", true))
             {
                 app.Type("TbxLocTitle", "CONFERENCE FINAL");
                 app.Type("TbxLocLocation", "RIVER ARENA");
@@ -59,7 +70,7 @@ namespace Tests
         [Fact]
         public void TwoNamesGoOnAir()
         {
-            using (ClientSession app = Start("TwoNames"))
+            using (ClientSession app = ClientSession.StartNew("TwoNames", true))
             {
                 app.Type("Tbx2NamesTitle", "ON THE CALL");
                 app.Type("CboName2_1", "Pat Lane");
@@ -73,7 +84,7 @@ namespace Tests
         [Fact]
         public void VisitorPlayerStatsAndMensBioLowerThirdsGoOnAir()
         {
-            using (ClientSession app = Start("PlayerKeys"))
+            using (ClientSession app = ClientSession.StartNew("PlayerKeys", true))
             {
                 ComboBox player = app.Show<ComboBox>("CboVPlayer");
                 player.SelectedItem = player.Items.Cast<string>().Single(p => p.EndsWith("Ben Moss"));
@@ -94,7 +105,7 @@ namespace Tests
         [Fact]
         public void BothTeamsLineupGoesOnAirWithFivePlayersEach()
         {
-            using (ClientSession app = Start("Lineups"))
+            using (ClientSession app = ClientSession.StartNew("Lineups", true))
             {
                 string[] visitors = { "Ben Moss", "Carl Reed", "Dan Ray", "Eli Fox", "Finn Cole" };
                 string[] home = { "Ann Stone", "Dee Vale", "Gia Lin", "Hal Ott", "Ivy Page" };
@@ -114,7 +125,7 @@ namespace Tests
         [Fact]
         public void HomeOffenseLineupCarriesTheRosterNamesAndATeamWithNoLineupStartsEmpty()
         {
-            using (ClientSession app = Start("HomeLineup"))
+            using (ClientSession app = ClientSession.StartNew("HomeLineup", true))
             {
                 app.EditCell("GrdHOffense", 0, "Player", BasketballClient.Utils.MakePlayerCombinedInfo("Ann Stone", "1", "G"));
                 app.Click("BtnHOffenseOn");

@@ -53,5 +53,30 @@ namespace Tests
                 Assert.Equal("OES", Utils.GetTeamController("LAK"));
             }
         }
+
+        [Fact]
+        public void RosterEditorFromTheLeagueEditorSavesAPlayerThatReachesThePlayerCombos()
+        {
+            using (ClientSession app = ClientSession.StartNew("Roster", true))
+            {
+                app.Menu("menuItemLeagueEditor");
+                Form editor = Application.OpenForms.Cast<Form>().Single(f => f.GetType().Name == "FormLeagueEditor");
+                DataGridView teams = (DataGridView)editor.Controls.Find("GrdTeams", true)[0];
+                teams.CurrentCell = teams.Rows[0].Cells[0];
+                using (new ClientSession.DialogAnswerer(form =>
+                {
+                    if (form.GetType().Name != "FormRosterEditor")
+                        return false;
+                    ClientSession.Insert((Xceed.Grid.GridControl)form.Controls.Find("grid", true)[0], "Num", "9", "Firstname", "Kim", "Lastname", "Lowe", "Pos", "F");
+                    return ClientSession.ClickOK(form);
+                }))
+                {
+                    ((Button)editor.Controls.Find("BtnRoster", true)[0]).PerformClick();
+                }
+                editor.Close();
+
+                Assert.Contains(app.Get<ComboBox>("CboHPlayer").Items.Cast<string>(), p => p.EndsWith("Kim Lowe"));
+            }
+        }
     }
 }

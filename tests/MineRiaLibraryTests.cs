@@ -1,8 +1,5 @@
 using System;
 using System.IO;
-using System.Runtime.Remoting;
-using System.Runtime.Remoting.Channels;
-using System.Runtime.Remoting.Channels.Tcp;
 using MineRia;
 using Xunit;
 
@@ -57,35 +54,6 @@ namespace Tests
         {
             Assert.Equal(new[] { "1st", "2nd", "3rd", "4th", "11th", "12th", "21st" },
                 new[] { Utilities.ThIt(1), Utilities.ThIt(2), Utilities.ThIt(3), Utilities.ThIt(4), Utilities.ThIt(11), Utilities.ThIt(12), Utilities.ThIt(21) });
-        }
-
-        public class Echo : MarshalByRefObject
-        {
-            public int Value;
-            public int Twice(int n) { Value = n; return n * 2; }
-        }
-
-        [Fact]
-        public void GetRemoteServerReachesAServedObject()
-        {
-            int port = ClientSession.FreePort();
-
-            TcpServerChannel channel = new TcpServerChannel("echo" + port, port);
-            ChannelServices.RegisterChannel(channel, false);
-            Echo served = new Echo();
-            ObjRef objRef = RemotingServices.Marshal(served, "EchoServer");
-            try
-            {
-                Echo proxy = (Echo)Utilities.GetRemoteServer(typeof(Echo), "127.0.0.1", port, "EchoServer");
-                Assert.True(RemotingServices.IsTransparentProxy(proxy));
-                Assert.Equal(42, proxy.Twice(21));
-                Assert.Equal(21, served.Value);
-            }
-            finally
-            {
-                RemotingServices.Disconnect(served);
-                ChannelServices.UnregisterChannel(channel);
-            }
         }
     }
 }

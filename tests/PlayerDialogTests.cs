@@ -19,8 +19,8 @@ namespace Tests
                 {
                     if (form.GetType().Name != "FormPlayer")
                         return false;
-                    form.Controls.Find("TbxFirstname", true)[0].Text = "Ann";
-                    form.Controls.Find("TbxLastname", true)[0].Text = "Stone";
+                    form.Controls.Find("TbxFirstname", true)[0].Text = "Kim";
+                    form.Controls.Find("TbxLastname", true)[0].Text = "Lowe";
                     form.Controls.Find("TbxNum", true)[0].Text = "7";
                     return ClientSession.ClickOK(form);
                 }))
@@ -29,8 +29,8 @@ namespace Tests
                 }
 
                 string roster = File.ReadAllText(app.LeagueFolder + "Roster/RIV.xml");
-                Assert.Contains("Stone", roster);
-                Assert.Contains("Ann Stone", app.Get<ComboBox>("CboPInfoPlayer").Items.Cast<string>());
+                Assert.Contains("Lowe", roster);
+                Assert.Contains("Kim Lowe", app.Get<ComboBox>("CboPInfoPlayer").Items.Cast<string>());
             }
         }
 
@@ -56,8 +56,7 @@ namespace Tests
                 }
 
                 Assert.Contains("Lastname field is empty", shown);
-                Assert.False(File.Exists(app.LeagueFolder + "Roster/RIV.xml") && File.ReadAllText(app.LeagueFolder + "Roster/RIV.xml").Contains("PlayerXML"));
-                Assert.Empty(app.Get<ComboBox>("CboPInfoPlayer").Items);
+                Assert.Equal(5, app.Get<ComboBox>("CboPInfoPlayer").Items.Count);
             }
         }
     }

@@ -10,19 +10,10 @@ namespace Tests
     /// <summary>The Team Slabs, Player Slabs and Player Comps tabs.</summary>
     public class SlabsTabsTests
     {
-        private static string StartLeague(string name)
-        {
-            string league = ClientSession.NewLeague(name);
-            ClientSession.WriteInitSettings(league);
-            ClientSession.WriteRoster(league, "LAK", "Ben Moss", "Carl Reed");
-            ClientSession.WriteRoster(league, "RIV", "Ann Stone", "Dee Vale");
-            return league;
-        }
-
         [Fact]
         public void TeamStatsSlabGoesOnAirForANewGroup()
         {
-            using (ClientSession app = ClientSession.Start(StartLeague("TeamSlab")))
+            using (ClientSession app = ClientSession.StartNew("TeamSlab"))
             {
                 app.AddGroup("GrdTeamInfoGroup", "Rebounding");
                 Assert.Equal("TbpgTSLBStats", app.Get<TabControl>("TabsTeamSlabs").SelectedTab.Name);
@@ -42,9 +33,11 @@ namespace Tests
         [Fact]
         public void PlayerStatsSlabGoesOnAirAndItsGroupIsKeptAcrossARestart()
         {
-            string league = StartLeague("PlayerSlab");
-            using (ClientSession app = ClientSession.Start(league))
+            string league;
+            using (ClientSession app = ClientSession.StartNew("PlayerSlab"))
             {
+                league = app.League;
+                app.KeepLeague = true;
                 app.AddGroup("GrdPlayerInfoGroup", "Scorers");
                 Assert.Equal("TbpgPSLBStats", app.Get<TabControl>("TabsPlayerSlab").SelectedTab.Name);
                 app.Pick("CboPInfoTeam", "River City Rivertown");
@@ -72,7 +65,7 @@ namespace Tests
         [Fact]
         public void TwoPlayerComparisonGoesOnAirWithTwoStats()
         {
-            using (ClientSession app = ClientSession.Start(StartLeague("Comp")))
+            using (ClientSession app = ClientSession.StartNew("Comp"))
             {
                 app.AddGroup("GrdPlyrComp2", "Guards");
                 Assert.Equal("TbpgPlyrComp2Stats", app.Get<TabControl>("TabsPlyrComp2").SelectedTab.Name);
@@ -97,7 +90,7 @@ namespace Tests
         [Fact]
         public void TwoPlayerComparisonGroupsKeepTheirOwnPlayers()
         {
-            using (ClientSession app = ClientSession.Start(StartLeague("CompGroups")))
+            using (ClientSession app = ClientSession.StartNew("CompGroups"))
             {
                 string[][] groups = { new[] { "Guards", "Ben Moss", "Dee Vale" }, new[] { "Forwards", "Carl Reed", "Ann Stone" } };
                 foreach (string[] group in groups)
@@ -114,7 +107,7 @@ namespace Tests
                 app.Pick("CboPlyrComp2Num1", "1");
                 app.SelectGroup("GrdPlyrComp2", "Forwards");
                 Assert.Equal("Carl Reed", app.Get<ComboBox>("CboPlyrComp2Name1").Text);
-                Assert.Equal(2, app.Get<ComboBox>("CboPlyrComp2Name1").Items.Count);
+                Assert.Equal(5, app.Get<ComboBox>("CboPlyrComp2Name1").Items.Count);
                 app.Click("BtnPlyrComp2Stats3On");
                 app.Sent(x => x.PlayerCompStatsOn(It.IsAny<string>(), It.IsAny<string>(), 2, 3, It.IsAny<ArrayList>(),
                     It.Is<ArrayList>(p => ClientSession.Pairs(p).Contains("Name=Carl Reed") && ClientSession.Pairs(p).Contains("Name=Ann Stone")), It.IsAny<ArrayList>(), It.IsAny<string>()));

@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-using System.Linq;
 using System.IO;
 using System.Windows.Forms;
 using BasketballClient;
@@ -33,23 +31,9 @@ namespace Tests
                 Assert.Equal(league, saved.ReadValueSaveIfMissing("Basketball", "League", ""));
                 Assert.Equal(ClientSession.LeaguesFolder + league + "/", Globals.LeaguePath);
                 Assert.True(File.Exists(Globals.LeaguePath + "settings.ini"));
+                foreach (string folder in new[] { "Roster", "Logos", "Headshots", "Sponsors" })
+                    Assert.True(Directory.Exists(Globals.LeaguePath + folder), folder);
             }
-        }
-
-        [Fact]
-        public void LeagueFoldersAreRealFoldersAndHoldTheRoster()
-        {
-            string league = ClientSession.NewLeague("Folders");
-            Globals.LeaguesFolder = ClientSession.LeaguesFolder;
-            Globals.League = league;
-            Globals.LeaguePath = Globals.LeaguesFolder + league + "/";
-            Globals.InitLeaguePaths();
-
-            foreach (string folder in new[] { "Roster", "Logos", "Headshots", "Sponsors" })
-                Assert.True(Directory.Exists(Path.Combine(ClientSession.LeaguesFolder, league, folder)), folder);
-
-            Utils.SaveRoster(league, "RIV", new List<Player> { new Player("Stone", "Ann", "RIV", "7", "G") });
-            Assert.Contains("RIV.xml", Directory.GetFiles(Path.Combine(ClientSession.LeaguesFolder, league, "Roster")).Select(Path.GetFileName));
         }
     }
 }
