@@ -15,17 +15,10 @@ namespace BasketballClient
         }
 
         /// <summary>
-        /// May be called from the port's reading thread.
+        /// Called on the thread that opened the port, where its data events arrive.
         /// </summary>
         public void AppendPacket(string packet)
         {
-            if (IsDisposed)
-                return;
-            if (InvokeRequired)
-            {
-                BeginInvoke((MethodInvoker)delegate { AppendPacket(packet); });
-                return;
-            }
             StringBuilder sbLine = new StringBuilder();
             foreach (char c in packet)
             {

@@ -662,8 +662,18 @@ namespace BasketballClient
             // The tab pages that Load took off come back, and each tab loads its data.
             TabsMain.TabPages.AddRange(new TabPage[] { TbpgLocators, TbpgGenerics, TbpgNameKeys, TbpgL3PlayerKeys, TbpgTeamSlabs, TbpgPlayerSlabs, TbpgLineups,
                 TbpgTeamStats, TbpgPlayerComps, TbpgGameSummary, TbpgOtherGameScores, TbpgStatsFS, TbpgSponsors });
-            initNameKeys(); initPlayerKeys(); initLineUps(); initTeamStats(); initGameSummary(); initOtherGameScores();
-            initTeamInfo(); initPlayerInfo(); initPlayerComp(); initStatsFS(); initGenBoard(); initSponsors();
+            initNameKeys();
+            initPlayerKeys();
+            initLineUps();
+            initTeamStats();
+            initGameSummary();
+            initOtherGameScores();
+            initTeamInfo();
+            initPlayerInfo();
+            initPlayerComp();
+            initStatsFS();
+            initGenBoard();
+            initSponsors();
 
             // The form comes to the front after the wait above, which may take up to 5 seconds.
             this.BringToFront();

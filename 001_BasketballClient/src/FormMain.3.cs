@@ -467,8 +467,18 @@ namespace BasketballClient
       // The tabs' lists are saved only when init() brought the tabs back and loaded them.
       if (TabsMain.TabCount > 1)
       {
-        termNameKeys(); termPlayerKeys(); termLineUps(); termTeamStats(); termGameSummary(); termOtherGameScores();
-        termTeamInfo(); termPlayerInfo(); termPlayerComp(); termStatsFS(); termGenBoard(); termSponsors();
+        termNameKeys();
+        termPlayerKeys();
+        termLineUps();
+        termTeamStats();
+        termGameSummary();
+        termOtherGameScores();
+        termTeamInfo();
+        termPlayerInfo();
+        termPlayerComp();
+        termStatsFS();
+        termGenBoard();
+        termSponsors();
       }
 
       // These are copied into Globals here because FormClosed runs afterwards and saves them with

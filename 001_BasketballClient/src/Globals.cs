@@ -45,7 +45,7 @@ namespace BasketballClient
 
         public static string SettingsFile = "settings.ini";
         /// <summary>
-        /// These two names start with a backslash because they are appended directly to a folder
+        /// The teams file name starts with a slash because it is appended directly to a folder
         /// path that has no trailing separator.
         /// </summary>
         public static string TeamsFile = "/teams.txt";
@@ -86,7 +86,7 @@ namespace BasketballClient
 
         /// <summary>
         /// These hold placeholders until InitLeaguePaths replaces them with full per-league folders
-        /// that end in a backslash.
+        /// that end in a slash.
         /// </summary>
         public static string SponsorsPath = "/Sponsors";
         public static string LogosPath = "/Logos";

@@ -40,9 +40,9 @@ namespace MineRia
         /// True to put the process id in the log file name, so that several running copies
         /// keep separate logs.
         /// </summary>
-        public static bool LogFileUsePID { get; set; } = true;
+        public static bool LogFileUsePID = true;
 
-        public static string CurrentLogFile
+        private static string CurrentLogFile
         {
             get
             {

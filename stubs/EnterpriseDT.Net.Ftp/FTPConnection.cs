@@ -8,7 +8,7 @@ using System.Net;
 
 namespace EnterpriseDT.Net.Ftp
 {
-    public enum FTPTransferType { ASCII, BINARY }
+    public enum FTPTransferType { ASCII }
 
     public class FTPFile
     {
@@ -93,7 +93,8 @@ namespace EnterpriseDT.Net.Ftp
             request.Method = method;
             request.Credentials = new NetworkCredential(UserName ?? "anonymous", Password ?? string.Empty);
             request.Timeout = Timeout;
-            request.UseBinary = TransferType == FTPTransferType.BINARY;
+            // The program asks only for ASCII transfers.
+            request.UseBinary = false;
             request.KeepAlive = false;
             return (FtpWebResponse)request.GetResponse();
         }

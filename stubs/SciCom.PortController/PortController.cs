@@ -4,7 +4,7 @@
 // OnDataReceived for each arrival, through the synchronization context of the thread that opened the port
 // (the UI thread of a Windows Forms program) where there is one. The reader waits for data with poll(2), a
 // tenth of a second at a time, so Close ends it. The line settings (baud rate, data bits, parity, stop bits)
-// are kept, not applied.
+// are not applied.
 using System;
 using System.IO;
 using System.Runtime.InteropServices;
@@ -28,23 +28,12 @@ namespace SciCom.PortController
         public event EventHandler OnDataReceived;
         public event EventHandler OnError;
 
-        public string PortName { get; private set; }
-        public int BaudRate { get; private set; }
-        public short DataBits { get; private set; }
-        public ParityValue Parity { get; private set; }
-        public StopBitsValue StopBits { get; private set; }
-
         public bool IsOpen { get { return m_stream != null; } }
 
         /// <summary>Opens the port; throws when it can't be opened.</summary>
         public void Open(string portName, int baudRate, short dataBits, ParityValue parity, StopBitsValue stopBits)
         {
             Close();
-            PortName = portName;
-            BaudRate = baudRate;
-            DataBits = dataBits;
-            Parity = parity;
-            StopBits = stopBits;
             FileStream stream = new FileStream(portName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite, 1);
             m_stream = stream;
             m_context = SynchronizationContext.Current;

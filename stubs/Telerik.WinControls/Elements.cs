@@ -9,13 +9,13 @@ using System.Windows.Forms;
 
 namespace Telerik.WinControls
 {
-    public enum GradientStyles { Solid, Linear, Radial }
+    public enum GradientStyles { Solid }
 }
 
 namespace Telerik.WinControls.UI
 {
     public enum GridViewAutoSizeColumnsMode { None, Fill }
-    public enum ScrollState { AutoHide, AlwaysShow, AlwaysHide }
+    public enum ScrollState { AlwaysShow }
 
     public class RadElement
     {
@@ -258,8 +258,7 @@ namespace Telerik.WinControls.UI
 
     public class CurrentRowChangedEventArgs : EventArgs
     {
-        public CurrentRowChangedEventArgs(GridViewRowInfo oldRow, GridViewRowInfo currentRow) { OldRow = oldRow; CurrentRow = currentRow; }
-        public GridViewRowInfo OldRow { get; private set; }
+        public CurrentRowChangedEventArgs(GridViewRowInfo currentRow) { CurrentRow = currentRow; }
         public GridViewRowInfo CurrentRow { get; private set; }
     }
 
@@ -275,7 +274,7 @@ namespace Telerik.WinControls.UI
     {
         public EditorRequiredEventArgs(Type editorType) { EditorType = editorType; }
         public Type EditorType { get; private set; }
-        public IValueEditor Editor { get; set; }
+        public BaseInputEditor Editor { get; set; }
     }
 
     public delegate void GridViewCellEventHandler(object sender, GridViewCellEventArgs e);

@@ -9,17 +9,7 @@ using System.Windows.Forms;
 
 namespace Telerik.WinControls.UI
 {
-    public interface IValueEditor
-    {
-        object Value { get; set; }
-    }
-
-    public interface IInputEditor : IValueEditor
-    {
-        bool EndEdit();
-    }
-
-    public abstract class BaseInputEditor : IInputEditor
+    public abstract class BaseInputEditor
     {
         internal RadGridView m_grid;
 
@@ -147,7 +137,7 @@ namespace Telerik.WinControls.UI
         public GridViewColumnCollection Columns { get { return m_columns; } }
         public GridViewRowCollection Rows { get { return m_rows; } }
         public GridTableElement TableElement { get { return m_tableElement; } }
-        public IInputEditor ActiveEditor { get; private set; }
+        public BaseInputEditor ActiveEditor { get; private set; }
         public bool ReadOnly { get; set; }
         public bool EnableHotTracking { get; set; }
         public bool ShowGroupPanel { get; set; }
@@ -161,11 +151,10 @@ namespace Telerik.WinControls.UI
                     return;
                 if (ActiveEditor != null)
                     ActiveEditor.EndEdit();
-                GridViewRowInfo old = m_currentRow;
                 m_currentRow = value;
                 Invalidate();
                 if (CurrentRowChanged != null)
-                    CurrentRowChanged(this, new CurrentRowChangedEventArgs(old, value));
+                    CurrentRowChanged(this, new CurrentRowChangedEventArgs(value));
             }
         }
 
@@ -252,7 +241,7 @@ namespace Telerik.WinControls.UI
             EditorRequiredEventArgs args = new EditorRequiredEventArgs(column.EditorType);
             if (EditorRequired != null)
                 EditorRequired(this, args);
-            BaseInputEditor editor = args.Editor as BaseInputEditor ?? (BaseInputEditor)Activator.CreateInstance(args.EditorType, true);
+            BaseInputEditor editor = args.Editor ?? (BaseInputEditor)Activator.CreateInstance(args.EditorType, true);
             GridViewCellInfo cell = row.Cells[column.Name];
             editor.m_grid = this;
             editor.OwnerElement = cell.m_element;

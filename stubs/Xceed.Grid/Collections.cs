@@ -27,8 +27,6 @@ namespace Xceed.Grid
             cell.m_row = m_row;
             m_cells.Add(cell);
         }
-
-        internal int IndexOf(Cell cell) { return m_cells.IndexOf(cell); }
     }
 
     public class ColumnList

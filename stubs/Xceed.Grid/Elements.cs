@@ -14,10 +14,10 @@ namespace Xceed.Grid
         public static string LicenseKey { get; set; }
     }
 
-    public enum GridScrollBars { None, Horizontal, Vertical, Both }
-    public enum HorizontalAlignment { Left, Center, Right }
-    public enum VerticalAlignment { Top, Center, Bottom }
-    public enum SortDirection { None, Ascending, Descending }
+    public enum GridScrollBars { Both }
+    public enum HorizontalAlignment { Center }
+    public enum VerticalAlignment { Center }
+    public enum SortDirection { None }
 
     public class GridElement
     {
@@ -58,7 +58,6 @@ namespace Xceed.Grid
     public class VisualGridElementStyle
     {
         public Color BackColor { get; set; }
-        public Color ForeColor { get; set; }
     }
 
     public class Column : VisualGridElement

@@ -14,8 +14,6 @@ namespace Xceed.SmartUI
 
     public class SmartItemClickEventArgs : EventArgs
     {
-        public SmartItemClickEventArgs(object item) { Item = item; }
-        public object Item { get; private set; }
     }
 
     public delegate void SmartItemClickEventHandler(object sender, SmartItemClickEventArgs e);
@@ -40,17 +38,11 @@ namespace Xceed.SmartUI.Controls.MenuBar
     public class SmartItemList
     {
         private readonly ToolStripItemCollection m_target;
-        private readonly List<MenuItemBase> m_items = new List<MenuItemBase>();
 
         internal SmartItemList(ToolStripItemCollection target) { m_target = target; }
 
-        public int Count { get { return m_items.Count; } }
-
-        public MenuItemBase this[int index] { get { return m_items[index]; } }
-
         public void Add(MenuItemBase item)
         {
-            m_items.Add(item);
             m_target.Add(item.ToolStripItem);
         }
 
@@ -86,7 +78,6 @@ namespace Xceed.SmartUI.Controls.MenuBar
             m_item.Click += (s, e) => { if (m_item.DropDownItems.Count == 0) DoClick(); };
         }
 
-        public MenuItem(string text) : this() { Text = text; }
 
         internal override ToolStripItem ToolStripItem { get { return m_item; } }
 
@@ -108,27 +99,24 @@ namespace Xceed.SmartUI.Controls.MenuBar
         public virtual void DoClick()
         {
             if (Click != null)
-                Click(this, new Xceed.SmartUI.SmartItemClickEventArgs(this));
+                Click(this, new Xceed.SmartUI.SmartItemClickEventArgs());
         }
     }
 
     public class MainMenuItem : MenuItem
     {
         public MainMenuItem() { }
-        public MainMenuItem(string text) : base(text) { }
     }
 
     public class PopupMenuItem : MenuItem
     {
         public PopupMenuItem() { }
-        public PopupMenuItem(string text) : base(text) { }
     }
 
     /// <summary>A menu item with a check mark; a click toggles it before Click is raised.</summary>
     public class CheckMenuItem : MenuItem
     {
         public CheckMenuItem() { }
-        public CheckMenuItem(string text) : base(text) { }
 
         public bool Checked
         {
