@@ -16,8 +16,16 @@ namespace Tests
             {
                 app.Pick("comboBoxHTeam", "Lake City Lakeside");
                 string shown = null;
-                using (new ClientSession.DialogAnswerer(f => (shown = ClientSession.MessageText(f)) != null && ClientSession.Answer(f, "OK")))
+                using (new ClientSession.DialogAnswerer(f =>
+                {
+                    if (ClientSession.MessageText(f) == null)
+                        return false;
+                    shown = ClientSession.MessageText(f);
+                    return ClientSession.Answer(f, "OK");
+                }))
+                {
                     app.Menu("checkMenuItemAutoPilot");
+                }
 
                 Assert.Contains("select a Controller for the Home team", shown);
                 Assert.False(BasketballClient.Globals.AutoPilot);

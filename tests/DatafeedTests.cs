@@ -114,8 +114,20 @@ namespace Tests
                         ((ToolStripItem)form.GetType().GetField("MnuItemDeleteTeamStats", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form)).PerformClick();
                         return form.BeginInvoke(new Action(() => ClientSession.Answer(form, "Cancel"))) != null;
                     }
+                    if (ClientSession.MessageText(form) == null)
+                        return false;
                     asked = ClientSession.MessageText(form);
-                    return asked != null && ClientSession.Answer(form, "No") && settings.BeginInvoke(new Action(() => ClientSession.ClickOK(settings))) != null;
+                    ClientSession.Answer(form, "No");
+                    // OK is clicked a moment later, on the dialog that No has to keep open.
+                    Timer later = new Timer { Interval = 300 };
+                    later.Tick += (s, e) =>
+                    {
+                        later.Dispose();
+                        if (!settings.IsDisposed && settings.Visible)
+                            ClientSession.ClickOK(settings);
+                    };
+                    later.Start();
+                    return true;
                 }))
                 {
                     app.Menu("menuItemDFStatsSettings");

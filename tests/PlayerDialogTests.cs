@@ -48,8 +48,10 @@ namespace Tests
                     // The refusal's message box opens in the click, so the click runs after this tick.
                     if (form.GetType().Name == "FormPlayer")
                         return (dialog = form).BeginInvoke(new System.Action(() => ClientSession.ClickOK(form))) != null;
+                    if (ClientSession.MessageText(form) == null)
+                        return false;
                     shown = ClientSession.MessageText(form);
-                    return shown != null && ClientSession.Answer(form, "OK") && ClientSession.Answer(dialog, "Cancel");
+                    return ClientSession.Answer(form, "OK") && ClientSession.Answer(dialog, "Cancel");
                 }))
                 {
                     app.Click("BtnPInfoNew");
