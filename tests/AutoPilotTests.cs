@@ -16,16 +16,8 @@ namespace Tests
             {
                 app.Pick("comboBoxHTeam", "Lake City Lakeside");
                 string shown = null;
-                using (new ClientSession.DialogAnswerer(f =>
-                {
-                    if (ClientSession.MessageText(f) == null)
-                        return false;
-                    shown = ClientSession.MessageText(f);
-                    return ClientSession.Answer(f, "OK");
-                }))
-                {
+                using (new ClientSession.DialogAnswerer(f => ClientSession.AnswerMessage(f, "OK", text => shown = text)))
                     app.Menu("checkMenuItemAutoPilot");
-                }
 
                 Assert.Contains("select a Controller for the Home team", shown);
                 Assert.False(BasketballClient.Globals.AutoPilot);

@@ -172,11 +172,17 @@ namespace Tests
             return true;
         }
 
-        /// <summary>The text of a message box (Mono's message box form keeps it in msgbox_text).</summary>
-        public static string MessageText(Form form)
+        /// <summary>
+        /// Answers a message box with the button of the given text and hands its text to shown;
+        /// any other form is left alone. Mono's message box form keeps its text in msgbox_text.
+        /// </summary>
+        public static bool AnswerMessage(Form form, string button, Action<string> shown)
         {
             System.Reflection.FieldInfo text = form.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-            return text != null ? (string)text.GetValue(form) : null;
+            if (text == null)
+                return false;
+            shown((string)text.GetValue(form));
+            return Answer(form, button);
         }
 
         private static IEnumerable<Control> AllControls(Control parent)

@@ -114,10 +114,8 @@ namespace Tests
                         ((ToolStripItem)form.GetType().GetField("MnuItemDeleteTeamStats", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form)).PerformClick();
                         return form.BeginInvoke(new Action(() => ClientSession.Answer(form, "Cancel"))) != null;
                     }
-                    if (ClientSession.MessageText(form) == null)
+                    if (!ClientSession.AnswerMessage(form, "No", text => asked = text))
                         return false;
-                    asked = ClientSession.MessageText(form);
-                    ClientSession.Answer(form, "No");
                     // OK is clicked a moment later, on the dialog that No has to keep open.
                     Timer later = new Timer { Interval = 300 };
                     later.Tick += (s, e) =>

@@ -48,10 +48,7 @@ namespace Tests
                     // The refusal's message box opens in the click, so the click runs after this tick.
                     if (form.GetType().Name == "FormPlayer")
                         return (dialog = form).BeginInvoke(new System.Action(() => ClientSession.ClickOK(form))) != null;
-                    if (ClientSession.MessageText(form) == null)
-                        return false;
-                    shown = ClientSession.MessageText(form);
-                    return ClientSession.Answer(form, "OK") && ClientSession.Answer(dialog, "Cancel");
+                    return ClientSession.AnswerMessage(form, "OK", text => shown = text) && ClientSession.Answer(dialog, "Cancel");
                 }))
                 {
                     app.Click("BtnPInfoNew");
