@@ -68,7 +68,18 @@ namespace Tests
                 app.Type("CboStatFSName1", "Ben Moss");
                 app.Type("TbxStatsFSStat1_1", "18");
                 app.Type("TbxStatsFSStat2_1", "22");
-                app.Type("CboStatFSName2", "Ann Stone");
+                app.Check("RdoStatsFSPlayers");
+                using (new ClientSession.DialogAnswerer(form =>
+                {
+                    if (form.GetType().Name != "FormStatFS")
+                        return false;
+                    ((ComboBox)form.Controls.Find("CboStatsFSTeams", true)[0]).SelectedItem = "River City Rivertown";
+                    ((ComboBox)form.Controls.Find("CboStatsFSName", true)[0]).SelectedItem = "Ann Stone";
+                    return ClientSession.ClickOK(form);
+                }))
+                {
+                    app.Click("BtnStatsFSSetPlayer2");
+                }
                 app.AddGroup("GrdStatsFSGroup", "Bench");
                 app.SelectGroup("GrdStatsFSGroup", "Leaders");
                 app.Click("BtnStatFS5x2On");

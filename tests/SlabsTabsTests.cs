@@ -31,7 +31,7 @@ namespace Tests
         }
 
         [Fact]
-        public void PlayerStatsSlabGoesOnAirAndItsGroupIsKeptAcrossARestart()
+        public void PlayerStatsSlabGoesOnAirAndItsGroupIsKeptAcrossARestartWithAWomensBio()
         {
             string league;
             using (ClientSession app = ClientSession.StartNew("PlayerSlab"))
@@ -43,6 +43,7 @@ namespace Tests
                 app.Pick("CboPInfoTeam", "River City Rivertown");
                 app.Pick("CboPInfoPlayer", "Ann Stone");
                 app.PickAt("CboPInfoStat1", 1);
+                app.Check("RdoPInfoBioWomen");
                 app.Type("TbxPInfoStatValue1_1", "22");
                 app.Type("TbxPInfoStatTitle", "LEADING SCORER");
                 app.Click("BtnPInfoStats3x1On");
@@ -59,6 +60,8 @@ namespace Tests
                 ClientSession.Pump(() => true, 100);
                 Assert.Equal("Ann Stone", again.Get<ComboBox>("CboPInfoPlayer").Text);
                 Assert.Equal("LEADING SCORER", again.Get<TextBox>("TbxPInfoStatTitle").Text);
+                again.Click("BtnPInfoBio4LinesOn");
+                again.Sent(x => x.PlayerSlabBioOn(false, It.IsAny<string>(), "4 Info", It.IsAny<string>(), It.IsAny<ArrayList>(), It.IsAny<string>()));
             }
         }
 

@@ -661,6 +661,7 @@ namespace BasketballClient
       if (nNdx >= 0)
       {
         m_cboStatsFSNames[nNdx].Text = strPlayerName;
+        TbxStatsFS_Leave(sender, null);
       }
     }
 

@@ -787,6 +787,8 @@ namespace BasketballClient
             this.label260 = new System.Windows.Forms.Label();
             this.label425 = new System.Windows.Forms.Label();
             this.label424 = new System.Windows.Forms.Label();
+            this.label426 = new System.Windows.Forms.Label();
+            this.label427 = new System.Windows.Forms.Label();
             this.label423 = new System.Windows.Forms.Label();
             this.label422 = new System.Windows.Forms.Label();
             this.label421 = new System.Windows.Forms.Label();
@@ -2283,7 +2285,7 @@ namespace BasketballClient
             // 
             this.label28.AutoEllipsis = true;
             this.label28.Location = new System.Drawing.Point(8, 18);
-            this.label28.Size = new System.Drawing.Size(150, 15);
+            this.label28.Size = new System.Drawing.Size(100, 15);
             this.label28.Name = "label28";
             this.label28.Text = "Shot Clock";
             // 
@@ -2291,23 +2293,23 @@ namespace BasketballClient
             // 
             this.textBoxShotClock.Location = new System.Drawing.Point(8, 34);
             this.textBoxShotClock.Name = "textBoxShotClock";
-            this.textBoxShotClock.Size = new System.Drawing.Size(150, 20);
+            this.textBoxShotClock.Size = new System.Drawing.Size(100, 20);
             this.textBoxShotClock.TabIndex = 31;
             this.textBoxShotClock.TextChanged += new System.EventHandler(this.textBoxShotClock_TextChanged);
             // 
             // label31
             // 
             this.label31.AutoEllipsis = true;
-            this.label31.Location = new System.Drawing.Point(166, 18);
-            this.label31.Size = new System.Drawing.Size(70, 15);
+            this.label31.Location = new System.Drawing.Point(116, 18);
+            this.label31.Size = new System.Drawing.Size(100, 15);
             this.label31.Name = "label31";
             this.label31.Text = "Shot Clock Sec 10";
             // 
             // upDownShotClockSec10
             // 
-            this.upDownShotClockSec10.Location = new System.Drawing.Point(166, 34);
+            this.upDownShotClockSec10.Location = new System.Drawing.Point(116, 34);
             this.upDownShotClockSec10.Name = "upDownShotClockSec10";
-            this.upDownShotClockSec10.Size = new System.Drawing.Size(70, 20);
+            this.upDownShotClockSec10.Size = new System.Drawing.Size(100, 20);
             this.upDownShotClockSec10.TabIndex = 32;
             this.upDownShotClockSec10.Maximum = new decimal(new int[] {999, 0, 0, 0});
             this.upDownShotClockSec10.Minimum = new decimal(new int[] {99, 0, 0, -2147483648});
@@ -2316,16 +2318,16 @@ namespace BasketballClient
             // label53
             // 
             this.label53.AutoEllipsis = true;
-            this.label53.Location = new System.Drawing.Point(244, 18);
-            this.label53.Size = new System.Drawing.Size(70, 15);
+            this.label53.Location = new System.Drawing.Point(224, 18);
+            this.label53.Size = new System.Drawing.Size(90, 15);
             this.label53.Name = "label53";
             this.label53.Text = "Shot Clock Secs";
             // 
             // upDownShotClockSecs
             // 
-            this.upDownShotClockSecs.Location = new System.Drawing.Point(244, 34);
+            this.upDownShotClockSecs.Location = new System.Drawing.Point(224, 34);
             this.upDownShotClockSecs.Name = "upDownShotClockSecs";
-            this.upDownShotClockSecs.Size = new System.Drawing.Size(70, 20);
+            this.upDownShotClockSecs.Size = new System.Drawing.Size(90, 20);
             this.upDownShotClockSecs.TabIndex = 33;
             this.upDownShotClockSecs.Maximum = new decimal(new int[] {999, 0, 0, 0});
             this.upDownShotClockSecs.Minimum = new decimal(new int[] {99, 0, 0, -2147483648});
@@ -3406,8 +3408,8 @@ namespace BasketballClient
             // 
             // TabsGenBoards
             // 
-            this.TabsGenBoards.Controls.Add(this.TbpgGenBoardInfos);
             this.TabsGenBoards.Controls.Add(this.TbpgGenBoardTeams);
+            this.TabsGenBoards.Controls.Add(this.TbpgGenBoardInfos);
             this.TabsGenBoards.Controls.Add(this.TpbgGenBoardInfoLongs);
             this.TabsGenBoards.Location = new System.Drawing.Point(8, 103);
             this.TabsGenBoards.Name = "TabsGenBoards";
@@ -7898,7 +7900,7 @@ namespace BasketballClient
             // 
             this.LblHLineUpTeam.Location = new System.Drawing.Point(166, 6);
             this.LblHLineUpTeam.Name = "LblHLineUpTeam";
-            this.LblHLineUpTeam.Size = new System.Drawing.Size(150, 20);
+            this.LblHLineUpTeam.Size = new System.Drawing.Size(150, 36);
             this.LblHLineUpTeam.Text = "H Line Up Team";
             // 
             // label253
@@ -8074,7 +8076,7 @@ namespace BasketballClient
             // 
             this.LblVLineUpTeam.Location = new System.Drawing.Point(166, 6);
             this.LblVLineUpTeam.Name = "LblVLineUpTeam";
-            this.LblVLineUpTeam.Size = new System.Drawing.Size(150, 20);
+            this.LblVLineUpTeam.Size = new System.Drawing.Size(150, 36);
             this.LblVLineUpTeam.Text = "V Line Up Team";
             // 
             // label257
@@ -13973,6 +13975,24 @@ namespace BasketballClient
             // 
             // TbpgGameSummaryInfo
             // 
+            // 
+            // label426
+            // 
+            this.label426.AutoEllipsis = true;
+            this.label426.Location = new System.Drawing.Point(8, 6);
+            this.label426.Size = new System.Drawing.Size(150, 15);
+            this.label426.Name = "label426";
+            this.label426.Text = "Sponsor";
+            // 
+            // label427
+            // 
+            this.label427.AutoEllipsis = true;
+            this.label427.Location = new System.Drawing.Point(166, 175);
+            this.label427.Size = new System.Drawing.Size(150, 15);
+            this.label427.Name = "label427";
+            this.label427.Text = "Title";
+            this.TbpgGameSummaryInfo.Controls.Add(this.label427);
+            this.TbpgGameSummaryInfo.Controls.Add(this.label426);
             this.TbpgGameSummaryInfo.Controls.Add(this.CboGameSummaryInfoSponsor);
             this.TbpgGameSummaryInfo.Controls.Add(this.TbxGameSummaryInfo1);
             this.TbpgGameSummaryInfo.Controls.Add(this.TbxGameSummaryInfo2);
@@ -14859,7 +14879,7 @@ namespace BasketballClient
             // 
             this.BtnStatsFSSetPlayer1.Location = new System.Drawing.Point(8, 61);
             this.BtnStatsFSSetPlayer1.Name = "BtnStatsFSSetPlayer1";
-            this.BtnStatsFSSetPlayer1.Size = new System.Drawing.Size(120, 26);
+            this.BtnStatsFSSetPlayer1.Size = new System.Drawing.Size(150, 26);
             this.BtnStatsFSSetPlayer1.TabIndex = 800;
             this.BtnStatsFSSetPlayer1.Text = "Stats FS Set Player 1";
             this.BtnStatsFSSetPlayer1.UseVisualStyleBackColor = true;
@@ -14867,9 +14887,9 @@ namespace BasketballClient
             // 
             // BtnStatsFSSetPlayer2
             // 
-            this.BtnStatsFSSetPlayer2.Location = new System.Drawing.Point(136, 61);
+            this.BtnStatsFSSetPlayer2.Location = new System.Drawing.Point(166, 61);
             this.BtnStatsFSSetPlayer2.Name = "BtnStatsFSSetPlayer2";
-            this.BtnStatsFSSetPlayer2.Size = new System.Drawing.Size(120, 26);
+            this.BtnStatsFSSetPlayer2.Size = new System.Drawing.Size(150, 26);
             this.BtnStatsFSSetPlayer2.TabIndex = 801;
             this.BtnStatsFSSetPlayer2.Text = "Stats FS Set Player 2";
             this.BtnStatsFSSetPlayer2.UseVisualStyleBackColor = true;
@@ -14877,9 +14897,9 @@ namespace BasketballClient
             // 
             // BtnStatsFSSetPlayer3
             // 
-            this.BtnStatsFSSetPlayer3.Location = new System.Drawing.Point(264, 61);
+            this.BtnStatsFSSetPlayer3.Location = new System.Drawing.Point(324, 61);
             this.BtnStatsFSSetPlayer3.Name = "BtnStatsFSSetPlayer3";
-            this.BtnStatsFSSetPlayer3.Size = new System.Drawing.Size(120, 26);
+            this.BtnStatsFSSetPlayer3.Size = new System.Drawing.Size(150, 26);
             this.BtnStatsFSSetPlayer3.TabIndex = 802;
             this.BtnStatsFSSetPlayer3.Text = "Stats FS Set Player 3";
             this.BtnStatsFSSetPlayer3.UseVisualStyleBackColor = true;
@@ -14887,9 +14907,9 @@ namespace BasketballClient
             // 
             // BtnStatsFSSetPlayer4
             // 
-            this.BtnStatsFSSetPlayer4.Location = new System.Drawing.Point(392, 61);
+            this.BtnStatsFSSetPlayer4.Location = new System.Drawing.Point(482, 61);
             this.BtnStatsFSSetPlayer4.Name = "BtnStatsFSSetPlayer4";
-            this.BtnStatsFSSetPlayer4.Size = new System.Drawing.Size(120, 26);
+            this.BtnStatsFSSetPlayer4.Size = new System.Drawing.Size(150, 26);
             this.BtnStatsFSSetPlayer4.TabIndex = 803;
             this.BtnStatsFSSetPlayer4.Text = "Stats FS Set Player 4";
             this.BtnStatsFSSetPlayer4.UseVisualStyleBackColor = true;
@@ -14897,9 +14917,9 @@ namespace BasketballClient
             // 
             // BtnStatsFSSetPlayer5
             // 
-            this.BtnStatsFSSetPlayer5.Location = new System.Drawing.Point(520, 61);
+            this.BtnStatsFSSetPlayer5.Location = new System.Drawing.Point(640, 61);
             this.BtnStatsFSSetPlayer5.Name = "BtnStatsFSSetPlayer5";
-            this.BtnStatsFSSetPlayer5.Size = new System.Drawing.Size(120, 26);
+            this.BtnStatsFSSetPlayer5.Size = new System.Drawing.Size(150, 26);
             this.BtnStatsFSSetPlayer5.TabIndex = 804;
             this.BtnStatsFSSetPlayer5.Text = "Stats FS Set Player 5";
             this.BtnStatsFSSetPlayer5.UseVisualStyleBackColor = true;
@@ -14907,9 +14927,9 @@ namespace BasketballClient
             // 
             // BtnStatsFSSetPlayer6
             // 
-            this.BtnStatsFSSetPlayer6.Location = new System.Drawing.Point(648, 61);
+            this.BtnStatsFSSetPlayer6.Location = new System.Drawing.Point(8, 93);
             this.BtnStatsFSSetPlayer6.Name = "BtnStatsFSSetPlayer6";
-            this.BtnStatsFSSetPlayer6.Size = new System.Drawing.Size(120, 26);
+            this.BtnStatsFSSetPlayer6.Size = new System.Drawing.Size(150, 26);
             this.BtnStatsFSSetPlayer6.TabIndex = 805;
             this.BtnStatsFSSetPlayer6.Text = "Stats FS Set Player 6";
             this.BtnStatsFSSetPlayer6.UseVisualStyleBackColor = true;
@@ -14917,9 +14937,9 @@ namespace BasketballClient
             // 
             // BtnStatsFSSetPlayer7
             // 
-            this.BtnStatsFSSetPlayer7.Location = new System.Drawing.Point(8, 93);
+            this.BtnStatsFSSetPlayer7.Location = new System.Drawing.Point(166, 93);
             this.BtnStatsFSSetPlayer7.Name = "BtnStatsFSSetPlayer7";
-            this.BtnStatsFSSetPlayer7.Size = new System.Drawing.Size(120, 26);
+            this.BtnStatsFSSetPlayer7.Size = new System.Drawing.Size(150, 26);
             this.BtnStatsFSSetPlayer7.TabIndex = 806;
             this.BtnStatsFSSetPlayer7.Text = "Stats FS Set Player 7";
             this.BtnStatsFSSetPlayer7.UseVisualStyleBackColor = true;
@@ -14927,9 +14947,9 @@ namespace BasketballClient
             // 
             // BtnStatsFSSetPlayer8
             // 
-            this.BtnStatsFSSetPlayer8.Location = new System.Drawing.Point(136, 93);
+            this.BtnStatsFSSetPlayer8.Location = new System.Drawing.Point(324, 93);
             this.BtnStatsFSSetPlayer8.Name = "BtnStatsFSSetPlayer8";
-            this.BtnStatsFSSetPlayer8.Size = new System.Drawing.Size(120, 26);
+            this.BtnStatsFSSetPlayer8.Size = new System.Drawing.Size(150, 26);
             this.BtnStatsFSSetPlayer8.TabIndex = 807;
             this.BtnStatsFSSetPlayer8.Text = "Stats FS Set Player 8";
             this.BtnStatsFSSetPlayer8.UseVisualStyleBackColor = true;
@@ -14937,9 +14957,9 @@ namespace BasketballClient
             // 
             // BtnStatsFSSetPlayer9
             // 
-            this.BtnStatsFSSetPlayer9.Location = new System.Drawing.Point(264, 93);
+            this.BtnStatsFSSetPlayer9.Location = new System.Drawing.Point(482, 93);
             this.BtnStatsFSSetPlayer9.Name = "BtnStatsFSSetPlayer9";
-            this.BtnStatsFSSetPlayer9.Size = new System.Drawing.Size(120, 26);
+            this.BtnStatsFSSetPlayer9.Size = new System.Drawing.Size(150, 26);
             this.BtnStatsFSSetPlayer9.TabIndex = 808;
             this.BtnStatsFSSetPlayer9.Text = "Stats FS Set Player 9";
             this.BtnStatsFSSetPlayer9.UseVisualStyleBackColor = true;
@@ -14947,9 +14967,9 @@ namespace BasketballClient
             // 
             // BtnStatsFSSetPlayer10
             // 
-            this.BtnStatsFSSetPlayer10.Location = new System.Drawing.Point(392, 93);
+            this.BtnStatsFSSetPlayer10.Location = new System.Drawing.Point(640, 93);
             this.BtnStatsFSSetPlayer10.Name = "BtnStatsFSSetPlayer10";
-            this.BtnStatsFSSetPlayer10.Size = new System.Drawing.Size(120, 26);
+            this.BtnStatsFSSetPlayer10.Size = new System.Drawing.Size(150, 26);
             this.BtnStatsFSSetPlayer10.TabIndex = 809;
             this.BtnStatsFSSetPlayer10.Text = "Stats FS Set Player 10";
             this.BtnStatsFSSetPlayer10.UseVisualStyleBackColor = true;
@@ -16490,11 +16510,10 @@ namespace BasketballClient
             this.dateTimePanel1});
             this.smartStatusBar1.Name = "smartStatusBar1";
             this.LeaguePanel.Name = "LeaguePanel";
-            this.LeaguePanel.Width = 120;
             this.StatusPanel.Name = "StatusPanel";
-            this.StatusPanel.Width = 320;
+            this.StatusPanel.Width = 375;
             this.DFPanel.Name = "DFPanel";
-            this.DFPanel.Width = 100;
+            this.DFPanel.Width = 110;
             this.AutoPilotPanel.Name = "AutoPilotPanel";
             this.springPanelController.Name = "springPanelController";
             this.dateTimePanel1.Name = "dateTimePanel1";
@@ -16733,6 +16752,8 @@ namespace BasketballClient
         private System.Windows.Forms.Label label423;
         private System.Windows.Forms.Label label424;
         private System.Windows.Forms.Label label425;
+        private System.Windows.Forms.Label label426;
+        private System.Windows.Forms.Label label427;
         private Xceed.SmartUI.Controls.MenuBar.MainMenuItem mainMenuBug;
         private Xceed.SmartUI.Controls.MenuBar.MainMenuItem mainMenuClock;
     }

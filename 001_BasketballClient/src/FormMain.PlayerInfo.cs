@@ -530,6 +530,7 @@ namespace BasketballClient
             TbxPInfoBioInfo5.Text = plyr.BioInfo5;
             TbxPInfoBioTitle.Text = oInfo.BioTitle;
             CboPInfoBioSponsor.Text = oInfo.BioSponsor;
+            (oInfo.BioMen ? RdoPInfoBioMen : RdoPInfoBioWomen).Checked = true;
 
             // Player Info
             TbxPInfoInfo1.Text = plyr.Info1;
