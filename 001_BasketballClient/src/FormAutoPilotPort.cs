@@ -16,8 +16,8 @@ namespace BasketballClient
         private void FormAutoPilotPort_Load(object sender, EventArgs e)
         {
             TbxAutoPilotPortName.Text = Globals.AutoPilotPortName;
-            Utils.SetWithinRange(UpdAutoPilotBaudRate, Globals.AutoPilotBaudRate);
-            Utils.SetWithinRange(UpdAutoPilotDataBits, Globals.AutoPilotDataBits);
+            Utils.SetUpdownValue(UpdAutoPilotBaudRate, Globals.AutoPilotBaudRate);
+            Utils.SetUpdownValue(UpdAutoPilotDataBits, Globals.AutoPilotDataBits);
             CboAutoPilotParity.SelectedItem = Utils.GetParity(Globals.AutoPilotParity);
             CboAutoPilotStopBits.SelectedItem = Utils.GetStopBits(Globals.AutoPilotStopBits);
         }

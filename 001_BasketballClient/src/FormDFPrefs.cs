@@ -19,15 +19,15 @@ namespace BasketballClient
             TbxDatafeedGameFile.Text = Globals.DatafeedGameFile;
             TbxDatafeedVSeasonFile.Text = Globals.DatafeedVSeasonFile;
             TbxDatafeedHSeasonFile.Text = Globals.DatafeedHSeasonFile;
-            Utils.SetWithinRange(UpdDatafeedUpdateInterval, (decimal)Globals.DatafeedUpdateInterval);
+            Utils.SetUpdownValue(UpdDatafeedUpdateInterval, Globals.DatafeedUpdateInterval);
             ChkDatafeedUseFtp.Checked = Globals.DatafeedUseFtp;
             TbxDatafeedFtpUrl.Text = Globals.DatafeedFtpUrl;
             TbxDatafeedFtpUserid.Text = Globals.DatafeedFtpUserid;
             TbxDatafeedFtpPassword.Text = Globals.DatafeedFtpPassword;
             TbxDatafeedFtpGameFile.Text = Globals.DatafeedFtpGameFile;
             TbxDatafeedFtpSeasonFile.Text = Globals.DatafeedFtpSeasonFile;
-            Utils.SetWithinRange(UpdDatafeedFtpUpdateInterval, (decimal)Globals.DatafeedFtpUpdateInterval);
-            Utils.SetWithinRange(UpdDatafeedWorkTimeout, Globals.DatafeedWorkTimeout);
+            Utils.SetUpdownValue(UpdDatafeedFtpUpdateInterval, Globals.DatafeedFtpUpdateInterval);
+            Utils.SetUpdownValue(UpdDatafeedWorkTimeout, Globals.DatafeedWorkTimeout);
         }
 
         private void buttonOK_Click(object sender, EventArgs e)

@@ -17,7 +17,7 @@ namespace BasketballClient
         private void FormInitPrefs_Load(object sender, EventArgs e)
         {
             TbxIPaddress.Text = Globals.IPaddress;
-            Utils.SetWithinRange(UpdPort, Globals.Port);
+            Utils.SetUpdownValue(UpdPort, Globals.Port);
             TbxLeague.Text = Globals.League;
             TbxLeaguesFolder.Text = Globals.LeaguesFolder;
         }

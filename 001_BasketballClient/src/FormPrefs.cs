@@ -16,18 +16,18 @@ namespace BasketballClient
 
         private void FormPrefs_Load(object sender, EventArgs e)
         {
-            Utils.SetWithinRange(UpdPeriodDuration, Globals.PeriodDuration);
-            Utils.SetWithinRange(UpdOvertimePeriodDuration, Globals.OvertimePeriodDuration);
-            Utils.SetWithinRange(UpdRegulationPeriods, Globals.RegulationPeriods);
-            Utils.SetWithinRange(UpdMaxTimeouts, Globals.MaxTimeouts);
+            Utils.SetUpdownValue(UpdPeriodDuration, Globals.PeriodDuration);
+            Utils.SetUpdownValue(UpdOvertimePeriodDuration, Globals.OvertimePeriodDuration);
+            Utils.SetUpdownValue(UpdRegulationPeriods, Globals.RegulationPeriods);
+            Utils.SetUpdownValue(UpdMaxTimeouts, Globals.MaxTimeouts);
             ChkClockShow10ths.Checked = Globals.ClockShow10ths;
             ChkClockShowMins2Digits.Checked = Globals.ClockShowMins2Digits;
-            Utils.SetWithinRange(UpdShotClockDuration, Globals.ShotClockDuration);
-            Utils.SetWithinRange(UpdShotClockReset1, Globals.ShotClockReset1);
-            Utils.SetWithinRange(UpdShotClockReset2, Globals.ShotClockReset2);
+            Utils.SetUpdownValue(UpdShotClockDuration, Globals.ShotClockDuration);
+            Utils.SetUpdownValue(UpdShotClockReset1, Globals.ShotClockReset1);
+            Utils.SetUpdownValue(UpdShotClockReset2, Globals.ShotClockReset2);
             ChkShotClockUsePrefix.Checked = Globals.ShotClockUsePrefix;
             TbxShotClockPrefix.Text = Globals.ShotClockPrefix;
-            Utils.SetWithinRange(UpdShotClockShow10sOn, (decimal)Globals.ShotClockShow10sOn);
+            Utils.SetUpdownValue(UpdShotClockShow10sOn, Globals.ShotClockShow10sOn);
             ChkStopClockOnTimeout.Checked = Globals.StopClockOnTimeout;
             ChkStopShotClockOnTimeout.Checked = Globals.StopShotClockOnTimeout;
             ChkHideShotClockOnTimeout.Checked = Globals.HideShotClockOnTimeout;

@@ -1584,11 +1584,5 @@ namespace BasketballClient
 
             return strStats;
         }
-
-        /// <summary>Shows the value in the box, held within the box's Minimum and Maximum.</summary>
-        public static void SetWithinRange(NumericUpDown upDown, decimal value)
-        {
-            upDown.Value = Math.Max(upDown.Minimum, Math.Min(upDown.Maximum, value));
-        }
     }
 }
