@@ -126,7 +126,7 @@ namespace BasketballClient
 					// as an empty code.
 					OtherGameScore.VisitorCode = dataTeam != null ? dataTeam.code : string.Empty;
 					value = row.Cells[ "Visitor Score" ].Value;
-					OtherGameScore.VisitorScore = value != null ? (string)value : string.Empty;
+					OtherGameScore.VisitorScore = value != null && value != DBNull.Value ? (string)value : string.Empty;
 					value = row.Cells[ "Home Team" ].Value;
 					strTeam = value != null && value != DBNull.Value ? (string)value : string.Empty;
 					dataTeam = null;
@@ -134,11 +134,11 @@ namespace BasketballClient
 						dataTeam = Utils.GetTeamDataFor(strTeam);
 					OtherGameScore.HomeCode = dataTeam != null ? dataTeam.code : string.Empty;
 					value = row.Cells[ "Home Score" ].Value;
-					OtherGameScore.HomeScore = value != null ? (string)value : string.Empty;
+					OtherGameScore.HomeScore = value != null && value != DBNull.Value ? (string)value : string.Empty;
 					value = row.Cells[ "Period Prefix" ].Value;
-					OtherGameScore.PeriodPrefix = value != null ? (string)value : string.Empty;
+					OtherGameScore.PeriodPrefix = value != null && value != DBNull.Value ? (string)value : string.Empty;
 					value = row.Cells[ "Period" ].Value;
-					OtherGameScore.Period = value != null ? (string)value : string.Empty;
+					OtherGameScore.Period = value != null && value != DBNull.Value ? (string)value : string.Empty;
 					saveOtherGameScoresToFile( Globals.OtherGameScoresFile, m_lstOtherGameScores );
 				}
 			}
