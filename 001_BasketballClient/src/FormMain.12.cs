@@ -636,10 +636,10 @@ namespace BasketballClient
                     if ( iPeriod > 0 )
                     {
                         // Periods 1 to 4 become ordinals. Period 5 becomes "OT", and period 6 or
-                        // higher gives the ordinal of the overtime, for example 6 becomes ThIt(2).
+                        // higher gives "OT" plus the overtime number, for example 6 becomes "OT2".
                         // A period of 0 or less clears the title.
                         if ( iPeriod > 5 )
-                            oBox.Text = MineRia.Utilities.ThIt(iPeriod - 4);
+                            oBox.Text = "OT" + (iPeriod - 4).ToString();
                         else if ( iPeriod == 5 )
                             oBox.Text = "OT";
                         else
