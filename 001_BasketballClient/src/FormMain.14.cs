@@ -245,14 +245,14 @@ namespace BasketballClient {
                     if (m_tbxPlyrCompStatsValues[nIndex, j, k] == null) {
                         break;
                     }
-                    // This relies on the stats entry already holding a value slot for each player,
-                    // since it writes by index; short lists get an empty value and auto off.
+                    // Existing value slots are written by index; short lists get an empty value
+                    // and auto off appended.
                     if (pcs.ValuesList.Count > k) {
                         pcs.ValuesList[k] = m_tbxPlyrCompStatsValues[nIndex, j, k].Text;
                         pcs.AutoUpdList[k] = m_chkPlyrCompStatsAutos[nIndex, j, k].Checked;
                     } else {
-                        pcs.ValuesList[k] = string.Empty;
-                        pcs.AutoUpdList[k] = false;
+                        pcs.ValuesList.Add(string.Empty);
+                        pcs.AutoUpdList.Add(false);
                     }
                 }
             }
