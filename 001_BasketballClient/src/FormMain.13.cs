@@ -374,18 +374,12 @@ namespace BasketballClient
                 object obj = dr.Cells["Name"].Value;
                 string groupID = (obj != null) ? ((string)obj).Trim() : string.Empty;
 
-                // An empty or whitespace-only name cancels the edit. Any rename in progress is
-                // abandoned, and the cell is locked again.
+                // An empty or whitespace-only name cancels the edit. Any rename in progress stays
+                // open until the edit ends or is cancelled.
                 if (groupID.Length < 1)
                 {
                     MessageBox.Show("Please enter a name for the " + getPlayerCompNumString(gdr) + " Player Comparison Group");
                     e.Cancel = true;
-                    if (m_bRenamePlyrCompGroup)
-                    {
-                        m_bRenamePlyrCompGroup = false;
-                        m_strOldPlyrCompGroup = string.Empty;
-                        dr.Cells["Name"].ReadOnly = true;
-                    }
                     return;
                 }
                 else if(m_bRenamePlyrCompGroup)
@@ -402,9 +396,6 @@ namespace BasketballClient
                     {
                         MessageBox.Show("Cannot rename the " + getPlayerCompNumString(gdr) + " Player Comparison Group to '" + (string)obj + "' because it conflicts with another Group.");
                         e.Cancel = true;
-                        m_bRenamePlyrCompGroup = false;
-                        m_strOldPlyrCompGroup = string.Empty;
-                        dr.Cells["Name"].ReadOnly = true;
                         return;
                     }
                 }

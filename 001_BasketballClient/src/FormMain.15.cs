@@ -329,12 +329,6 @@ namespace BasketballClient
         {
           MessageBox.Show("Please enter a name for the Fullscreen Stats Group");
           e.Cancel = true;
-          if (m_bRenameStatsFSGroup)
-          {
-            m_bRenameStatsFSGroup = false;
-            m_strOldStatsFSGroup = string.Empty;
-            row.Cells["Name"].ReadOnly = true;
-          }
           return;
         }
 
@@ -345,9 +339,6 @@ namespace BasketballClient
           {
             MessageBox.Show("Cannot rename the Fullscreen Stats Group to '" + (string)objCurVal + "' because it conflicts with another Group.");
             e.Cancel = true;
-            m_bRenameStatsFSGroup = false;
-            m_strOldStatsFSGroup = string.Empty;
-            row.Cells["Name"].ReadOnly = true;
           }
         }
       }

@@ -182,12 +182,6 @@ namespace BasketballClient
                 {
                     MessageBox.Show("Please enter a name for the Sponsors Group");
                     e.Cancel = true;
-                    if (m_bRenameSponsorsGroup)
-                    {
-                        m_bRenameSponsorsGroup = false;
-                        m_strOldSponsorsGroup = string.Empty;
-                        dataRow.Cells["Name"].ReadOnly = true;
-                    }
                     return;
                 }
 
@@ -199,9 +193,6 @@ namespace BasketballClient
                     {
                         MessageBox.Show("Cannot rename the Sponsors Group to '" + (string)objVal + "' because it conflicts with another Group.");
                         e.Cancel = true;
-                        m_bRenameSponsorsGroup = false;
-                        m_strOldSponsorsGroup = string.Empty;
-                        dataRow.Cells["Name"].ReadOnly = true;
                     }
                 }
             }

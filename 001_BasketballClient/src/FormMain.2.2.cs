@@ -166,12 +166,6 @@ namespace BasketballClient
 				{
 					MessageBox.Show( "Please enter a name for the Team Info Group" );
 					e.Cancel = true;
-					if( m_bRenameTInfoGroup )
-					{
-						m_bRenameTInfoGroup = false;
-						m_strOldTInfoGroup = string.Empty;
-						row.Cells[ "Name" ].ReadOnly = true;
-					}
 				}
 				else if( m_bRenameTInfoGroup )
 				{
@@ -182,9 +176,6 @@ namespace BasketballClient
 					{
 						MessageBox.Show( "Cannot rename the Team Info Group to '" + (string)value + "' because it conflicts with another Team Info Group." );
 						e.Cancel = true;
-						m_bRenameTInfoGroup = false;
-						m_strOldTInfoGroup = string.Empty;
-						row.Cells[ "Name" ].ReadOnly = true;
 					}
 				}
 			}

@@ -241,17 +241,11 @@ public partial class FormMain : Form {
 			DataRow dr = (DataRow)sender;
 			object oval = ((CellRow)dr).Cells["Name"].Value;
 			string cname = (oval != null) ? ((string)oval).Trim() : String.Empty;
-			// Blank or whitespace-only names are rejected. During a rename, the rename state is
-			// reset so the cell goes back to read-only.
+			// Blank or whitespace-only names are rejected. During a rename, the rename state stays
+			// until the edit ends or is cancelled.
 			if (cname.Length < 1) {
 				MessageBox.Show("Please enter a name for the Generic Boards Group");
 				e.Cancel = true;
-
-				if (m_bRenameGenBoardGroup) {
-					m_bRenameGenBoardGroup = false;
-					m_strOldGenBoardGroup = String.Empty;
-					((CellRow)dr).Cells["Name"].ReadOnly = true;
-				}
 				return;
 			}
 
@@ -262,9 +256,6 @@ public partial class FormMain : Form {
 				if (foundGroup != null) {
 					MessageBox.Show("Cannot rename the Generic Boards Group to '" + (string)oval + "' because it conflicts with another Group.");
 					e.Cancel = true;
-					m_bRenameGenBoardGroup = false;
-					m_strOldGenBoardGroup = String.Empty;
-					((CellRow)dr).Cells["Name"].ReadOnly = true;
 				}
 			}
 		}

@@ -219,14 +219,6 @@ namespace BasketballClient
                     MessageBox.Show("Please enter a name for the Player Info Group");
 
                     e.Cancel = true;
-                    // A rejected rename also leaves rename mode, so the Name cell is locked again.
-                    if (m_bRenamePInfoGroup)
-                    {
-                        m_bRenamePInfoGroup = false;
-                        m_strOldPInfoGroup = String.Empty;
-                        row.Cells["Name"].ReadOnly = true;
-                    }
-
                     return;
                 }
 
@@ -242,10 +234,6 @@ namespace BasketballClient
                             " to '" + (string)obj + "' because it conflicts with" +
                             " another Player Info Group.");
                         e.Cancel = true;
-                        m_bRenamePInfoGroup = false;
-                        m_strOldPInfoGroup = String.Empty;
-                        row.Cells["Name"].ReadOnly = true;
-
                         return;
                     }
                 }
