@@ -307,7 +307,7 @@ namespace BasketballClient
 			}
 			catch(Exception e)
 			{
-				string strMessage = e.Message;
+				ErrorLog.Log(ErrorLogType.Error, "Unable to save Team Stats Group file '" + strFile + "'. Reason: " + e.Message);
 			}
 		}
 		#endregion
@@ -465,7 +465,7 @@ namespace BasketballClient
 			}
 			catch(Exception e)
 			{
-				string strMessage = e.Message;
+				ErrorLog.Log(ErrorLogType.Error, "Unable to save Game Summary Group file '" + strFile + "'. Reason: " + e.Message);
 			}
 		}
 
@@ -653,7 +653,7 @@ namespace BasketballClient
 			}
 			catch(Exception e)
 			{
-				string strMessage = e.Message;
+				ErrorLog.Log(ErrorLogType.Error, "Unable to save Other Game Scores file '" + strFile + "'. Reason: " + e.Message);
 			}
 		}
 
@@ -883,7 +883,7 @@ namespace BasketballClient
 			}
 			catch(Exception e)
 			{
-				string strMessage = e.Message;
+				ErrorLog.Log(ErrorLogType.Error, "Unable to save Team Info file '" + strFile + "'. Reason: " + e.Message);
 			}
 		}
 		#endregion

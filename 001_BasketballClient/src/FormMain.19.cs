@@ -528,7 +528,7 @@ namespace BasketballClient
             }
             catch (Exception ex)
             {
-                string strErr = ex.Message;
+                ErrorLog.Log(ErrorLogType.Error, "Unable to save Player Comparison file '" + strFile + "'. Reason: " + ex.Message);
             }
         }
 
@@ -764,7 +764,7 @@ namespace BasketballClient
             }
             catch (Exception ex)
             {
-                string strErr = ex.Message;
+                ErrorLog.Log(ErrorLogType.Error, "Unable to save Fullscreen Stats file '" + strFile + "'. Reason: " + ex.Message);
             }
         }
 
@@ -990,7 +990,7 @@ namespace BasketballClient
             }
             catch (Exception ex)
             {
-                string strErr = ex.Message;
+                ErrorLog.Log(ErrorLogType.Error, "Unable to save Generic Boards Group file '" + strFile + "'. Reason: " + ex.Message);
             }
         }
 

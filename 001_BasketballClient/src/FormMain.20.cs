@@ -148,7 +148,7 @@ namespace BasketballClient {
             }
         }
         /// <summary>
-        /// Overwrites the file with the full list. Any write failure is swallowed, so the caller
+        /// Overwrites the file with the full list. A write failure is logged, and the caller
         /// cannot tell whether the save worked.
         /// </summary>
         private void saveSponsorsGroupsToFile(string strFile, List<SponsorsGroupInfo> lstSponsors) {
@@ -165,7 +165,7 @@ namespace BasketballClient {
                     sw.Close();
                 }
             } catch(Exception ex) {
-                string strMsg = ex.Message;
+                MineRia.ErrorLog.Log(MineRia.ErrorLogType.Error, "Unable to save Sponsors Group file '" + strFile + "'. Reason: " + ex.Message);
             }
         }
         /// <summary>
