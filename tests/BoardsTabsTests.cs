@@ -149,6 +149,11 @@ namespace Tests
 
                 app.Sent(x => x.GameSummaryInfoOn("GAME NOTES", It.IsAny<string>(), It.IsAny<string>(),
                     It.Is<ArrayList>(i => (string)i[0] == "Rivers win 5th straight" && (string)i[1] == "Stone 22 points"), "Acme"));
+
+                // Delete Group right after Add Group, with the new row still current, deletes nothing.
+                app.ContextMenu("MnuItemAddGameSummaryGroup");
+                app.ContextMenu("MnuItemDeleteGameSummaryGroup");
+                Assert.Equal(2, app.Get<Xceed.Grid.GridControl>("GrdGameSummaryGroup").DataRows.Count);
             }
         }
     }

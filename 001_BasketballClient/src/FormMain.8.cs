@@ -351,7 +351,7 @@ namespace BasketballClient
 
         void MnuItemDeleteGameSummaryGroup_Click(object sender, EventArgs e)
         {
-            if( GrdGameSummaryGroup.CurrentRow == null )
+            if( !( GrdGameSummaryGroup.CurrentRow is DataRow ) )
             {
                 return;
             }
