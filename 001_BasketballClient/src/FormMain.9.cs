@@ -726,20 +726,32 @@ namespace BasketballClient
                         break;
                     }
                     ArrayList alStats = new ArrayList();
-                    // Here a null cell adds nothing to the row's list, unlike the first page.
+                    // As on the first page, a null cell adds an empty string, so each row keeps three positions.
                     if (gr.Cells["ColGmSumCategory"].Value != null)
                     {
                         string sStat = gr.Cells["ColGmSumCategory"].Value.ToString();
                         sStat = Utils.GetStatsTitle(sStat, Globals.DctTeamStatsTypes);
                         alStats.Add(sStat);
                     }
+                    else
+                    {
+                        alStats.Add(string.Empty);
+                    }
                     if (gr.Cells["ColGmSumVisitor"].Value != null)
                     {
                         alStats.Add(gr.Cells["ColGmSumVisitor"].Value.ToString());
                     }
+                    else
+                    {
+                        alStats.Add(string.Empty);
+                    }
                     if (gr.Cells["ColGmSumHome"].Value != null)
                     {
                         alStats.Add(gr.Cells["ColGmSumHome"].Value.ToString());
+                    }
+                    else
+                    {
+                        alStats.Add(string.Empty);
                     }
                     alRows.Add(alStats);
                 }
