@@ -27,6 +27,11 @@ namespace Tests
 
                 app.Sent(x => x.TeamSlabStatsOn("FIRST HALF", It.IsAny<string>(), "3x1 Stats", It.Is<string>(t => t.Contains("RIV")),
                     It.Is<ArrayList>(s => ClientSession.Pairs(s).Contains("Stats1_Value1=31") && ClientSession.Pairs(s).Contains("Stats2_Value1=12")), It.IsAny<string>()));
+
+                // In the second overtime (period 6) the current period's title is "OT2".
+                app.Get<NumericUpDown>("upDownPeriod").Value = 6;
+                app.Pick("CboTInfoStatSlabTitle1", "<Current>");
+                Assert.Equal("OT2", app.Get<ComboBox>("CboTInfoStatSlabTitle1").Text);
             }
         }
 

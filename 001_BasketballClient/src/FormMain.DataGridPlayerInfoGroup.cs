@@ -364,9 +364,9 @@ namespace BasketballClient
                     if (nPeriod > 5)
                     {
                         // Periods above 5 are numbered overtimes labelled relative to regulation:
-                        // period 6 gives ThIt(2), period 7 gives ThIt(3). Period 5 is the first
+                        // period 6 gives "OT2", period 7 gives "OT3". Period 5 is the first
                         // overtime and is shown as plain "OT".
-                        pCbo.Text = Utilities.ThIt(nPeriod - 4);
+                        pCbo.Text = "OT" + (nPeriod - 4).ToString();
                     }
                     else if (nPeriod == 5)
                     {
