@@ -18,7 +18,7 @@ public partial class FormMain : Form {
 	private void MnuItemDeleteGenBoardGroup_Click(object sender, EventArgs e) {
 		// Group rows live in the grid and in m_lstGenBoardGroups, matched only by name. Both are
 		// updated here and the list is saved to file.
-		if (GrdGenBoardGroup.CurrentRow == null) return;
+		if (!(GrdGenBoardGroup.CurrentRow is DataRow)) return;
 		DataRow dtrw = (DataRow)GrdGenBoardGroup.CurrentRow;
 		string sname = ((CellRow)dtrw).Cells["Name"].Value.ToString();
 
@@ -682,7 +682,7 @@ public partial class FormMain : Form {
 	}
 
 	private void MnuItemDeleteSponsorsGroup_Click(object sender, EventArgs e) {
-		if (GrdSponsorsGroup.CurrentRow == null) return;
+		if (!(GrdSponsorsGroup.CurrentRow is DataRow)) return;
 		DataRow dtrw = (DataRow)GrdSponsorsGroup.CurrentRow;
 		string sname = ((CellRow)dtrw).Cells["Name"].Value.ToString();
 
