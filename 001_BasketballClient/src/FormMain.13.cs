@@ -462,6 +462,9 @@ namespace BasketballClient
                 dr.Cells["Name"].ReadOnly = true;
                 m_bRenamePlyrCompGroup = false;
                 m_strOldPlyrCompGroup = string.Empty;
+                // The grid shows the same trimmed name that the list stores.
+                if ((string)obj != newGroupID)
+                    dr.Cells["Name"].Value = newGroupID;
             }
         }
 

@@ -382,6 +382,9 @@ namespace BasketballClient
         row.Cells["Name"].ReadOnly = true;
         m_bRenameStatsFSGroup = false;
         m_strOldStatsFSGroup = string.Empty;
+        // The grid shows the same trimmed name that the list stores.
+        if ((string)objCurVal != strNewVal)
+          row.Cells["Name"].Value = strNewVal;
       }
     }
 

@@ -249,6 +249,9 @@ namespace BasketballClient
                 dataRow.Cells["Name"].ReadOnly = true;
                 m_bRenameSponsorsGroup = false;
                 m_strOldSponsorsGroup = string.Empty;
+                // The grid shows the same trimmed name that the list stores.
+                if ((string)objVal != strSearch)
+                    dataRow.Cells["Name"].Value = strSearch;
             }
             #endregion
         }

@@ -218,6 +218,9 @@ namespace BasketballClient
 				row.Cells[ "Name" ].ReadOnly = true;
 				m_bRenameTInfoGroup = false;
 				m_strOldTInfoGroup = string.Empty;
+				// The grid shows the same trimmed name that the list stores.
+				if( (string)value != strEdit )
+					row.Cells[ "Name" ].Value = strEdit;
 			}
 		}
 

@@ -297,6 +297,9 @@ public partial class FormMain : Form {
 			((CellRow)dr).Cells["Name"].ReadOnly = true;
 			m_bRenameGenBoardGroup = false;
 			m_strOldGenBoardGroup = String.Empty;
+			// The grid shows the same trimmed name that the list stores.
+			if ((string)oval != newname)
+				((CellRow)dr).Cells["Name"].Value = newname;
 		}
 	}
 

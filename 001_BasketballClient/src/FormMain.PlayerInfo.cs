@@ -303,6 +303,9 @@ namespace BasketballClient
                 row.Cells["Name"].ReadOnly = true;
                 m_bRenamePInfoGroup = false;
                 m_strOldPInfoGroup = String.Empty;
+                // The grid shows the same trimmed name that the list stores.
+                if ((string)obj != strNewName)
+                    row.Cells["Name"].Value = strNewName;
             }
         }
 
@@ -594,6 +597,7 @@ namespace BasketballClient
             }
             catch (Exception ex)
             {
+                m_bFillData = false;
                 // Errors are logged and not rethrown, so a bad group does not take down the UI
                 // event.
                 ErrorLog.Log(ErrorLogType.FATAL,
