@@ -409,9 +409,8 @@ namespace BasketballClient
                             string strImgInfoCandidate = oCboImg.Items[nItemNdx] as string;
                             // An image entry matches only when the number is followed by '.' or
                             // '^'. Example: for number "1", the entry "1.png" matches but "12.png"
-                            // does not. An entry equal to the number itself would index past its
-                            // end.
-                            if (strImgInfoCandidate.StartsWith(oPlayer.Num))
+                            // does not. An entry equal to the number itself is skipped.
+                            if (strImgInfoCandidate.StartsWith(oPlayer.Num) && strImgInfoCandidate.Length > oPlayer.Num.Length)
                             {
                                 char chNextChar = strImgInfoCandidate[oPlayer.Num.Length];
                                 if (chNextChar == '.' || chNextChar == '^')

@@ -327,9 +327,8 @@ namespace BasketballClient
 						string strName = CboPInfoHeadshot.Items[i] as string;
 						// Matches a headshot file whose name starts with the jersey number and is
 						// followed by '.' or '^', so number "1" picks "1.png" or "1^x.png" but not
-						// "12.png". A name exactly equal to the number would index past its end
-						// and throw.
-						if(strName.StartsWith(oPlayer.Num))
+						// "12.png". A name exactly equal to the number is skipped.
+						if(strName.StartsWith(oPlayer.Num) && strName.Length > oPlayer.Num.Length)
 						{
 							char cNext = strName[oPlayer.Num.Length];
 							if(cNext == '.' || cNext == '^')
