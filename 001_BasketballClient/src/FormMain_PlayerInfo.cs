@@ -310,7 +310,7 @@ namespace BasketballClient
         Utils.FillLeagueHeadshotsCombo(CboPInfoHeadshot, string.Empty, strHshotSubfolder);
 
         // New: Add only if team has roster! Not possible otherwise!
-        BtnPInfoNew.Enabled = (strTeamCode.Length > 0);
+        BtnPInfoNew.Enabled = (oTeam != null && !string.IsNullOrEmpty(oTeam.code));
 
         // Reset Selected Player Info
         m_oPlayerInfoPlayer = null;
