@@ -663,8 +663,9 @@ namespace BasketballClient
 				}
 			}
 			catch (System.Exception ex) {
-  				// Exceptions here are only logged; the user sees no message for them.
+  				// Exceptions here are logged and the user is told the import did not complete.
   				ErrorLog.Log(ErrorLogType.Error, "Exception caught will trying to import roster. Reason: " + ex.Message);
+				System.Windows.Forms.MessageBox.Show("Unable to import the roster completely. Only the records read before the error were imported.\n\nReason: " + ex.Message, "Import Roster", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
 			}
 		}
 
@@ -723,8 +724,8 @@ namespace BasketballClient
 				if (row.IsBeingEdited) {
 					row.EndEdit();
 				}
-				// Any exception while reading a row drops that row without a message, and the save
-				// goes on with the next row.
+				// Any exception while reading a row selects that row, shows a message and ends the
+				// save without saving.
 				try {
 					Player player = new Player();
 					player.Lastname = ((CellRow)row).Cells["Lastname"].Value != null ? ((CellRow)row).Cells["Lastname"].Value.ToString() : string.Empty;
@@ -835,7 +836,11 @@ namespace BasketballClient
 					}
 				    m_lstRoster.Add(player);
 				}
-				catch {}
+				catch (System.Exception ex) {
+					setCurGridRow(row);
+					System.Windows.Forms.MessageBox.Show("Unable to save League Roster. Reason: " + ex.Message, Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+					return;
+				}
 			}
 			// The roster is saved even when every row was skipped.
 			Utils.SaveRoster(labelLeague.Text, (string)labelTeam.Tag, m_lstRoster);
