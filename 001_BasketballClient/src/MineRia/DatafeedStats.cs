@@ -630,9 +630,11 @@ namespace MineRia
             var linescoresElem = xelTmStat.Element("linescores");
             if (linescoresElem != null)
             {
-                foreach (var linescoreElem in linescoresElem.Elements())
+                foreach (var linescoreElem in linescoresElem.Descendants("linescore"))
                 {
-                    linescores.Add(Utils.GetIntValueFromXElement("linescore", linescoreElem));
+                    int nLinescore;
+                    int.TryParse(linescoreElem.Value, out nLinescore);
+                    linescores.Add(nLinescore);
                 }
             }
 
