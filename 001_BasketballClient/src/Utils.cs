@@ -595,10 +595,11 @@ namespace BasketballClient
                                 }
                                 string strPropertyName = ary.Length > 5 ? ary[5].Trim() : string.Empty;
 
-                                // The dictionary loader keeps a line if it is shared (0) or
-                                // matches the requested type. The list loader keeps every line
+                                // The dictionary loader keeps every line when the requested type
+                                // is 0, and otherwise a line that is shared (0) or matches the
+                                // requested type. The list loader keeps every line
                                 // when the requested type is 0, and otherwise only exact matches.
-                                if (nTeamOrPlayer == 0 || nTeamOrPlayerType == nTeamOrPlayer)
+                                if (nTeamOrPlayerType == 0 || nTeamOrPlayer == 0 || nTeamOrPlayerType == nTeamOrPlayer)
                                 {
                                     dctStats.Add(strType, new StatsInfo(strType, strTitle, strDesc, bAuto, nTeamOrPlayer, strPropertyName));
                                 }
