@@ -86,6 +86,31 @@ namespace Tests
         }
 
         [Fact]
+        public void FairPlayClockUnderAMinuteWithBlankMinutes()
+        {
+            BasketballController ctl = Decoded("FairPlay", "0243202034353734313003");
+            AssertMain(ctl, 0, 45, 7, 4, 0, 0, "10");
+        }
+
+        /// <summary>
+        /// With every packet decoded in turn, a packet with a broken footer is passed over and each
+        /// good packet that arrived with it in one read is decoded on a following call.
+        /// </summary>
+        [Fact]
+        public void DecodeAllPacketsSkipsABrokenPacketAndKeepsTheBufferedOnes()
+        {
+            string first = "0130383A33342E3020202031343034353033383034303332313333313432202004";
+            BasketballController ctl = new BasketballController();
+            ctl.SetController("Daktronics");
+            ctl.decodeAllPackets = true;
+            ctl.Decode(Hex(first.Substring(0, 64) + "00" + first + "0130303A30372E342031393130313039393035303631303230313134202004"));
+            ctl.Decode(new byte[0]);
+            AssertMain(ctl, 8, 34, 0, 2, 45, 38, "14");
+            ctl.Decode(new byte[0]);
+            AssertMain(ctl, 0, 7, 4, 4, 101, 99, "19");
+        }
+
+        [Fact]
         public void PacketSplitAcrossTwoReads()
         {
             string packet = "0130383A33342E3020202031343034353033383034303332313333313432202004";

@@ -624,8 +624,13 @@ namespace MineRia
                         shotclockDirty = true;
                     }
 
-                    //	Clear the buffer
-                    m_serialBuffer.RemoveRange(0, m_serialBuffer.Count);
+                    //	Remove the packet
+                    m_serialBuffer.RemoveRange(0, 33 - iOffset);
+                }
+                else if (decodeAllPackets && !bShortPacket)
+                {
+                    //	No footer where expected - drop this start byte so later packets can be found
+                    m_serialBuffer.RemoveAt(0);
                 }
             }
             catch (Exception e)
@@ -1174,6 +1179,11 @@ namespace MineRia
                     //	Remove the packet
                     m_serialBuffer.RemoveRange(0, 23);
                 }
+                else if (decodeAllPackets)
+                {
+                    //	No footer where expected - drop this start byte so later packets can be found
+                    m_serialBuffer.RemoveAt(0);
+                }
             }
             catch (Exception e)
             {
@@ -1493,6 +1503,11 @@ namespace MineRia
                     //	Remove the packet
                     m_serialBuffer.RemoveRange(0, 23);
                 }
+                else if (decodeAllPackets)
+                {
+                    //	No footer where expected - drop this start byte so later packets can be found
+                    m_serialBuffer.RemoveAt(0);
+                }
             }
             catch (Exception e)
             {
@@ -1534,7 +1549,7 @@ namespace MineRia
             // so " 5" is 5.
             if (m_serialBuffer[2] == 0x20 && m_serialBuffer[3] != 0x20)
                 min = m_serialBuffer[3] - '0';
-            else
+            else if (m_serialBuffer[2] != 0x20)
                 min = (m_serialBuffer[2] - '0') * 10 + m_serialBuffer[3] - '0';
 
             // Seconds are read only when both digits are present. Otherwise they stay 0.
