@@ -632,9 +632,7 @@ namespace MineRia
             {
                 foreach (var linescoreElem in linescoresElem.Descendants("linescore"))
                 {
-                    int nLinescore;
-                    int.TryParse(linescoreElem.Value, out nLinescore);
-                    linescores.Add(nLinescore);
+                    linescores.Add(Utils.GetIntValueFromXElement(linescoreElem));
                 }
             }
 
