@@ -386,9 +386,8 @@ namespace BasketballClient {
                     if(m_nCmdLockOutTimeEnd > 0) {
                         if(dtNow < m_nCmdLockOutTimeEnd) {
                             // Walks backwards so RemoveAt does not shift entries that are still to
-                            // be checked. The loop stops at i > 0, so the command at index 0 is
-                            // never dropped here, whatever its type.
-                            for(int i = (m_alsCmds.Count - 1); i > 0; i--) {
+                            // be checked.
+                            for(int i = (m_alsCmds.Count - 1); i >= 0; i--) {
                                 FormMain.XPrCmd lockedCmd = (FormMain.XPrCmd)m_alsCmds[i];
                                 if(!allowedTimeLockedCmds(lockedCmd)) {
                                     if(Globals.LogDebug > 1)
